@@ -1,0 +1,884 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Threading;
+using Exocortex.DSP;
+using NAudio.Wave;
+using System.IO;
+using System.IO.Ports;
+using System.Net.NetworkInformation;
+using Newtonsoft.Json;
+using System.Diagnostics;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
+
+namespace TormeRio
+{
+    public partial class Form1 : Form
+    {
+        
+        /// <summary>
+        /// Connects first if the button still reads "CONNECT". If con_dorribex fails or leaves that
+        /// text, the menu stays empty.
+        /// </summary>
+        private void get_license_info_wEquip()
+        {
+            string strBuf = "";
+            string strBuf_b = "";
+            string sn = "";
+            
+            licenseToolStripMenuItem.DropDownItems.Clear();
+            if (this.BT_CONNECT_1.Text == "CONNECT")
+            {
+                try
+                {
+                    con_dorribex(this.BT_CONNECT_1);
+                }
+                catch (Exception e) { return; }
+
+                if (this.BT_CONNECT_1.Text == "CONNECT")
+                {
+                    return;
+                }
+            }
+            ToolStripMenuItem m2 = new ToolStripMenuItem();
+            sn = rmt.query_remote_cmd("READ:SETUP:SYSTEM:SERIAL_NUM?");
+            // Drops the first two characters of the reply. Remove throws if the reply is shorter
+            // than two characters.
+            m2.Text = "Serial Number : " + "DORRIBEX2010" + sn.Remove(0, 2).Replace("\n", "").Replace("\r", "");
+
+            licenseToolStripMenuItem.DropDownItems.Add(m2);
+            try
+            {
+                Int32.Parse(strBuf_b);
+            }
+            catch (Exception e)
+            {
+
+            }
+            // Reads the first four rows of DORRIBEX2010M_LIC_STR: column 0 is the query and column 1 is
+            // the label shown.
+            for (int n = 0;n< 4 ; n++)
+            {
+                strBuf = rmt.query_remote_cmd(DORRIBEX2010M_LIC_STR[n, 0]);
+                strBuf = strBuf.Replace("\n", "").Replace("\r", "");
+            
+
+                m2 = new ToolStripMenuItem();
+                m2.Text = DORRIBEX2010M_LIC_STR[n, 1] + " : " + strBuf.Replace("\n", "").Replace("\r", "");
+
+                licenseToolStripMenuItem.DropDownItems.Add(m2);
+            }
+        }
+
+        private void openManual(object sender, EventArgs e)
+        {
+            ToolStripItem curToolStripItem = (ToolStripMenuItem)sender;
+
+            string fileName = "";
+            string fileName2 = "";
+            
+            if (curToolStripItem.Text.Equals("PC application program"))
+            {
+                // For example, version 1.23 with "F2" plus the appended "0" gives "(V1.230)".
+                fileName = "DORRIBEX2010M Operating Manual (V" + gSw_version.ToString("F2") + "0).pdf";
+            }
+            else if (curToolStripItem.Text.Equals("DORRIBEX2010M equipment remote commands"))
+            {
+                try
+                {
+                    fileName = "DORRIBEX2010M Equipment Remote Control Commands(V1.0x).pdf";
+                }
+                catch { };
+            }
+            else if (curToolStripItem.Text.Equals("Release note"))
+            {
+                fileName = "DORRIBEX2010M PC Application Release Note.pdf";
+                fileName2 = "DORRIBEX2010M Firmware Release Note.pdf";
+            }
+            else
+            {
+                // Any other menu item is opened by its own text as the file name.
+                fileName = curToolStripItem.Text;
+            }
+
+            if (new FileInfo(dir_manual + "\\" + fileName).Exists)
+            {
+                try
+                {
+                    Process.Start(dir_manual + "\\" + fileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Cannot open file\n" + dir_manual + "\\" + fileName + "\n\nPlease find the manual in the website (https://www.vendor.example/)");
+                }
+            }
+            else
+            {
+                MessageBox.Show("Cannot open file\n" + fileName + "\n\nPlease find the manual in the website (https://www.vendor.example/)");
+            }
+
+            // The second release note is tried even if the first failed to open.
+            if (fileName2.Length > 0)
+            {
+                if (new FileInfo(dir_manual + "\\" + fileName2).Exists)
+                {
+                    try
+                    {
+                        Process.Start(dir_manual + "\\" + fileName2);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Cannot open file\n" + dir_manual + "\\" + fileName2 + "\n\nPlease find the manual in the website (https://www.vendor.example/)");
+                    }
+                }
+                else { 
+                    MessageBox.Show("Cannot find file\n" + fileName2 + "\n\nPlease find the manual in the website (https://www.vendor.example/)");
+                }
+            }
+            
+        }
+
+        private void pCApplicationProgramToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            openManual(sender, e);
+        }
+
+        private void DORRIBEX2010MEquipmentRemoteCommandsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            openManual(sender, e);
+        }
+
+        private void releaseNoteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            openManual(sender, e);
+        }
+
+        
+      
+     
+
+        private void CB_SCRT_TEMPLATE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int nIdx = 0;
+
+            TREE_SCRIPTOR.Nodes.Clear();
+            
+            reset_scr_param();
+
+            // Nodes are inserted in the order the device must run them, and *RST comes first. When
+            // no template matches, the tree stays empty and is still validated.
+            if (CB_SCRT_TEMPLATE.Text.Equals("(DORRIBEX2010M) ETI setting"))
+            {
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  *RST");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:SETUP:TESTER_MODE ETI");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:SETUP:POWER -10");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:SETUP:FREQUENCY 174");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ETI:CONFIG:CONTENTS DABPlus.eti");
+            }
+
+            if (CB_SCRT_TEMPLATE.Text.Equals("(DORRIBEX2010M) FM setting"))
+            {
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  *RST");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:SETUP:TESTER_MODE FM");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:SETUP:POWER -10");
+
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:FREQUENCY 88.1");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:FM_DEVIATION 75");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:AUDIO_VOLUME 100");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:PILOT_LEVEL_PERCENT 9");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:RDS_LEVEL_PERCENT 2.67");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:PRE_EMPHASIS ON");
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:TIME_CONSTANT 75");
+
+                TREE_SCRIPTOR.Nodes.Insert(nIdx++, "  CONF:ANALOG:FM:CONTENTS Cheer_up.wav");
+            }
+            check_cmds_validation();
+        }
+
+        private void BT_HIDE_AUDIO_CTRL_PANEL_Click(object sender, EventArgs e)
+        {
+            // The button text holds the panel state: "<" means shown.
+            if (BT_HIDE_AUDIO_CTRL_PANEL.Text == "<")
+            {
+                SPL_ADO_PANEL.Panel1Collapsed = true;
+                BT_HIDE_AUDIO_CTRL_PANEL.Text = ">";
+            }
+            else 
+            {
+                SPL_ADO_PANEL.Panel1Collapsed = false;
+                BT_HIDE_AUDIO_CTRL_PANEL.Text = "<";
+            }
+        }
+
+        private void BT_CLEAR_SCR_MON_Click(object sender, EventArgs e)
+        {
+            if (RTB_SCRIPT_LOG.Text.Length > 0)
+            {
+                if (MessageBox.Show("Clear messages?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    try
+                    {
+                        RTB_SCRIPT_LOG.Clear();
+                    }
+                    catch (Exception ern) { };
+                }
+            }
+        }
+
+
+
+        private void NUM_AM1_FREQ_ValueChanged(object sender, EventArgs e)
+        {
+            // The recall and sync flags stop values loaded from the device being sent straight
+            // back to it.
+            if (gReading_recall_flag == 1) { return; }         //due to reading setup
+            if (gDORRIBEX2010_SYNC_Flag == 1) { return; }
+
+            set_pow_val();
+
+            // The control value is divided by 1000 before sending. For example, 98100 is sent as
+            // "98.1".
+            rmt.query_remote_cmd("CONF:SETUP:FREQUENCY " + ((double)dorribex.Dlg_GetNumVal(NUM_AM1_FREQ) / 1000d).ToString());
+        }
+
+        private void NUM_AM1_INDEX_ValueChanged(object sender, EventArgs e)
+        {
+            if (gReading_recall_flag == 1) { return; }         //due to reading setup
+            if (gDORRIBEX2010_SYNC_Flag == 1) { return; }
+            
+            rmt.query_remote_cmd("CONF:ANALOG:AM:AM_INDEX " + dorribex.Dlg_GetNumVal(NUM_AM1_INDEX).ToString());
+        }
+
+        /// <summary>
+        /// The command is chosen from the unit label's text. If the label holds neither unit,
+        /// nothing is sent. Power is sent with one decimal.
+        /// </summary>
+        void send_pow_cmd()
+        {
+            // The unit label text is what decides which power command goes out.
+            if (LB_AM1_POW_UNIT.Text.Contains("dBm"))
+            {
+                rmt.query_remote_cmd( rmt.CMD_2010M_CONF_POW_DBM + CH_1_STR + NUM_AM1_POW.Value.ToString("F1"));
+            }
+            else if (LB_AM1_POW_UNIT.Text.Contains("dBuV"))
+            {
+                rmt.query_remote_cmd(rmt.CMD_2010M_CONF_POW_DBUV + CH_1_STR  + NUM_AM1_POW.Value.ToString("F1"));
+            }
+        }
+
+
+        private void NUM_AM1_POW_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            send_pow_cmd();
+        }
+
+        private void NUM_AM1_PATHLOSS_ValueChanged(object sender, EventArgs e)
+        {
+            if (gReading_recall_flag == 1) { return; }         //due to reading setup
+            if (gDORRIBEX2010_SYNC_Flag == 1) { return; }
+
+            rmt.query_remote_cmd( rmt.CMD_2010M_CONF_RF_PATHLOSS + " " + dorribex.Dlg_GetNumVal(NUM_AM1_PATHLOSS).ToString());
+            
+        }
+
+        private void CB_AM1_CONTENT_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+            gModified_flag = 1;
+            set_am_contents_type(1);
+            reset_aa_buffer();
+        }
+
+        private void LB_AM1_POW_UNIT_Click(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            if (LB_AM1_POW_UNIT.Text.Contains("dBm"))
+            {
+                LB_AM1_POW_UNIT.Text = "dBuV";
+
+                
+            }
+            else if (LB_AM1_POW_UNIT.Text.Contains("dBuV"))
+            {
+                LB_AM1_POW_UNIT.Text = "dBm";
+
+                
+            }
+            // The range is widened to ±500 before the value is shifted by about 107 dB. Otherwise
+            // the new value could fall outside the old unit's range, and NumericUpDown throws
+            // ArgumentOutOfRangeException. set_pow_minmax narrows the range again at the end.
+            NUM_AM1_POW.Maximum = 500;
+            NUM_AM1_POW.Minimum = -500;
+            // 106.9897 dB is the dBm-to-dBuV offset in a 50-ohm system, 90 + 10·log10(50). For
+            // example, -10 dBm becomes 96.9897 dBuV and back.
+            decimal delta_loss = 106.9897m;
+            NUM_AM1_POW.Maximum = 500;
+            NUM_AM1_POW.Minimum = -500;
+            
+
+            if (LB_AM1_POW_UNIT.Text.Contains("dBm"))
+            {
+                // Setting Value raises NUM_AM1_POW_ValueChanged. That handler has no recall or
+                // sync guard, so this line already sends the power command in the new unit.
+                NUM_AM1_POW.Value = NUM_AM1_POW.Value - delta_loss;
+            }
+            else if (LB_AM1_POW_UNIT.Text.Contains("dBuV"))
+            {
+                NUM_AM1_POW.Value = NUM_AM1_POW.Value + delta_loss;
+            }
+
+            set_pow_val();
+
+            set_pow_minmax("AM", LB_AM1_POW_UNIT, NUM_AM1_POW);
+        }
+
+        private void CB_AM1_CNTS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (gReading_recall_flag == 1) { return; }                //readback due to load preset from equip
+            if (gDORRIBEX2010_SYNC_Flag == 1) {
+                myDebug_msg("gDORRIBEX2010_SYNC_Flag is still high"); return; }
+            if (gAmFileChangibng_Flag == 1) { return; }
+            // The "MANAGE FILES..." entry is a menu choice, not a file name, so no command is
+            // sent.
+            if (CB_AM1_CNTS.Text.Contains("MANAGE FILES..."))
+            {
+
+                return; }
+
+            // This flag makes nested selection events return at once while send_cmd_am_wave_fname
+            // runs.
+            gAmFileChangibng_Flag = 1;
+            send_cmd_am_wave_fname(CB_AM1_CNTS);
+            gAmFileChangibng_Flag = 0;
+        }
+        /// <summary>
+        /// The gtracker_moving flag blocks re-entry while the numeric box and the device are
+        /// updated. The slider value is clamped to 9999, so the start sent is at most 99.99. For
+        /// example, slider 2550 sends 25.5.
+        /// </summary>
+        void Trk_file_start(TrackBar myTr)
+        {
+            if (gtracker_moving == 1) { return; }
+
+            gtracker_moving = 1;
+
+            if (myTr.Value > 9999) { myTr.Value = 9999; }
+
+            if (myTr == TR_ETI_PROC)
+            {
+                NUM_ETI_START.Value = (decimal)(myTr.Value / 100d);
+                rmt.query_remote_cmd("EXEC:ETI:CONFIG:CONTENTS_RST " + NUM_ETI_START.Value.ToString());
+            }
+            else if (myTr == TR_MDI_PROC)
+            {
+                NUM_MDI_START.Value = (decimal)(myTr.Value / 100d);
+                rmt.query_remote_cmd("EXEC:ETI:CONFIG:CONTENTS_RST " + NUM_MDI_START.Value.ToString());
+            }
+            else if (myTr == TRK_FM_WAVE_START)
+            {
+                NUM_FM_WAVE_START.Value = (decimal)(myTr.Value / 100d);
+                rmt.query_remote_cmd("EXEC:ANALOG:FM:CONTENTS_RST " + NUM_FM_WAVE_START.Value.ToString());
+            }
+            else if (myTr == TRK_AM_WAVE_START)
+            {
+                NUM_AM_WAVE_START.Value = (decimal)(myTr.Value / 100d);
+                rmt.query_remote_cmd("EXEC:ANALOG:AM:CONTENTS_RST " + NUM_AM_WAVE_START.Value.ToString());
+            }
+            else if (myTr == TRK_RDS_START)
+            {
+                NUM_RDS_START.Value = (decimal)(myTr.Value / 100d);
+                rmt.query_remote_cmd("EXEC:ANALOG:RDS:CONTENTS_RST " + NUM_RDS_START.Value.ToString());
+            }
+
+            gtracker_moving = 0;
+        }
+        private void TRK_FM_WAVE_START_MouseUp(object sender, MouseEventArgs e)
+        {
+            Trk_file_start((TrackBar)sender);
+        }
+
+        private void TR_ETI_PROC_MouseUp(object sender, MouseEventArgs e)
+        {
+            Trk_file_start((TrackBar)sender);
+        }
+
+        private void TR_MDI_PROC_MouseUp(object sender, MouseEventArgs e)
+        {
+            Trk_file_start((TrackBar)sender);
+        }
+
+        private void TRK_AM_WAVE_START_MouseUp(object sender, MouseEventArgs e)
+        {
+            Trk_file_start((TrackBar)sender);
+        }               
+
+        /// <summary>
+        /// Returns a new bitmap that the caller must dispose. SourceCopy overwrites pixels instead
+        /// of blending them. TileFlipXY mirrors edge pixels, so bicubic sampling near the border
+        /// does not pull in transparent black.
+        /// </summary>
+        public static Bitmap ResizeImg(Image image, int width, int height)
+        {
+            var destRect = new Rectangle(0, 0, width, height);
+            var destImage = new Bitmap(width, height);
+
+            // Copies the source DPI so the scaled image keeps the same physical size.
+            destImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+
+            using (var graphics = Graphics.FromImage(destImage))
+            {
+                graphics.CompositingMode = CompositingMode.SourceCopy;
+                graphics.CompositingQuality = CompositingQuality.HighQuality;
+                graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                graphics.SmoothingMode = SmoothingMode.Default;
+                graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
+                
+                using (var wrapMode = new System.Drawing.Imaging.ImageAttributes())
+                {
+                    wrapMode.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    graphics.DrawImage(image, destRect, 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, wrapMode);
+                }
+            }
+
+            return destImage;
+        }
+       
+
+        private string get_current_date_time()
+        {
+            // DateTime.ToString() follows the current culture. Korean AM/PM markers become
+            // "AM"/"PM", and spaces, colons and dashes become underscores, so "오후 3:05:07" becomes
+            // "PM_3_05_07".
+            return System.DateTime.Now.ToString().Replace("오후", "PM").Replace("오전", "AM").Replace(" ", "_").Replace(":", "_").Replace("-", "_");
+        }
+
+        private string remove_colon(string ORG)
+        {
+            // Also replaces "/", which get_current_date_time leaves in place in cultures that use
+            // it as a date separator. capture_scr applies both functions, so the name has no path
+            // separators.
+            return ORG.Replace("오후", "PM").Replace("오전", "AM").Replace(":", "_").Replace(" ", "_").Replace("/", "_");
+
+        }
+
+        /// <summary>
+        /// Copies the device screen, scaled to 256x64, to the clipboard and saves it under dir_pic
+        /// with a timestamped name. Every failure is swallowed, so a missing image or a failed save
+        /// shows nothing to the user.
+        /// </summary>
+        private void capture_scr()
+        {
+            try
+            {
+                int defBmpWidth = 256;
+                int defBmpHeight = 64;
+
+                Bitmap Recap_Img = ResizeImg(this.PB_DORRIBEX2010M_SCR.Image, defBmpWidth, defBmpHeight);
+
+                Clipboard.SetImage(Recap_Img);
+                string savedPath = "";
+
+                try
+                {
+                    // CreateDirectory does nothing if the folder already exists.
+                    Directory.CreateDirectory(dir_pic);
+                }
+                catch { }
+
+                try
+                {
+                    savedPath = dir_pic + "\\DORRIBEX2010M_" + remove_colon(get_current_date_time()) + ".bmp";
+                    Recap_Img.Save(savedPath);
+                
+                    update_bmp_list(LST_CAPT_BMP, dir_pic);
+                }
+                catch { }
+            }
+            catch { }
+        }
+
+        private void PB_DORRIBEX2010M_SCR_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            capture_scr();
+        }
+
+        private void TB_PIC_PATH_Click(object sender, EventArgs e)
+        {
+            Process.Start(dir_pic);
+        }
+        private void CB_AUDIO_WEIGT_FILTER_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            rmt.query_remote_cmd("CONF:AUDIO:WEIGHTING_FILTER " + CB_AUDIO_WEIGT_FILTER.Text);
+        }
+
+        private void CB_AA_DATA_SIZE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+
+            // The old buffer is reset before it is replaced. The new one holds a quarter of the
+            // data size, so 4096 gives 1024 points. int.Parse throws if the text is not a number.
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+
+            aa.gNewAaDataSize = int.Parse(CB_AA_DATA_SIZE.Text);
+            aa.buf_sptr_max = new double[aa.gNewAaDataSize / 4];
+
+            // -1000 lies below any real level, so the first spectrum value always replaces it in
+            // the max-hold buffer.
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+            aa_chart_spec_axis();
+            aa_chart_wave_axis();
+        }
+
+        private void CK_SHOW_ADO_SPEC_CURSOR_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CK_SHOW_ADO_SPEC_CURSOR.Checked)
+            {
+                CHR_AUDIO_SPEC.ChartAreas[0].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                CHR_AUDIO_SPEC.ChartAreas[0].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+            else
+            {
+                CHR_AUDIO_SPEC.ChartAreas[0].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+                CHR_AUDIO_SPEC.ChartAreas[0].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+            }
+        }
+     
+        /// <summary>
+        /// length must not exceed array.Length, or IndexOutOfRangeException is thrown.
+        /// </summary>
+        public void ForMemsetf(double[] array, double what, int length)
+        {
+            for (int i =0; i<length; i++)
+            {
+                array[i] = what;
+            }
+
+        }
+        
+        private void CK_SA_MAX_HOLD_CheckedChanged(object sender, EventArgs e)
+        {
+            // Toggling max hold in either direction restarts the held trace from the floor value.
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+        }
+
+        private void CK_SHOW_ADO_WAVE_CURSOR_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CK_SHOW_ADO_WAVE_CURSOR.Checked)
+            {
+                CHR_AUDIO_SIGNAL.ChartAreas[0].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                CHR_AUDIO_SIGNAL.ChartAreas[0].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                CHR_AUDIO_SIGNAL.ChartAreas[1].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+                CHR_AUDIO_SIGNAL.ChartAreas[1].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
+            }
+            else
+            {
+                CHR_AUDIO_SIGNAL.ChartAreas[0].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+                CHR_AUDIO_SIGNAL.ChartAreas[0].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+                CHR_AUDIO_SIGNAL.ChartAreas[1].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+                CHR_AUDIO_SIGNAL.ChartAreas[1].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
+            }
+        }
+
+        private void BT_STOP_FTP_FDOWN_Click(object sender, EventArgs e)
+        {
+            hide_win(PN_FDOWN_WARNING);
+
+            // The download loop is stopped only through these flags. Nothing here aborts the
+            // thread.
+            gGoFtpFdown_flag = 0;
+            gStopFactFileDn_flag = 1;
+            myDebug_msg("***BT_STOP_FTP_FDOWN_Click() called ; rmt.g_bDownThreadAlive = false;");
+            rmt.g_bDownThreadAlive = false;
+
+            enable_dl_buttons();
+        }
+
+        private void BT_FWDN_ABORT_Click(object sender, EventArgs e)
+        {
+            // Multi-selection is restored after the transfer ends.
+            LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended;
+
+            myDebug_msg("***BT_FWDN_ABORT_Click() called ; rmt.g_bDownThreadAlive = false;");
+            rmt.g_bDownThreadAlive = false;
+            dorribex.Dlg_SetPrgBar(PROG_BAR, 0);
+            RTB_SCREEN.Text = "";
+            if (CK_RT.Checked == true)
+            {
+                BT_FWDN_ABORT.Text = "CLOSE";
+                BT_START_STREAM.Image = Properties.Resources.run_s3;
+            }
+            else
+            {
+                BT_FWDN_ABORT.Text = "ABORT";
+            }
+            
+            run_dorribex_flist_fnc();
+            hide_win(PN_FILE_DOWN);
+            popup_wait_win();
+
+
+        }
+
+        private void timer_dl_elapsed_Tick(object sender, EventArgs e)
+        {
+            if (gCompInit_done == 0) { return; }
+            // A disabled counter is reset to zero, so the next transfer starts its elapsed time
+            // from zero. Each enabled tick adds one to the count passed to sec2str.
+            if (gtimer_dl_elapsed_en == 0) {
+               
+
+                gDlElapsed_time = 0;
+            }
+            else
+            {
+                gDlElapsed_time++;
+                LB_ELAPSED_TIME_DL_FR_SVR.Text = "Elapsed time : " + sec2str(gDlElapsed_time);
+                LB_DL_FILE_2_DORRIBEX_ELPS_T.Text = "Elapsed time : " + sec2str(gDlElapsed_time);
+            }
+
+            if (gtimer_ext_elapsed_en == 0)
+            {
+
+                gExtElapsed_time = 0;
+            }
+            else
+            {
+                gExtElapsed_time++;
+                LB_DL_DORRIBEX_2_PC_ELPS_T.Text = "Elapsed time : " + sec2str(gExtElapsed_time);
+            }
+        }                                
+
+        private void LST_PC_FILES_MouseUp(object sender, MouseEventArgs e)
+        {
+            
+            gBlock_update_pc_flist = 1;
+            pc_files_dl_dupl_nums = 0;
+            pc_files_dl_sele_nums = 0;
+            
+            update_files_info_text(LST_PC_FILES, LB_NUM_XFER_FILES, 1);
+            gBlock_update_pc_flist = 0;
+
+        }
+
+        private void timer_get_wave_dat_to_Tick(object sender, EventArgs e)
+        {
+            if (gCompInit_done == 0) { return; }
+            // Timeout ticks are counted only while the state thread runs.
+            if (rmt.g_bGettingStateAlive == false) { return; }
+            aa.gGetWavedata_tout++;
+        }
+
+        private void timer_get_wave_Tick(object sender, EventArgs e)
+        {
+            if (gCompInit_done == 0) { return; }
+            if (rmt.g_bGettingStateAlive == false) { return; }
+
+            // Both branches clear gflag_proc_wave. A missed update is only logged while the debug
+            // box is visible.
+            if (aa.flag_wav_updtaed == 1)
+            {
+                aa.gflag_proc_wave = 0;
+            }
+            else
+            {
+                if (dorribex.Dlg_GetVis(RTB_DEBUG))
+                {
+                    SetText(RTB_DEBUG, "flag_wave_updated==false\n", Color.Red);
+                }
+
+                aa.gflag_proc_wave = 0;
+            }
+        }
+
+        private void timer_prog_Tick(object sender, EventArgs e)
+        {
+            if (gCompInit_done == 0) { return; }
+
+            if (rmt.g_bDownThreadAlive == false)
+            {
+                if (gGoFtpFdown_flag == 0)
+                {
+                    // This is a post-increment compare. Old values 0..10 each take one tick, so
+                    // the PC file list refreshes once every 11 ticks while no download thread
+                    // runs.
+                    if (dorribex.gTimerPCflistUpdate++ == 10)
+                    {
+                        dorribex.gTimerPCflistUpdate = 0;
+                        if (gShowingWarnPn == 0)
+                        {
+                            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES, 1);
+                        }
+                    }
+                }
+
+                return;
+            }
+
+            // Only values within 0..100 reach the progress bar. The text labels below show the raw
+            // value even when it is out of range.
+            if ((rmt.fxDnProg <= 100) && (rmt.fxDnProg >= 0))
+            {
+                dorribex.Dlg_SetPrgBar(PROG_BAR, (int)rmt.fxDnProg);
+
+            }
+            LB_CNTS_PERCENT_TEXT.Text = ((rmt.fxDnProg)).ToString("F1") + "%";
+            LB_STRM_PERCENT_TEXT.Text = ((rmt.fxDnProg)).ToString("F1") + "%";
+            LB_EXTRACT_PERCENT_TEXT.Text = ((rmt.gFileExtractProg)).ToString("F1") + "%";
+
+            if (LST_PC_FILES.SelectedItems.Count > 0)
+            {
+                // Integer percent of files done, capped at 100. For example, 2 of 3 selected files
+                // gives 66. The Count > 0 test avoids dividing by zero.
+                dorribex.Dlg_SetPrgBar(PROG_CNTS_FILE_TOTAL, ((gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) < 100 ? (gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) : 100));
+            }
+            
+            if (rmt.g_bDownThreadAlive == true)
+            {
+
+                if (gFdownMode == FDOWN_MODE_DORRIBEX_2_PC)            //r -> pc
+                {
+                    try
+                    {
+                        // With no DORRIBEX file selected, the division throws DivideByZeroException.
+                        // The catch leaves the bar unchanged.
+                        dorribex.Dlg_SetPrgBar(PROG_EXTRACT_FILE_TOTAL, ((gCurExtrFile * 100 / LST_DORRIBEX_FLIST.SelectedItems.Count) < 100 ? (gCurExtrFile * 100 / LST_DORRIBEX_FLIST.SelectedItems.Count) : 100));
+                    }
+                    catch { }
+
+                    LB_EXTRACT_PERCENT_TEXT.Text = ((rmt.gFileExtractProg)).ToString("F1") + "%";
+
+                    if ((rmt.gFileExtractProg <= 100) && (rmt.gFileExtractProg >= 0))
+                    {
+                        dorribex.Dlg_SetPrgBar(PROG_EXTRACT, (int)rmt.gFileExtractProg);
+                    }
+                    // 1048576 bytes per MB. For example, 5242880 bytes shows as "5.00MB".
+                    RTB_SCREEN.Text = " *Proceeded Size = " + ((rmt.gfs) / 1048576.0).ToString("F2") + "MB (/" +
+                    ((rmt.gflength) / 1048576.0).ToString("F2") + "MB)";
+                }
+                else
+                {
+                    try
+                    {
+                        dorribex.Dlg_SetPrgBar(PROG_CNTS_FILE_TOTAL, ((gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) < 100 ? (gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) : 100));
+                    }
+                    catch { }
+                    LB_CNTS_PERCENT_TEXT.Text = ((rmt.fxDnProg)).ToString("F1") + "%";
+
+                    if ((rmt.fxDnProg <= 100) && (rmt.fxDnProg >= 0))
+                    {
+                        dorribex.Dlg_SetPrgBar(PROG_BAR, (int)rmt.fxDnProg);
+                    }
+                    RTB_SCREEN.Text = " *Proceeded Size = " + ((rmt.gfs) / 1048576.0).ToString("F2") + "MB (/" +
+                    ((rmt.gflength) / 1048576.0).ToString("F2") + "MB)";
+                }
+            }
+            
+            
+
+        }
+
+        private void timer_get_stat_Tick(object sender, EventArgs e)
+        {
+            LB_TIME_WATCH.Text = System.DateTime.Now.ToString().Replace("오전", "AM").Replace("오후", "PM");
+
+            // Sets gGet_Scr to ask for a device screen fetch.
+            gGet_Scr = 1;
+            gSec_cnt++;
+
+        }
+
+        private void RTB_DEBUG_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            RTB_DEBUG.Text = "";
+        }
+
+        private void RTB_SPY_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            RTB_SPY.Text = "";
+        }
+
+        private void BT_STOP_FACT_FILE_DN_Click(object sender, EventArgs e)
+        {
+            gStopFactFileDn_flag = 1;
+
+            enable_form();
+            hide_win(PN_FILE_DOWN);
+
+            //stop thread
+            Thread.Sleep(1000);
+
+            // The catch also covers a thread field that was never assigned. Each list is refreshed
+            // only when its thread was still alive and got aborted.
+            try
+            {
+                if (ftp_down_thr.IsAlive)
+                {
+                    ftp_down_thr.Abort();
+                    update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+                }
+            }
+            catch { }
+
+            try
+            {
+                if (file_down_thr.IsAlive)
+                {
+                    file_down_thr.Abort();
+                    get_dorribex2010_flist_thr();
+                }
+            }
+            catch { }
+
+
+            LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended;
+        }
+
+        private void NUM_AM1_SWP_START_F_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_SWP_START + " " + dorribex.Dlg_GetNumVal(NUM_AM1_SWP_START_F).ToString());
+        }
+
+        private void NUM_AM1_SWP_STOP_F_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_SWP_STOP + " " + dorribex.Dlg_GetNumVal(NUM_AM1_SWP_STOP_F).ToString());
+        }
+
+        private void NUM_AM1_SWP_TIME_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_SWP_TIME + " " + dorribex.Dlg_GetNumVal(NUM_AM1_SWP_TIME).ToString());
+        }
+
+        private void NUM_AM1_EXT_AUDIO_IN_GAIN_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_EXT_GAIN + " " + dorribex.Dlg_GetNumVal(NUM_AM1_EXT_AUDIO_IN_GAIN).ToString());
+        }
+
+        private void NUM_AM1_MONO_FREQ_ValueChanged(object sender, EventArgs e)
+        {
+            if (gReading_recall_flag == 1) { return; }         //due to reading setup
+
+            // Sends the command and clears the audio analyzer buffer only outside device sync.
+            if (gDORRIBEX2010_SYNC_Flag == 0)
+            { 
+                rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_MONO_FREQ + " " + dorribex.Dlg_GetNumVal(NUM_AM1_MONO_FREQ).ToString());
+
+                reset_aa_buffer();
+                }
+        }
+
+        private void NUM_FM1_SWP_START_F_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_START + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_START_F).ToString());
+        }
+    }
+}

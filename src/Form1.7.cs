@@ -1,0 +1,775 @@
+#region Using directives
+using System;
+using System.Drawing;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+
+#endregion
+namespace TormeRio
+{
+	public partial class Form1 : Form
+	{
+		/// <summary>
+		/// Mode radio buttons raise CheckedChanged on both the button being cleared and the one
+		/// being set; only the newly checked one reselects the mode, but both refresh the external
+		/// amplifier parameters.
+		/// </summary>
+		private void RB_MDI_CheckedChanged(object sender, EventArgs e)
+		{
+			int myRmt=0;
+			// While a recall is being read, control changes come from loaded settings and must not
+			// be echoed back as commands.
+			if (gReading_recall_flag == 1) return;
+			// gChangeing_mode stays at 1 for the whole switch so other handlers can tell a mode
+			// change is in progress; it is cleared only after the remote view is restored.
+			gChangeing_mode = 1;
+			// The remote screen view is switched off during the mode change and restored
+			// afterwards, so it is shown again only if it was on beforehand.
+			if(CK_VIEW_RMT_SCR.Checked == true)
+			{
+				myRmt = 1;
+				CK_VIEW_RMT_SCR.Checked = false;
+			}
+			if (RB_MDI.Checked == true)
+			{
+				select_2010M_mode();
+			}
+			set_ext_amp_params_loc();
+			if(myRmt == 1) CK_VIEW_RMT_SCR.Checked = true;
+			gChangeing_mode = 0;
+		}
+
+		private void RB_FM_CheckedChanged(object sender, EventArgs e)
+		{
+			int myRmt=0;
+			if (gReading_recall_flag == 1) return;
+			gChangeing_mode = 1;
+			if(CK_VIEW_RMT_SCR.Checked == true)
+			{
+				myRmt = 1;
+				CK_VIEW_RMT_SCR.Checked = false;
+			}
+			if (RB_FM.Checked == true)
+			{
+				select_2010M_mode();
+			}
+			set_ext_amp_params_loc();
+			if(myRmt == 1) CK_VIEW_RMT_SCR.Checked = true;
+			gChangeing_mode = 0;
+		}
+
+		private void RB_AM_CheckedChanged(object sender, EventArgs e)
+		{
+			int myRmt=0;
+			if (gReading_recall_flag == 1) return;
+			gChangeing_mode = 1;
+			if(CK_VIEW_RMT_SCR.Checked == true)
+			{
+				myRmt = 1;
+				CK_VIEW_RMT_SCR.Checked = false;
+			}
+			if (RB_AM.Checked == true)
+			{
+				select_2010M_mode();
+			}
+			set_ext_amp_params_loc();
+			if(myRmt == 1) CK_VIEW_RMT_SCR.Checked = true;
+            gChangeing_mode = 0;
+        }
+
+		/// <summary>
+		/// Returns the list index whose text equals the current frequency; when there is no match,
+		/// the last channel entry is used.
+		/// </summary>
+		private int find_dab_ch(NumericUpDown myFreq, ComboBox myCH)
+		{
+			int myIdx= CB_DAB_FREQ_LIST.Items.IndexOf(dorribex.Dlg_GetNumVal(myFreq).ToString());
+			if (myIdx != (-1))  return myIdx;
+			return myCH.Items.Count - 1;
+		}
+		
+		/// <summary>
+		/// Takes the frequency for the selected channel from the frequency list. If the index is
+		/// past the list, or the listed value is outside the control's range, the control's current
+		/// value is kept, so assigning the result to the control cannot throw.
+		/// </summary>
+		private decimal find_dab_frequency(NumericUpDown myFreq, ComboBox myCH)
+		{
+			decimal dfreq = myFreq.Value;
+			if(myCH.SelectedIndex < CB_DAB_FREQ_LIST.Items.Count)
+				dfreq = decimal.Parse(CB_DAB_FREQ_LIST.Items[myCH.SelectedIndex].ToString());
+			if((dfreq <= myFreq.Maximum) && (dfreq >= myFreq.Minimum)) return dfreq;
+			return myFreq.Value;
+		}
+	
+		private void NUM_ETI_FREQ_ValueChanged(object sender, EventArgs e)
+		{
+			// The SYNC flag is set while values are pulled from the instrument, so changes made
+			// during that time are not sent back.
+			if ((gReading_recall_flag == 1)||(gDORRIBEX2010_SYNC_Flag == 1)) return;
+			set_pow_val();
+			rmt.query_remote_cmd("CONF:SETUP:FREQUENCY " + dorribex.Dlg_GetNumVal(NUM_ETI_FREQ).ToString());
+			gEtiFreq = dorribex.Dlg_GetNumVal(NUM_ETI_FREQ);
+			// Keeps the channel combo in step with a frequency typed in directly.
+			CB_DAB_CH.SelectedIndex = find_dab_ch(NUM_ETI_FREQ,CB_DAB_CH);
+		}
+
+           private void RB_DAB_FREQ_MODE_CheckedChanged(object sender, EventArgs e)
+          {
+              
+          }
+
+           private void RB_DAB_CH_MODE_CheckedChanged(object sender, EventArgs e)
+           {
+               dorribex.Dlg_Visible(LB_ETI_FREQ_UNIT, !RB_DAB_CH_MODE.Checked);
+               dorribex.Dlg_Visible(NUM_ETI_FREQ, !RB_DAB_CH_MODE.Checked);
+               dorribex.Dlg_Visible(CB_DAB_CH, RB_DAB_CH_MODE.Checked == true ? true : false);
+           }
+
+           private void CB_ETI_CNTS_SelectedIndexChanged(object sender, EventArgs e)
+           {
+               // The file-changing flag blocks re-entry when sending the command changes the combo
+               // again.
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1) || gEtiFileChangibng_Flag == 1) return;
+               // The "MANAGE FILES..." entry is an action item, not a content file.
+               if (CB_ETI_CNTS.Text.Contains("MANAGE FILES...")) return;
+               if(CB_ETI_CNTS.Items.Count > 0)
+               {
+                   gEtiFileChangibng_Flag = 1;
+                   string fname = get_fname_from_cb_flist(CB_ETI_CNTS);
+                   if (fname.Length > 0)
+                   {
+                       // The command is chosen by extension, so an MDI file picked in the ETI list
+                       // is still sent as MDI contents, and the other way round.
+                       if (fname.ToUpper().Contains(".ETI"))
+                           rmt.query_remote_cmd("CONF:ETI:CONFIG:ETI_CONTENTS " + fname);
+                       else if (fname.ToUpper().Contains(".MDI"))
+                           rmt.query_remote_cmd("CONF:ETI:CONFIG:MDI_CONTENTS " + fname);
+                       else
+                           rmt.query_remote_cmd("CONF:ETI:CONFIG:CONTENTS " + fname);
+                   }
+                   gEtiFileChangibng_Flag = 0;
+               }
+           }
+
+           private void NUM_MDI_FREQ_ValueChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               set_pow_val();
+               rmt.query_remote_cmd("CONF:SETUP:FREQUENCY " + dorribex.Dlg_GetNumVal(NUM_MDI_FREQ).ToString());
+               gMdiFreq = dorribex.Dlg_GetNumVal(NUM_MDI_FREQ);
+           }
+
+           private void CB_MDI_CNTS_SelectedIndexChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1)) return;
+               // Here the SYNC case is logged, unlike the ETI handler, so stuck sync states can be
+               // seen.
+               if (gDORRIBEX2010_SYNC_Flag == 1)
+               {
+                   myDebug_msg("gDORRIBEX2010_SYNC_Flag is still high");
+                   return;
+               }
+               if (gMdiFileChangibng_Flag == 1) return;
+               if (CB_MDI_CNTS.Text.Contains("MANAGE FILES...")) return;
+               gMdiFileChangibng_Flag = 1;
+               if (CB_MDI_CNTS.Items.Count > 0)
+               {
+                   string fname = get_fname_from_cb_flist(CB_MDI_CNTS);
+                   if (fname.Length > 0)
+                   {
+                       if (fname.ToUpper().Contains(".ETI"))
+                           rmt.query_remote_cmd("CONF:ETI:CONFIG:ETI_CONTENTS " + fname);
+                       else if (fname.ToUpper().Contains(".MDI"))
+                           rmt.query_remote_cmd("CONF:ETI:CONFIG:MDI_CONTENTS " + fname);
+                       else
+                           rmt.query_remote_cmd("CONF:MDI:CONFIG:CONTENTS " + fname);
+                   }
+               }
+               gMdiFileChangibng_Flag = 0;
+           }
+ 
+          private void NUM_FM1_FREQ_ValueChanged(object sender, EventArgs e)
+          {
+              if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+              set_pow_val();
+              rmt.query_remote_cmd("CONF:SETUP:FREQUENCY " + dorribex.Dlg_GetNumVal(NUM_FM1_FREQ).ToString());
+              // A new carrier frequency can invalidate the alternative frequencies already
+              // entered, so they are checked again.
+              check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+          }
+
+           private void NUM_FM1_DEV_ValueChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               rmt.query_remote_cmd("CONF:ANALOG:FM:FM_DEVIATION " + dorribex.Dlg_GetNumVal(NUM_FM1_DEV).ToString());
+           }
+
+           private void NUM_FM1_P_LVL_ValueChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               if (LB_FM1_PILOT_UNIT.Text.Contains("kHz"))
+               {
+                   // In kHz mode the pilot level is capped at 11.25; setting Value here raises
+                   // ValueChanged again, which then sends the capped value.
+                   if (NUM_FM1_P_LVL.Value > 11.25m) NUM_FM1_P_LVL.Value = 11.25m;
+               }
+
+               if (LB_FM1_PILOT_UNIT.Text.Contains("kHz"))
+                   rmt.query_remote_cmd("CONF:ANALOG:FM:PILOT_LEVEL_KHZ " + dorribex.Dlg_GetNumVal(NUM_FM1_P_LVL).ToString());
+               else
+                   rmt.query_remote_cmd("CONF:ANALOG:FM:PILOT_LEVEL_PERCENT " + dorribex.Dlg_GetNumVal(NUM_FM1_P_LVL).ToString());
+           }
+
+           private void NUM_FM1_RDS_LVL_ValueChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               rmt.query_remote_cmd("CONF:ANALOG:FM:RDS_LEVEL_PERCENT " + dorribex.Dlg_GetNumVal(NUM_FM1_RDS_LVL).ToString());
+           }
+
+           private void LB_FM1_PILOT_UNIT_Click(object sender, EventArgs e)
+           {
+               gModified_flag = 1;
+               if (LB_FM1_PILOT_UNIT.Text.Contains("%"))
+               {
+                   LB_FM1_PILOT_UNIT.Text = "kHz";
+                   // Percent to kHz uses the current FM deviation: 10 % of 75 kHz deviation gives
+                   // 7.5 kHz.
+                   NUM_FM1_P_LVL.Value = NUM_FM1_P_LVL.Value * NUM_FM1_DEV.Value / 100;
+               }
+               else if (LB_FM1_PILOT_UNIT.Text.Contains("kHz"))
+               {
+                   // The cap is applied before the unit flips, so the percent value is derived
+                   // from at most 11.25 kHz.
+                   if (NUM_FM1_P_LVL.Value > 11.25m) NUM_FM1_P_LVL.Value = 11.25m;
+
+                   LB_FM1_PILOT_UNIT.Text = "%";
+                   // kHz to percent: 7.5 kHz at 75 kHz deviation gives 10 %. A deviation of zero
+                   // would throw DivideByZeroException here.
+                   NUM_FM1_P_LVL.Value = NUM_FM1_P_LVL.Value * 100 / NUM_FM1_DEV.Value;
+               }
+           }
+
+           private void NUM_FM1_PATHLOSS_ValueChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               rmt.query_remote_cmd(rmt.CMD_2010M_CONF_RF_PATHLOSS + " " + dorribex.Dlg_GetNumVal(NUM_FM1_PATHLOSS).ToString());
+           }
+
+          private void CB_FM1_PRE_EMP_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              // SelectedItem is dereferenced without a check, so this expects an item to be
+              // selected.
+              if (CB_FM1_PRE_EMP.SelectedItem.ToString().Contains("OFF"))
+                  rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_PRE_EMPHASIS + " OFF");
+              else
+              {
+                  rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_PRE_EMPHASIS + " ON");
+                  // The time constant is sent as the item text without its "uS" suffix, e.g.
+                  // "50uS" becomes "50". It is sent only after pre-emphasis is switched on.
+                  rmt.query_remote_cmd("CONF:ANALOG:FM:TIME_CONSTANT " + CB_FM1_PRE_EMP.Text.Replace("uS", ""));
+              }
+          }
+
+           private void CB_FM1_CONTENT_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+           {
+               gModified_flag = 1;
+               set_ext_amp_params_loc();
+               // Changing the content type can change the channel layout, so the mode is refreshed
+               // and the audio buffer is reset.
+               fm_ch_mode_change(1);
+               reset_aa_buffer();           
+           }
+		private void NUM_FM1_EXT_AUDIO_IN_GAIN_ValueChanged(object sender, EventArgs e)
+		{
+			gModified_flag = 1;
+			rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EXT_GAIN+ " " + dorribex.Dlg_GetNumVal(NUM_FM1_EXT_AUDIO_IN_GAIN).ToString());
+		}
+		
+		private void NUM_FM1_MONO_FREQ_ValueChanged(object sender, EventArgs e)
+		{
+			if (gReading_recall_flag == 1) return;
+			if (gDORRIBEX2010_SYNC_Flag == 0)
+			{
+				rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_MONO_FREQ + " " + dorribex.Dlg_GetNumVal(NUM_FM1_MONO_FREQ).ToString());
+				// Any change to the generated audio clears the audio buffer so stale samples are
+				// not shown.
+				reset_aa_buffer();
+			}
+		}
+		
+		private void CB_FM_CH1_CNTS_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (gReading_recall_flag == 1) return;
+			if (gDORRIBEX2010_SYNC_Flag == 1)
+			{
+				myDebug_msg("gDORRIBEX2010_SYNC_Flag is still high");
+				return;
+			}
+			if (gFmFileChangibng_Flag == 1) return;
+            if (CB_FM_CH1_CNTS.Text.Contains("MANAGE FILES...")) return;
+			gFmFileChangibng_Flag = 1;
+			send_cmd_fm_wave_fname(CB_FM_CH1_CNTS);
+			gFmFileChangibng_Flag = 0;
+		}
+
+		private void CB_FM1_STERO_LR_SEL_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (gReading_recall_flag == 1) return;
+			if (gDORRIBEX2010_SYNC_Flag == 0)
+			{
+				rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_STEREO_MODE + " " + CB_FM1_STERO_LR_SEL.Text);
+				reset_aa_buffer();
+			}
+		}
+
+		private void NUM_FM1_STEREO_LEFT_ValueChanged(object sender, EventArgs e)
+		{
+			if (gReading_recall_flag == 1) return;
+			if (gDORRIBEX2010_SYNC_Flag == 0)
+			{
+				rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_AUDIO_FREQ_L + " " + dorribex.Dlg_GetNumVal(NUM_FM1_STEREO_LEFT).ToString());
+				reset_aa_buffer();
+			}
+		}
+
+		private void NUM_FM1_STEREO_RIGHT_ValueChanged(object sender, EventArgs e)
+		{
+			if (gReading_recall_flag == 1) return;
+			if (gDORRIBEX2010_SYNC_Flag == 0)
+			{
+				rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_AUDIO_FREQ_R + " " + dorribex.Dlg_GetNumVal(NUM_FM1_STEREO_RIGHT).ToString());
+				reset_aa_buffer();
+			}
+		}
+		
+          private void CB_TX_RDS1_FNAME_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              if (gDORRIBEX2010_SYNC_Flag == 1)
+              {
+                  myDebug_msg("gDORRIBEX2010_SYNC_Flag is still high");
+                  return;
+              }
+              if (gRdsFileChangibng_Flag == 1) return;
+              if (CB_TX_RDS1_FNAME.Text.Contains("MANAGE FILES...")) return;
+              gRdsFileChangibng_Flag = 1;
+              send_cmd_rds_fname(CB_TX_RDS1_FNAME);
+              gRdsFileChangibng_Flag = 0;
+          }
+           
+          /// <summary>
+          /// Exactly one of the three RDS radio buttons is expected to be checked; with none
+          /// checked, nothing is sent. In CONFIG mode the full parameter set is pushed again after
+          /// the mode command.
+          /// </summary>
+          private void select_2010m_fm_rds_mode()
+          {
+              gModified_flag = 1;
+              string chx = CH_1_STR;
+              if (RB_RDS1_CONFIG.Checked == true)
+              {
+                  dorribex.Dlg_Visible(PN_RDS1_CONFIG, true);
+                  dorribex.Dlg_Visible(GRB_RDS1_FILE, false);
+                  rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_RDS_MODE + chx + "ON");
+                  conf_2010m_rds_param_to_equip();
+              }
+              else if (RB_RDS1_FILE.Checked == true)
+              {
+                  dorribex.Dlg_Visible(PN_RDS1_CONFIG, false);
+                  dorribex.Dlg_Visible(GRB_RDS1_FILE, true);
+                  rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_RDS_MODE + chx + "FILE");
+
+              }
+              else if (RB_RDS1_NONE.Checked == true)
+              {
+                  dorribex.Dlg_Visible(PN_RDS1_CONFIG, false);
+                  dorribex.Dlg_Visible(GRB_RDS1_FILE, false);
+                  rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_RDS_MODE + chx + "OFF");
+              }
+          }
+
+          /// <summary>
+          /// Both the old and the new button raise this event, so the mode command may be sent
+          /// twice with the same state.
+          /// </summary>
+          private void RB_RDS1_CONFIG_CheckedChanged(object sender, EventArgs e)
+          {
+              select_2010m_fm_rds_mode();
+          }
+
+          private void RB_RDS1_FILE_CheckedChanged(object sender, EventArgs e)
+          {
+              select_2010m_fm_rds_mode();
+          }
+
+          private void RB_RDS1_NONE_CheckedChanged(object sender, EventArgs e)
+          {
+              select_2010m_fm_rds_mode();
+          }
+
+          /// <summary>
+          /// Only channel 1 resets its group of buttons; for any other channel, only the chosen
+          /// button is highlighted.
+          /// </summary>
+          private void set_sel_bt_color(int ch, Button mybt)
+          {
+              if (ch == 1)
+              {
+                  BT_TX1_RDS_BASIC.ForeColor = Color.DimGray;
+                  BT_TX1_RDS_AF.ForeColor = Color.DimGray;
+                  BT_TX1_RDS_RT.ForeColor = Color.DimGray;
+                  BT_TX1_RDS_TMC.ForeColor = Color.DimGray;
+                  BT_TX1_RDS_EON.ForeColor = Color.DimGray;
+                  BT_TX1_RDS_BASIC.BackgroundImage = rds_sub_off;
+                  BT_TX1_RDS_AF.BackgroundImage = rds_sub_off;
+                  BT_TX1_RDS_RT.BackgroundImage = rds_sub_off;
+                  BT_TX1_RDS_TMC.BackgroundImage = rds_sub_off;
+                  BT_TX1_RDS_EON.BackgroundImage = rds_sub_off;
+              }
+              mybt.BackgroundImage = rds_sub_on;
+              mybt.ForeColor = Color.White;
+          }
+
+          private void BT_TX1_RDS_BASIC_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_sel_bt_color(1, BT_TX1_RDS_BASIC);
+              TAB_FM_RDS_1.SelectedTab = TABP_RDS1_BASIC;
+          }
+
+          private void BT_TX1_RDS_AF_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_sel_bt_color(1, BT_TX1_RDS_AF);
+              TAB_FM_RDS_1.SelectedTab = TABP_RDS1_AF;
+          }
+
+          private void BT_TX1_RDS_RT_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_sel_bt_color(1, BT_TX1_RDS_RT);
+              TAB_FM_RDS_1.SelectedTab = TABP_RDS1_RT;
+          }
+
+          private void BT_TX1_RDS_TMC_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_sel_bt_color(1, BT_TX1_RDS_TMC);
+              TAB_FM_RDS_1.SelectedTab = TABP_RDS1_TMC;
+          }
+
+          private void BT_TX1_RDS_EON_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_sel_bt_color(1, BT_TX1_RDS_EON);
+              TAB_FM_RDS_1.SelectedTab = TABP_RDS1_EON;
+          }
+
+          /// <summary>
+          /// With AF off, both AF counts are sent as zero. With AF on, the variable list is sent
+          /// only for method B; any other method sends a variable count of zero.
+          /// </summary>
+          private void set_af_func(int idx)
+          {
+              if(idx == 1)
+              {
+                  set_btn_color_onoff(BT_RDS1_AF_ONOFF);
+                  AF_FREQ_VIS(BT_RDS1_AF_ONOFF.Text, idx);
+                  if (BT_RDS1_AF_ONOFF.Text.Contains("ON"))
+                  {
+                      send_cmds_rds1_af();
+                      if(CB_RDS1_AF_METHOD.Text.Contains("B"))
+                        send_cmds_rds1_af_var();
+					else
+						rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_NUM + CH_1_STR + "0");
+                  }
+                  else
+                  {
+                      rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_NUM + CH_1_STR + "0");
+                      rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_NUM + CH_1_STR + "0");
+                      
+                  }
+              }
+          }
+          
+          private void AF_FREQ_VIS(string ONOFF, int ch_idx)
+          {
+              if(ch_idx == 1)
+                  PN_RDS1_AF_IND.BackColor = ONOFF.Contains("ON") ? ON_COLOR : OFF_COLOR;
+          }
+
+          private void BT_RDS1_AF_ONOFF_Click(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              // Toggling Text triggers TextChanged, which calls set_af_func and sends the AF lists
+              // after the mode command below.
+              BT_RDS1_AF_ONOFF.Text = BT_RDS1_AF_ONOFF.Text.Contains("OFF") ? "ON" : "OFF";
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_MODE + CH_1_STR + BT_RDS1_AF_ONOFF.Text);
+				check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+          }
+
+          private void RB_RDS1_RT_CheckedChanged(object sender, EventArgs e)
+          {
+
+          }
+
+          private void RB_RDS1_RTP_CheckedChanged(object sender, EventArgs e)
+          {
+
+          }
+
+          private void RB_RDS1_eRT_CheckedChanged(object sender, EventArgs e)
+          {
+
+          }
+
+          private void RB_RDS1_eRTP_CheckedChanged(object sender, EventArgs e)
+          {
+
+          }
+
+          private void RB_RDS1_RT_OFF_CheckedChanged(object sender, EventArgs e)
+          {
+
+          }
+
+          private void RB_RDS1_RT_OFF_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              // These check boxes act as one exclusive group that is managed by hand; RT off and
+              // RT+ both keep the RT selection.
+              if (RB_RDS1_RT_OFF.Checked)
+              {
+                  RB_RDS1_RT.Checked = false;
+                  RB_RDS1_RTP.Checked = false;
+                  RB_RDS1_eRT.Checked = false;
+                  RB_RDS1_eRTP.Checked = false;
+                  gRds1_Rt_eRT_sel = _RT_SEL_;
+                  setup_tx_rds(1);
+              }
+          }
+
+          private void RB_RDS1_RT_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              if (RB_RDS1_RT.Checked)
+              {
+                  RB_RDS1_RT_OFF.Checked = false;
+                  RB_RDS1_RTP.Checked = false;
+                  RB_RDS1_eRT.Checked = false;
+                  RB_RDS1_eRTP.Checked = false;
+                  gRds1_Rt_eRT_sel = _RT_SEL_;
+                  setup_tx_rds(1); 
+              }
+          }
+
+          private void RB_RDS1_RTP_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              if (RB_RDS1_RTP.Checked)
+              {
+                  RB_RDS1_RT_OFF.Checked = false;
+                  RB_RDS1_RT.Checked = false;
+                  RB_RDS1_eRT.Checked = false;
+                  RB_RDS1_eRTP.Checked = false;
+                  gRds1_Rt_eRT_sel = _RT_SEL_;
+                  setup_tx_rds(1); 
+              }
+          }
+
+          private void RB_RDS1_eRT_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              if (RB_RDS1_eRT.Checked)
+              {
+                  RB_RDS1_RT_OFF.Checked = false;
+                  RB_RDS1_RT.Checked = false;
+                  RB_RDS1_RTP.Checked = false;
+                  RB_RDS1_eRTP.Checked = false;
+                  gRds1_Rt_eRT_sel = _eRT_SEL_;
+                  setup_tx_rds(1); 
+              }
+          }
+
+          private void RB_RDS1_eRTP_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              if (RB_RDS1_eRTP.Checked)
+              {
+                  RB_RDS1_RT_OFF.Checked = false;
+                  RB_RDS1_RT.Checked = false;
+                  RB_RDS1_RTP.Checked = false;
+                  RB_RDS1_eRT.Checked = false;
+                  gRds1_Rt_eRT_sel = _eRT_SEL_;
+                  setup_tx_rds(1); 
+              }
+          }
+
+          private void BT_RDS1_AF_ONOFF_TextChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_af_func(1);
+          }
+
+          private void NUM_RDS1_PID_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              // The value is sent as uppercase hex with a 0x prefix, e.g. 0xC201.
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PID + CH_1_STR + "0x" + ((int)NUM_RDS1_PID.Value).ToString("X"));
+          }
+
+          private void NUM_RDS1_ECC_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_ECC + CH_1_STR + "0x" + ((int)NUM_RDS1_ECC.Value).ToString("X"));
+          }
+
+          private void TB_RDS1_PS_NAME_TextChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              do_rds1_rt(RF_PS_NAME_ID);
+              // do_rds1_rt is expected to refresh the hex text box from the PS name before it is
+              // sent.
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PS_NAME_HEX + CH_1_STR + TB_RDS1_PS_NAME_HEX.Text);
+          }
+
+          private void NUM_RDS1_LANG_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_LANG + CH_1_STR + "0x" + ((int)NUM_RDS1_LANG.Value).ToString("X"));
+          }
+
+          private void refresh_rds_prg_list(CustomComboBox myCB, string prog_type)
+          {
+              myCB.Items.Clear();
+              if (prog_type.Contains("RDS"))
+                  foreach(string s in RDS_PRG_TYPE_LIST) myCB.Items.Add(s);
+              else if(prog_type.Contains("RBDS"))
+                  foreach (string s in RBDS_PRG_TYPE_LIST) myCB.Items.Add(s);
+              
+              // "RBDS" contains "RDS", so the first branch always wins for both modes; the RBDS
+              // branches are never reached.
+              if (prog_type.Contains("RDS"))
+                  myCB.SelectedIndex = fm1_rds_prg_type_t;
+              else if (prog_type.Contains("RBDS"))
+                  myCB.SelectedIndex = fm1_rbds_prg_type_t; 
+				// Guards against a stored index that falls outside the rebuilt list, such as the
+				// -1 left by Items.Clear.
+				if (myCB.SelectedIndex >= myCB.Items.Count || myCB.SelectedIndex < 0) myCB.SelectedIndex=0;
+            	myCB.Text = myCB.Items[myCB.SelectedIndex].ToString();
+          }
+
+          private void CB_RDS1_PRG_TYPE_MD_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PROG_TYPE_MODE + CH_1_STR + CB_RDS1_PRG_TYPE_MD.Text);
+              refresh_rds_prg_list(CB_RDS1_PRG_TYPE, CB_RDS1_PRG_TYPE_MD.Text);
+          }
+
+           private void CB_RDS1_PRG_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+           {
+               if (gReading_recall_flag == 1) return;
+               // Because "RBDS" contains "RDS", the index is always stored in fm1_rds_prg_type_t.
+               if(CB_RDS1_PRG_TYPE_MD.Text.Contains("RDS"))
+                    fm1_rds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;
+               else if(CB_RDS1_PRG_TYPE_MD.Text.Contains("RBDS"))
+                    fm1_rbds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;                    
+               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PROG_TYPE + CH_1_STR + CB_RDS1_PRG_TYPE.Text);
+           }
+
+          private void TB_RDS1_PRG_TYPE_NAME_TextChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PROG_TYPE_NAME + CH_1_STR + TB_RDS1_PRG_TYPE_NAME.Text);
+          }
+
+          private void CB_RDS1_MS_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MS + CH_1_STR + CB_RDS1_MS.Text);
+          }
+
+          private void NUM_RDS1_PIN_DAY_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PIN_DAY + CH_1_STR + NUM_RDS1_PIN_DAY.Value.ToString());
+          }
+
+          private void NUM_RDS1_PIN_HR_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PIN_HOUR + CH_1_STR + NUM_RDS1_PIN_HR.Value.ToString());
+          }
+
+          private void NUM_RDS1_PIN_MIN_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PIN_MINUTE + CH_1_STR + NUM_RDS1_PIN_MIN.Value.ToString());
+          }
+
+          private void BT_RDS1_TIME_ONOFF_Click(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              // The text is tested for "ON" first, so a label such as "ON/OFF" would always turn
+              // into "OFF".
+              if (BT_RDS1_TIME_ONOFF.Text.Contains("ON"))
+				  BT_RDS1_TIME_ONOFF.Text = "OFF";
+			  else if (BT_RDS1_TIME_ONOFF.Text.Contains("OFF"))
+				  BT_RDS1_TIME_ONOFF.Text = "ON";
+			  act_time_onoff(1);
+          }
+		  
+          /// <summary>
+          /// Clamps the day to the length of the chosen month, e.g. day 31 becomes 29 for February
+          /// 2024. Changing the day raises its own handler, which sends the clamped day.
+          /// </summary>
+          private void set_date_ato_month(int ch_idx)
+          {
+              if (ch_idx==1)
+              {
+                  int fmd = DateTime.DaysInMonth((int)NUM_RDS1_TIME_YR.Value, (int)NUM_RDS1_TIME_MON.Value);
+                  if (NUM_RDS1_TIME_DAY.Value > fmd)
+                      NUM_RDS1_TIME_DAY.Value = fmd;
+              }
+
+          }
+
+          private void NUM_RDS1_TIME_YR_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              set_date_ato_month(1);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_YEAR + CH_1_STR + NUM_RDS1_TIME_YR.Value.ToString());
+          }
+
+          private void NUM_RDS1_TIME_MON_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              set_date_ato_month(1);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MONTH + CH_1_STR + NUM_RDS1_TIME_MON.Value.ToString());
+          }
+
+          private void NUM_RDS1_TIME_DAY_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              set_date_ato_month(1);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DAY + CH_1_STR + NUM_RDS1_TIME_DAY.Value.ToString());
+          }
+	}
+}
