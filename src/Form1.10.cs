@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.IO;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Power_meter;
 using System.Numerics;
 using System.Diagnostics;
 using Exocortex.DSP;

@@ -18,7 +18,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading.Tasks;
 
 using System.Media;
-using TormeRio.models;
 
 namespace TormeRio
 {

@@ -1,6 +1,3 @@
-using common;
-using mylib;
-using mylib2;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using TormeRio.My.Resources;
 using System.Linq;
 using Exocortex;
 using System.IO;

@@ -345,6 +345,102 @@ namespace TormeRio
         int FDOWN_MODE_PC_2_DORRIBEX = 1;
         int FDOWN_MODE_DORRIBEX_2_PC = 2;
 
+        dorribexRmt rmt;
+        dorribexAa aa;
+        dorribexCtrl dorribex;
+        Panel[,] pn_AdoLevel;
+
+        int FDOWN_MODE_FTP_2_PC = 0;
+        int gFdownMode = 0;
+
+        int gCompInit_done = 0;
+        int gReading_recall_flag = 0;
+        int gDORRIBEX2010_SYNC_Flag = 0;
+        int gModified_flag = 0;
+        int gChangeing_mode = 0;
+        int gChaing_Mode_flag = 0;
+        int gSwAudioFuncOn = 0;
+        int gtracker_moving = 0;
+        int gGetting_prog_flag = 0;
+        int gGet_tx_prog_stat_flag = 0;
+        int gGet_Scr = 0;
+        int gSec_cnt = 0;
+        int gLetScrCapt_flag = 0;
+        int gShowingWarnPn = 0;
+        int gRunScrip_Flag = 0;
+        int gDgrid_del_flag = 0;
+        int gLoadingAmpCalList_flag = 0;
+        int gEtiFileChangibng_Flag = 0;
+        int gMdiFileChangibng_Flag = 0;
+        int gFmFileChangibng_Flag = 0;
+        int gAmFileChangibng_Flag = 0;
+        int gRdsFileChangibng_Flag = 0;
+        int gRds1_Rt_eRT_sel = 0;
+        int RDS1_RT_TAG_TGL_t = 0;
+        int RDS1_eRT_TAG_TGL_t = 0;
+        bool RDS1_RT_HL_CK_t = false;
+        bool RDS1_eRT_HL_CK_t = false;
+        int fm1_rds_prg_type_t = 0;
+        int fm1_rbds_prg_type_t = 0;
+
+        bool gOpt_2010_dab = false;
+        bool gOpt_2010_drm = false;
+        bool gOpt_2010_ana = false;
+        bool gOpt_2010_aa = false;
+        double gfw_ver = 0;
+
+        bool aa_adbu_delta_act = false;
+        double aa_adbu_ref_l_t = 0;
+        double aa_adbu_ref_r_t = 0;
+
+        bool gRunning_Script_1_Flag = false;
+        bool gRunning_Script_2_Flag = false;
+        bool gRunning_Script_3_Flag = false;
+        bool gRunning_Script_4_Flag = false;
+        bool gRunning_Script_5_Flag = false;
+        bool gRunning_Script_6_Flag = false;
+
+        // file manager
+        int pc_files_dl_sele_nums = 0;
+        int pc_files_dl_dupl_nums = 0;
+        int svr_files_dl_sele_nums = 0;
+        int svr_files_dl_dupl_nums = 0;
+        int extr_files_dl_sele_nums = 0;
+        int extr_files_dl_dupl_nums = 0;
+        int dorribex_files_dl_sele_nums = 0;
+        int g_updating_file_info = 0;
+        int gBlock_update_pc_flist = 0;
+        int gUpdate_SvrFlist_flag_abort = 0;
+        int gFtpFileDlPercent = 0;
+        int gStopFactFileDn_flag = 0;
+        int gGoFtpFdown_flag = 0;
+        int gftp_done_flag = 0;
+        int gCurCntsFile = 0;
+        int gCurExtrFile = 0;
+        int gDlElapsed_time = 0;
+        int gExtElapsed_time = 0;
+        int gtimer_dl_elapsed_en = 0;
+        int gtimer_ext_elapsed_en = 0;
+        double gTotalDiskSize = 0;
+        double gFreeDiskSize = 0;
+        System.Net.WebClient _WebClient;
+
+        Point myPanelMouseDownLocation;
+        GetText_Delegate _textGetter;
+
+        Thread getting_stat_thr;
+        Thread thr_udp_listener;
+        Thread flist_thr;
+        Thread fdel_thr;
+        Thread file_down_thr;
+        Thread ftp_down_thr;
+        Thread get_flist_fr_ftp_thr;
+        Thread Script_Thr;
+        Thread script_run_thr_1;
+        Thread script_run_thr_2;
+        Thread script_run_thr_3;
+        Thread script_run_thr_4;
+
 
 
         int CMD_HD_SIZE = 5;
@@ -354,6 +450,7 @@ namespace TormeRio
         /// </summary>
         decimal gEtiFreq = 87.7M;
         decimal gMdiFreq = 1;
+        int _RT_SEL_ = 0;
         int _eRT_SEL_ = 1;  // eRT = 1, RT = 0     
         int RF_HEAD_TEXT_ID = 1;
         int RF_PS_NAME_ID = 2;

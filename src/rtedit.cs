@@ -1,5 +1,4 @@
 using NAudio.Midi;
-using TormeRio.TextDisp;
 using System;
 using System.Linq;
 using System.Text;
