@@ -3,6 +3,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
+// One device port and one set of program folders: tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TormeRio.Tests
 {
     /// <summary>
@@ -47,6 +50,46 @@ namespace TormeRio.Tests
         public object Call(string name, params object[] args)
         {
             return Ui(() => typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args));
+        }
+
+        /// <summary>Calls a private method of Form1 without waiting (for one that opens a dialog).</summary>
+        public void Post(string name, params object[] args)
+        {
+            Form.BeginInvoke((Action)(() => typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args)));
+        }
+
+        /// <summary>
+        /// Waits for a message box, answers it and returns its text; null when none came.
+        /// </summary>
+        public string Dialog(DialogResult answer = DialogResult.OK, int ms = 10000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) {
+                string text = Ui(() => {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) {
+                        if (f.GetType().Name == "MessageBoxForm") {
+                            string t = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                            f.DialogResult = answer;
+                            return t ?? "";
+                        }
+                    }
+                    return null;
+                });
+                if (text != null) return text;
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        /// <summary>Types the stand-in's address and connects as a user would.</summary>
+        public bool Connect(bool tcp = false)
+        {
+            Ui(() => {
+                Get<TextBox>("TB_EQP_IP_1").Text = "127.0.0.1";
+                (tcp ? Get<RadioButton>("RB_TCP") : Get<RadioButton>("RB_UDP")).Checked = true;
+            });
+            Post("BT_CONNECT_1_Click_1", this, EventArgs.Empty);
+            return WaitFor(() => Get<Button>("BT_CONNECT_1").Text != "CONNECT", 20000);
         }
 
         /// <summary>Waits, letting the window's loop run, until cond holds or the time is up.</summary>
