@@ -830,5 +830,47 @@ namespace TormeRio
                 return "";
             }
         }
+
+        /// <summary>
+        /// Sets a control's text from any thread, like GetText. A RichTextBox gets the text
+        /// appended, in the colour given; any other control gets its Text replaced and, when a
+        /// colour is given, its ForeColor. Any exception is ignored.
+        /// </summary>
+        void SetText(Control ctrl, string text, System.Drawing.Color? color = null)
+        {
+            try
+            {
+                if (ctrl.InvokeRequired)
+                {
+                    ctrl.Invoke(new SetTextDelegate(SetText), ctrl, text, color);
+                }
+                else if (ctrl is RichTextBox)
+                {
+                    RichTextBox rtb = (RichTextBox)ctrl;
+                    if (color.HasValue) rtb.SelectionColor = color.Value;
+                    rtb.AppendText(text);
+                    rtb.ScrollToCaret();
+                }
+                else
+                {
+                    ctrl.Text = text;
+                    if (color.HasValue) ctrl.ForeColor = color.Value;
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Adds one line to the debug box while its DBG box is ticked.
+        /// </summary>
+        void myDebug_msg(string msg)
+        {
+            if (CK_SHOW_DBG.Checked)
+            {
+                SetText(RTB_DEBUG, msg + "\n");
+            }
+        }
     }
 }

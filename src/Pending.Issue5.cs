@@ -23,9 +23,7 @@ namespace TormeRio
         private void RB_MDI_AF_CRC_CK_ON_CheckedChanged(object sender, System.EventArgs e) { }
         private void RB_TCP_CheckedChanged(object sender, System.EventArgs e) { }
         private void RB_UDP_CheckedChanged(object sender, System.EventArgs e) { }
-        private void SetText(Control ctrl, string text, Color color = default(Color)) {}
         private void init_locations() {}
-        private void myDebug_msg(string msg) {}
         private void popup_wait_win() {}
         private void remov_wait_win() {}
         private void send_modulation_onoff() {}
