@@ -275,6 +275,7 @@ namespace TormeRio
 
         private void BT_SHOW_FMANAGER_Click(object sender, EventArgs e)
         {
+            BT_FILE_Click(sender, e);
         }
 
         /// <summary>
@@ -733,6 +734,7 @@ namespace TormeRio
 
         private void fileManagerToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            BT_FILE_Click(sender, e);
         }
 
         private void loadDefualtValueToolStripMenuItem_Click(object sender, EventArgs e)
@@ -742,6 +744,8 @@ namespace TormeRio
 
         private void debugMsgToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // CK_SHOW_DEBUG's handler shows or hides the debug panel.
+            CK_SHOW_DEBUG.Checked = !CK_SHOW_DEBUG.Checked;
         }
 
         /// <summary>

@@ -286,6 +286,53 @@ namespace TormeRio
             
         }
 
+        /// <summary>
+        /// Selects the external amplifier calibration on the device. The power limits depend on
+        /// it, so set_pow_val follows. Selections made while get_amp_cal_list fills the list are
+        /// not sent.
+        /// </summary>
+        private void EXT_AMP_CAL_LIST_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (gReading_recall_flag == 1) { return; }         //due to reading setup
+            if (gLoadingAmpCalList_flag == 1) { return; }
+
+            gModified_flag = 1;
+            rmt.query_remote_cmd("CONF:SETUP:SYSTEM:EXT_AMP " + EXT_AMP_CAL_LIST.Text);
+            set_pow_val();
+        }
+
+        /// <summary>
+        /// Copies a calibration file from the PC to the device, the way content files go, and
+        /// reads the calibration list back.
+        /// </summary>
+        private void BT_ADD_EXT_AMP_CAL_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Title = "select external amp calibration file";
+            if (ofd.ShowDialog() != DialogResult.OK) { return; }
+
+            // file_downloading runs only while this flag is set.
+            rmt.g_bDownThreadAlive = true;
+            rmt.file_downloading(ofd.FileName);
+            rmt.g_bDownThreadAlive = false;
+            get_amp_cal_list();
+        }
+
+        /// <summary>
+        /// Deletes the selected calibration file on the device and reads the list back. "OFF"
+        /// (item 0) is no file.
+        /// </summary>
+        private void BT_DEL_EXT_AMP_CAL_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (EXT_AMP_CAL_LIST.SelectedIndex <= 0) { return; }
+
+            rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FILE_DELETE + CH_1_STR + EXT_AMP_CAL_LIST.Text);
+            get_amp_cal_list();
+        }
+
         private void CB_AM1_CONTENT_TYPE_SelectedIndexChanged(object sender, EventArgs e)
         {
 
@@ -510,6 +557,36 @@ namespace TormeRio
         private void TB_PIC_PATH_Click(object sender, EventArgs e)
         {
             Process.Start(dir_pic);
+        }
+
+        /// <summary>
+        /// While this is checked, getting_stat fetches the device screen once per timer_get_stat
+        /// tick. Checking it lists the captures already saved; unchecking it shows the logo again.
+        /// </summary>
+        private void CK_VIEW_RMT_SCR_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CK_VIEW_RMT_SCR.Checked)
+            {
+                update_bmp_list(LST_CAPT_BMP, TB_PIC_PATH.Text);
+            }
+            else
+            {
+                PB_DORRIBEX2010M_SCR.Image = rmt_scr_image;
+            }
+        }
+
+        /// <summary>
+        /// Asks show_screen to save the next frame it decodes (scr_cap_func), so a capture needs
+        /// the remote screen view on.
+        /// </summary>
+        private void BT_SCR_CAPT_Click(object sender, EventArgs e)
+        {
+            gLetScrCapt_flag = 1;
+        }
+
+        private void BT_UPDATE_PIC_Click(object sender, EventArgs e)
+        {
+            update_bmp_list(LST_CAPT_BMP, TB_PIC_PATH.Text);
         }
         private void CB_AUDIO_WEIGT_FILTER_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -786,8 +863,10 @@ namespace TormeRio
         {
             LB_TIME_WATCH.Text = System.DateTime.Now.ToString().Replace("오전", "AM").Replace("오후", "PM");
 
-            // Sets gGet_Scr to ask for a device screen fetch.
+            // Sets gGet_Scr to ask for a device screen fetch, and gGet_tx_prog_stat_flag for one
+            // progress poll.
             gGet_Scr = 1;
+            gGet_tx_prog_stat_flag = 1;
             gSec_cnt++;
 
         }
@@ -800,6 +879,20 @@ namespace TormeRio
         private void RTB_SPY_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             RTB_SPY.Text = "";
+        }
+
+        /// <summary>
+        /// Saves the command spy as plain text under dir_report, with a timestamped name like
+        /// capture_scr uses.
+        /// </summary>
+        private void BT_SAVE_DBG_MSG_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Directory.CreateDirectory(dir_report);
+                RTB_SPY.SaveFile(dir_report + "\\DORRIBEX2010M_SPY_" + remove_colon(get_current_date_time()) + ".txt", RichTextBoxStreamType.PlainText);
+            }
+            catch { }
         }
 
         private void BT_STOP_FACT_FILE_DN_Click(object sender, EventArgs e)

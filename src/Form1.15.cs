@@ -406,6 +406,7 @@ namespace TormeRio
             this.CB_IQ_CNTS.Name = "CB_IQ_CNTS";
             this.CB_IQ_CNTS.Size = new System.Drawing.Size(386, 23);
             this.CB_IQ_CNTS.TabIndex = 112;
+            this.CB_IQ_CNTS.SelectedIndexChanged += new System.EventHandler(this.CB_IQ_CNTS_SelectedIndexChanged);
             // 
             // PRG_IQ_STREAM
             // 
@@ -487,6 +488,7 @@ namespace TormeRio
             0,
             0,
             0});
+            this.NUM_IQ_FREQ.ValueChanged += new System.EventHandler(this.NUM_IQ_FREQ_ValueChanged);
             // 
             // PN_AA_FUNC
             // 

@@ -684,6 +684,14 @@ namespace TormeRio
 			}
 			myPn.SendToBack();
 		}
+		private void popup_wait_win()
+		{
+			show_win(PN_WAIT);
+		}
+		private void remov_wait_win()
+		{
+			hide_win(PN_WAIT);
+		}
 		private void sel_main_menu()
 		{
 			enable_form();

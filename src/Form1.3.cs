@@ -234,6 +234,29 @@ namespace TormeRio
         {
             con_dorribex(BT_CONNECT_1);
         }
+
+        /// <summary>
+        /// The two boxes stay opposite, also when open_ini_util sets them one by one. The choice
+        /// takes effect at the next connect, where con_dorribex passes RB_UDP to init_socket.
+        /// </summary>
+        private void RB_UDP_CheckedChanged(object sender, EventArgs e)
+        {
+            RB_TCP.Checked = !RB_UDP.Checked;
+        }
+
+        private void RB_TCP_CheckedChanged(object sender, EventArgs e)
+        {
+            RB_UDP.Checked = !RB_TCP.Checked;
+        }
+
+        /// <summary>
+        /// The window title names the connected model. check_option_2010mc, fdisk_size and the
+        /// disconnect paths read the model back from it.
+        /// </summary>
+        private void set_app_header_text(string idn)
+        {
+            this.Text = get_equip_type(idn);
+        }
         private void set_aa_ref_freq()
         {
             // The manual left and right reference panels are editable only in MANUAL mode.

@@ -218,6 +218,15 @@ namespace TormeRio
             gChaing_Mode_flag = 0;
         }
 
+        /// <summary>
+        /// Sends the modulation box's ON or OFF. The box is shared by every mode, so
+        /// select_2010M_mode sends it again after each mode change.
+        /// </summary>
+        private void send_modulation_onoff()
+        {
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_MODULATION + CH_1_STR + CB_FM1_MODULATION.Text);
+        }
+
 
         /// <summary>
         /// Reads free and total disk space from the device, shows them in GB and stores them for
@@ -804,6 +813,48 @@ namespace TormeRio
 
         }
 
+        /// <summary>
+        /// Selects in the list the content file the device reports, matching the name in any
+        /// case, as the device does. Nothing is sent back: the list keeps its selection when the
+        /// reply names no listed file (an empty reply or NAK, say), and the sync flag holds the
+        /// list's own handler.
+        /// </summary>
+        private void sync_2010m_cnts(ComboBox cb, string cmd)
+        {
+            string fname = rmt.query_remote_cmd(cmd).Replace("\n", "").Replace("\r", "").Trim();
+            if (fname.Length == 0) return;
+            for (int i = 0; i < cb.Items.Count; i++)
+            {
+                if (cb.Items[i].ToString().ToLower().Contains(fname.ToLower()))
+                {
+                    int sync_org = gDORRIBEX2010_SYNC_Flag;
+                    gDORRIBEX2010_SYNC_Flag = 1;
+                    cb.SelectedIndex = i;
+                    gDORRIBEX2010_SYNC_Flag = sync_org;
+                    return;
+                }
+            }
+        }
+
+        private void sync_2010m_eti_cnts()
+        {
+            sync_2010m_cnts(CB_ETI_CNTS, "READ:ETI:CONFIG:CONTENTS?");
+        }
+
+        private void sync_2010m_mdi_cnts()
+        {
+            sync_2010m_cnts(CB_MDI_CNTS, "READ:MDI:CONFIG:CONTENTS?");
+        }
+
+        /// <summary>
+        /// IQ contents are set under the ETI config path (CB_IQ_CNTS_SelectedIndexChanged), so
+        /// they are read back there too.
+        /// </summary>
+        private void sync_2010m_iq_cnts()
+        {
+            sync_2010m_cnts(CB_IQ_CNTS, "READ:ETI:CONFIG:CONTENTS?");
+        }
+
         private void update_2010m_eti_mdi_file_list()
         {
             myDebug_msg("update_2010m_eti_mdi_file_list()");
@@ -967,6 +1018,43 @@ namespace TormeRio
             }
 
             gLoadingAmpCalList_flag = 0;
+        }
+
+        /// <summary>
+        /// The external amplifier group is one control shared by the mode pages, like
+        /// PN_SET_POWER in select_2010M_mode: it is moved onto the checked mode's page, just below
+        /// the group that page shows for its contents (for FM and AM, the one of the content type).
+        /// </summary>
+        private void set_ext_amp_params_loc()
+        {
+            Control myPage = null;
+            Control myGrb = null;
+
+            if (RB_ETI.Checked) { myPage = PN_ETI; myGrb = GRB_ETI_CONTENT; }
+            else if (RB_MDI.Checked) { myPage = PN_MDI; myGrb = GRB_MDI_CONTENT; }
+            else if (RB_IQ.Checked) { myPage = TABP_IQ_PARAM; myGrb = GRB_IQ_CONTENT; }
+            else if (RB_FM.Checked)
+            {
+                myPage = PN_FM;
+                if (CB_FM1_CONTENT_TYPE.Text.Contains("STEREO")) myGrb = GRB_FM1_STEREO_PARAMS;
+                else if (CB_FM1_CONTENT_TYPE.Text.Contains("SWEEP")) myGrb = GRB_FM1_SWEEP_PARAMS;
+                else if (CB_FM1_CONTENT_TYPE.Text.Contains("WAVE")) myGrb = GRB_FM1_FILE_PARAMS;
+                else if (CB_FM1_CONTENT_TYPE.Text.Contains("EXT_IN")) myGrb = PN_FM1_EXT_AUDIO_IN_GAIN;
+                else myGrb = GRB_FM1_MONO_PARAMS;
+            }
+            else if (RB_AM.Checked)
+            {
+                myPage = PN_AM;
+                if (CB_AM1_CONTENT_TYPE.Text.Contains("SWEEP")) myGrb = GRB_AM1_SWEEP_PARAMS;
+                else if (CB_AM1_CONTENT_TYPE.Text.Contains("WAVE")) myGrb = GRB_AM1_FILE_PARAMS;
+                else if (CB_AM1_CONTENT_TYPE.Text.Contains("EXT_IN")) myGrb = PN_AM1_EXT_AUDIO_IN_GAIN;
+                else myGrb = GRB_AM1_MONO_PARAMS;
+            }
+            if (myPage == null) return;
+
+            myPage.Controls.Add(GRB_EXT_AMP_ON);
+            GRB_EXT_AMP_ON.Location = new System.Drawing.Point(4, myGrb.Location.Y + myGrb.Size.Height + 4);
+            GRB_EXT_AMP_ON.BringToFront();
         }
 
 

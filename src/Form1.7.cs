@@ -115,6 +115,44 @@ namespace TormeRio
 			CB_DAB_CH.SelectedIndex = find_dab_ch(NUM_ETI_FREQ,CB_DAB_CH);
 		}
 
+		/// <summary>
+		/// A channel puts its frequency into NUM_ETI_FREQ, whose handler sends it. "USER", past
+		/// the end of the frequency list, keeps the frequency as it is.
+		/// </summary>
+		private void CB_DAB_CH_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if ((gReading_recall_flag == 1)||(gDORRIBEX2010_SYNC_Flag == 1)) return;
+			NUM_ETI_FREQ.Value = find_dab_frequency(NUM_ETI_FREQ, CB_DAB_CH);
+		}
+
+		/// <summary>
+		/// The frequency list runs index for index with the channel list.
+		/// </summary>
+		private void CB_DAB_FREQ_LIST_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if ((gReading_recall_flag == 1)||(gDORRIBEX2010_SYNC_Flag == 1)) return;
+			CB_DAB_CH.SelectedIndex = CB_DAB_FREQ_LIST.SelectedIndex;
+		}
+
+		/// <summary>
+		/// The modulation switch sits on PN_MODULATION_ONOFF, which every mode page shares.
+		/// </summary>
+		private void CB_FM1_MODULATION_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if ((gReading_recall_flag == 1)||(gDORRIBEX2010_SYNC_Flag == 1)) return;
+			send_modulation_onoff();
+		}
+
+		/// <summary>
+		/// Play and stop of the content are the modulation switch: the label shows ON or OFF and
+		/// the modulation box, whose handler sends it, follows.
+		/// </summary>
+		private void BT_ETI_PLAY_START_Click(object sender, EventArgs e)
+		{
+			LB_ETI_PLAY_ON.Text = LB_ETI_PLAY_ON.Text.Equals("ON") ? "OFF" : "ON";
+			CB_FM1_MODULATION.SelectedIndex = CB_FM1_MODULATION.FindStringExact(LB_ETI_PLAY_ON.Text);
+		}
+
            private void RB_DAB_FREQ_MODE_CheckedChanged(object sender, EventArgs e)
           {
               
@@ -188,6 +226,44 @@ namespace TormeRio
                    }
                }
                gMdiFileChangibng_Flag = 0;
+           }
+
+           /// <summary>
+           /// The AF CRC check is written under the ETI config path, where select_2010M_mode
+           /// reads it back. Only the button being checked sends.
+           /// </summary>
+           private void RB_MDI_AF_CRC_CK_ON_CheckedChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               if (RB_MDI_AF_CRC_CK_ON.Checked)
+                   rmt.query_remote_cmd("CONF:ETI:CONFIG:AF_CRC_CHECK ON");
+           }
+
+           private void RB_MDI_AF_CRC_CK_OFF_CheckedChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               if (RB_MDI_AF_CRC_CK_OFF.Checked)
+                   rmt.query_remote_cmd("CONF:ETI:CONFIG:AF_CRC_CHECK OFF");
+           }
+
+           private void NUM_IQ_FREQ_ValueChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               set_pow_val();
+               rmt.query_remote_cmd("CONF:SETUP:FREQUENCY " + dorribex.Dlg_GetNumVal(NUM_IQ_FREQ).ToString());
+           }
+
+           /// <summary>
+           /// IQ playback is set up under the ETI config path (IQ_SWAP, IQ_POLARITY, IQ_FS), so an
+           /// IQ file goes out as ETI config contents, like the ETI player's files of other types.
+           /// </summary>
+           private void CB_IQ_CNTS_SelectedIndexChanged(object sender, EventArgs e)
+           {
+               if ((gReading_recall_flag == 1) || (gDORRIBEX2010_SYNC_Flag == 1)) return;
+               if (CB_IQ_CNTS.Text.ToUpper().Contains("MANAGE FILES...")) return;
+               string fname = get_fname_from_cb_flist(CB_IQ_CNTS);
+               if (fname.Length > 0)
+                   rmt.query_remote_cmd("CONF:ETI:CONFIG:CONTENTS " + fname);
            }
  
           private void NUM_FM1_FREQ_ValueChanged(object sender, EventArgs e)

@@ -824,6 +824,18 @@ namespace TormeRio
             dorribex.Dlg_Size(PN_RDS1, new Size(PN_RDS1.Size.Width, PN_FM.Size.Height - PN_RDS1.Location.Y - 115));
             // 115 는 PN_RDS1 에포함된 PN_RDS1_RT_0, 1, 2 3 에서 위에서 아래로 측정된 PN_FM.Location.Y의 기본 길이 즉 PN_RDS1 상단부로부터 PN_RDS1_RT의 empty 길이.
         }
+        /// <summary>
+        /// Points the path boxes at the user folders made above, then loads the utility INI
+        /// (device IP, window size, UDP/TCP, last workspace), whose load clears gModified_flag
+        /// as a start-up load.
+        /// </summary>
+        private void init_locations()
+        {
+            TB_PIC_PATH.Text = dir_pic;
+            TB_CUR_PATH.Text = dir_cnts;
+            open_ini_util();
+        }
+
         //create fm function
         private void init_rds_afs()
         {
