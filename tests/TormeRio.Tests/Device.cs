@@ -16,7 +16,11 @@ namespace TormeRio.Tests
             Directory.CreateDirectory(Store);
             Dev.StoreFolder = Store;
             foreach (string o in options) Dev.SetOption(o, true);
-            Dev.Start(IPAddress.Loopback);
+            // Another test run on this machine may hold the port for a while: wait for it.
+            for (var end = DateTime.Now.AddMinutes(3); ; System.Threading.Thread.Sleep(500)) {
+                try { Dev.Start(IPAddress.Loopback); break; }
+                catch (System.Net.Sockets.SocketException) { if (DateTime.Now > end) throw; }
+            }
         }
 
         public string this[string path] => Dev.GetValue(path);
