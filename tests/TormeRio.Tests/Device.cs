@@ -19,7 +19,7 @@ namespace TormeRio.Tests
             // Another test run on this machine may hold the port for a while: wait for it.
             for (var end = DateTime.Now.AddMinutes(3); ; System.Threading.Thread.Sleep(500)) {
                 try { Dev.Start(IPAddress.Loopback); break; }
-                catch (System.Net.Sockets.SocketException) { if (DateTime.Now > end) throw; }
+                catch (System.Net.Sockets.SocketException) { Dev.Stop(); if (DateTime.Now > end) throw; }
             }
         }
 
