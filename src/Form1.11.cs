@@ -296,7 +296,6 @@ namespace TormeRio
             if (gReading_recall_flag == 1) { return; }         //due to reading setup
             if (gLoadingAmpCalList_flag == 1) { return; }
 
-            gModified_flag = 1;
             rmt.query_remote_cmd("CONF:SETUP:SYSTEM:EXT_AMP " + EXT_AMP_CAL_LIST.Text);
             set_pow_val();
         }
@@ -561,15 +560,11 @@ namespace TormeRio
 
         /// <summary>
         /// While this is checked, getting_stat fetches the device screen once per timer_get_stat
-        /// tick. Checking it lists the captures already saved; unchecking it shows the logo again.
+        /// tick. Unchecked, the logo is shown again, also while disconnected.
         /// </summary>
         private void CK_VIEW_RMT_SCR_CheckedChanged(object sender, EventArgs e)
         {
-            if (CK_VIEW_RMT_SCR.Checked)
-            {
-                update_bmp_list(LST_CAPT_BMP, TB_PIC_PATH.Text);
-            }
-            else
+            if (CK_VIEW_RMT_SCR.Checked == false)
             {
                 PB_DORRIBEX2010M_SCR.Image = rmt_scr_image;
             }
