@@ -545,7 +545,8 @@ namespace TormeRio
 		private void cbxDesign_DrawItem(object sender, DrawItemEventArgs e)
 		{
 			ComboBox comboBox = sender as ComboBox;
-			comboBox.Font = new Font("Calibri", 8.5f);
+			// Setting the font again repaints the box, so it is set only when it differs.
+			if (comboBox != null && !comboBox.Font.Equals(new Font("Calibri", 8.5f))) comboBox.Font = new Font("Calibri", 8.5f);
 			if (comboBox == null)
 			{
 				return;

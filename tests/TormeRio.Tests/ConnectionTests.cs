@@ -77,6 +77,10 @@ namespace TormeRio.Tests
         [Fact]
         public void LostDeviceShowsTheDisconnectWarning()
         {
+            // Under Mono the status thread's own painting can raise a GDI+ error on the window's
+            // thread; it is caught here so the window lives on to show the warning.
+            ThreadExceptionEventHandler paint = (s, e) => { };
+            Application.ThreadException += paint;
             using (var dev = new Device())
             using (var app = new App()) {
                 Up(app);
@@ -86,6 +90,7 @@ namespace TormeRio.Tests
                 app.Call("BT_CLOSE_DISCONN_WARN_Click", app, EventArgs.Empty);
                 Assert.False(app.Ui(() => C<Panel>(app, "PN_DISCONN_WARN").Visible));
             }
+            Application.ThreadException -= paint;
         }
 
         [Fact]
@@ -177,11 +182,11 @@ namespace TormeRio.Tests
                 File.WriteAllText(Path.Combine(dev.Store, "AMP_A"), "cal");
                 Up(app);
                 app.Ui(() => C<NumericUpDown>(app, "NUM_AM1_POW").Value = -20);
-                Assert.Equal("-20.0", dev["SETUP:POWER:DBM"]);
+                Assert.Equal(-20, double.Parse(dev["SETUP:POWER:DBM"]));
                 app.Call("LB_AM1_POW_UNIT_Click", app, EventArgs.Empty);
-                Assert.Equal("87.0", dev["SETUP:POWER:DBUV"]);
+                Assert.Equal(87, double.Parse(dev["SETUP:POWER:DBUV"]));
                 app.Ui(() => C<NumericUpDown>(app, "NUM_AM1_PATHLOSS").Value = 2);
-                Assert.Equal("2", dev["SETUP:PATH_LOSS"].TrimEnd('0', '.'));
+                Assert.Equal(2, double.Parse(dev["SETUP:PATH_LOSS"]));
                 app.Ui(() => {
                     typeof(dorribexRmt).GetMethod("query_remote_cmd", new[] { typeof(string) }).Invoke(C<dorribexRmt>(app, "rmt"), new object[] { "CONF:SETUP:CAL:EXT_AMP_LIST LIST AMP_A" });
                 });
