@@ -862,7 +862,7 @@ namespace TormeRio
                                     gGet_Scr = 0;
                                 }
                             }
-                            else
+                            else if (PB_DORRIBEX2010M_SCR.Image != rmt_scr_image)
                             {
                                 PB_DORRIBEX2010M_SCR.Image = rmt_scr_image;
                             }
