@@ -665,6 +665,355 @@ namespace TormeRio
 
         }
 
+        private void LST_PC_FILES_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Ctrl+A selects every file of the list.
+            if (e.Control && e.KeyCode == Keys.A)
+            {
+                for (int i = 0; i < LST_PC_FILES.Items.Count; i++)
+                    LST_PC_FILES.SetSelected(i, true);
+            }
+        }
+
+        private void LST_PC_FILES_KeyUp(object sender, KeyEventArgs e)
+        {
+            // A selection made with the keys is counted as one made with the mouse.
+            LST_PC_FILES_MouseUp(sender, null);
+        }
+
+        private void LST_PC_FILES_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            BT_DOWN_FILE_TO_DORRIBEX_Click(sender, e);
+        }
+
+        private void BT_GET_FLIST_PC_Click(object sender, EventArgs e)
+        {
+            pc_files_dl_dupl_nums = 0;
+            pc_files_dl_sele_nums = 0;
+            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+        }
+
+        private void TB_CUR_PATH_Click(object sender, EventArgs e)
+        {
+            Process.Start(TB_CUR_PATH.Text);
+        }
+
+        private void CK_SHOW_ALL_PC_FILE_CheckedChanged(object sender, EventArgs e)
+        {
+            // The box filters the device list as well as the PC list, so both are read again.
+            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+            if (BT_CONNECT_1.Text.Equals("CONNECTED"))
+                get_dorribex2010_flist_thr();
+        }
+
+        private void LST_DORRIBEX_FLIST_MouseUp(object sender, MouseEventArgs e)
+        {
+            update_files_info_text(LST_DORRIBEX_FLIST, LB_NUM_DORRIBEX_FILES, FDOWN_MODE_DORRIBEX_2_PC);
+        }
+
+        private void LST_DORRIBEX_FLIST_MouseClick(object sender, MouseEventArgs e)
+        {
+            // Marks the PC files that an extraction of the selected files would overwrite.
+            get_duplicated_file_nums_btw_list(LST_DORRIBEX_FLIST, LST_PC_FILES, FDOWN_MODE_DORRIBEX_2_PC);
+        }
+
+        private void LST_DORRIBEX_FLIST_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+                BT_DEL_FILE_OF_DORRIBEX_Click(sender, e);
+        }
+
+        private void BT_DOWN_FILE_TO_DORRIBEX_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_PC_FILES.SelectedItems.Count == 0) { return; }
+
+            // The option panel shows how many selected files the device already holds; OK there
+            // (BT_GO_FTP_FDOWN_Click) starts the copy.
+            gFdownMode = FDOWN_MODE_PC_2_DORRIBEX;
+            disable_dl_buttons();
+            update_files_info_text(LST_PC_FILES, LB_NUM_XFER_FILES, FDOWN_MODE_PC_2_DORRIBEX);
+            show_win(PN_FDOWN_WARNING);
+        }
+
+        private void BT_EXTRACT_FILE_TO_PC_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_DORRIBEX_FLIST.SelectedItems.Count == 0) { return; }
+
+            gFdownMode = FDOWN_MODE_DORRIBEX_2_PC;
+            disable_dl_buttons();
+            get_duplicated_file_nums_btw_list(LST_DORRIBEX_FLIST, LST_PC_FILES, FDOWN_MODE_DORRIBEX_2_PC);
+            show_win(PN_FDOWN_WARNING);
+        }
+
+        private void BT_EXTRACT_ABORT_Click(object sender, EventArgs e)
+        {
+            myDebug_msg("***BT_EXTRACT_ABORT_Click() called ; rmt.g_bDownThreadAlive = false;");
+            rmt.g_bDownThreadAlive = false;
+            dorribex.Dlg_SetPrgBar(PROG_EXTRACT, 0);
+            hide_win(PN_EXTRACT);
+        }
+
+        /// <summary>
+        /// Applies the overwrite option to a file whose name the target already holds (tar_size is
+        /// -1 when it doesn't): true means the file is not copied.
+        /// </summary>
+        private bool skip_same_named_file(long src_size, long tar_size)
+        {
+            if (tar_size < 0) return false;
+            if (CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked) return true;
+            if (CK_FTP_DOWN_WITH_DIFF_SIZE.Checked) return src_size == tar_size;
+            return false;
+        }
+
+        private long get_pc_file_size(string fname)
+        {
+            string full_name = TB_CUR_PATH.Text + "\\" + fname;
+            return File.Exists(full_name) ? new FileInfo(full_name).Length : -1;
+        }
+
+        /// <summary>
+        /// The size in bytes of a device file, from the grid of the last file list, or -1 when
+        /// the device has no file of that name.
+        /// </summary>
+        private long get_dorribex_file_size(string fname)
+        {
+            for (int j = 0; j < GRID_DORRIBEX_FLIST_BACKUP.Rows.Count - 1; j++)
+            {
+                if (GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim().ToLower().Equals(fname.ToLower()))
+                    return long.Parse(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
+            }
+            return -1;
+        }
+
+        private void BT_GO_FTP_FDOWN_Click(object sender, EventArgs e)
+        {
+            List<string> fnames = new List<string>();
+            string fname;
+
+            hide_win(PN_FDOWN_WARNING);
+            gGoFtpFdown_flag = 1;
+            gStopFactFileDn_flag = 0;
+
+            // The files to copy are taken from the selection here, leaving out those the overwrite
+            // option skips; the copy itself runs on a thread.
+            if (gFdownMode == FDOWN_MODE_FTP_2_PC)
+            {
+                foreach (int i in LST_SVR_FILES.SelectedIndices)
+                {
+                    fname = get_fname_from_tabed_string(LST_SVR_FILES.Items[i].ToString());
+                    if (!skip_same_named_file(long.Parse(LST_FTP_FSIZE.Items[i].ToString()), get_pc_file_size(fname)))
+                        fnames.Add(fname);
+                }
+                _WebClient = new System.Net.WebClient();
+                _WebClient.Credentials = new System.Net.NetworkCredential("FTP_USER_PLACEHOLDER", "FTP_PASSWORD_PLACEHOLDER");
+                _WebClient.DownloadProgressChanged += WebClient_DownloadProgressChanged;
+                _WebClient.DownloadFileCompleted += _DownloadFileCompleted;
+                show_win(PN_DN_FACT_FILES_WIN);
+                ftp_down_thr = new Thread(() => run_ftp_down_thrd(fnames));
+                ftp_down_thr.Start();
+            }
+            else if (gFdownMode == FDOWN_MODE_PC_2_DORRIBEX)
+            {
+                foreach (object item in LST_PC_FILES.SelectedItems)
+                {
+                    fname = get_fname_from_tabed_string(item.ToString());
+                    if (!skip_same_named_file(get_pc_file_size(fname), get_dorribex_file_size(fname)))
+                        fnames.Add(fname);
+                }
+                CK_RT.Checked = false;
+                LB_FX_TITLE.Text = "DOWNLOADING CONTENTS";
+                BT_FWDN_ABORT.Text = "ABORT";
+                PN_STREAMING_START_POS.Visible = false;
+                PN_CNTS_DOWN_STAT.Visible = true;
+                show_win(PN_FILE_DOWN);
+                file_down_thr = new Thread(() => run_file_down_thrd(fnames));
+                file_down_thr.Start();
+            }
+            else
+            {
+                foreach (object item in LST_DORRIBEX_FLIST.SelectedItems)
+                {
+                    fname = get_fname_from_tabed_string(item.ToString()).Trim();
+                    if (!skip_same_named_file(get_dorribex_file_size(fname), get_pc_file_size(fname)))
+                        fnames.Add(fname);
+                }
+                show_win(PN_EXTRACT);
+                file_down_thr = new Thread(() => run_file_extract_thrd(fnames));
+                file_down_thr.Start();
+            }
+        }
+
+        private void run_ftp_down_thrd(List<string> fnames)
+        {
+            disable_form();
+            gtimer_dl_elapsed_en = 1;
+            try
+            {
+                for (int i = 0; i < fnames.Count; i++)
+                {
+                    SetText(LB_CUR_FACT_FILE, fnames[i]);
+                    SetText(LB_FACTORY_FILES_NUM, (i + 1).ToString() + "/" + fnames.Count.ToString());
+                    dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, i * 100 / fnames.Count);
+                    gftp_done_flag = 0;
+                    // Started on the UI thread, so the WebClient raises its events there; they set
+                    // gftp_done_flag when the file is done or cancelled.
+                    this.Invoke((Action)(() => _WebClient.DownloadFileAsync(new Uri(FTP_FILE_SVR_PATH + fnames[i]), TB_CUR_PATH.Text + "\\" + fnames[i])));
+                    while (gftp_done_flag == 0)
+                        Thread.Sleep(100);
+                }
+                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, 100);
+                hide_win(PN_DN_FACT_FILES_WIN);
+                enable_form();
+            }
+            finally
+            {
+                // BT_STOP_FACT_FILE_DN_Click aborts this thread; the flags still drop so the PC
+                // list refreshes again.
+                gtimer_dl_elapsed_en = 0;
+                gGoFtpFdown_flag = 0;
+            }
+        }
+
+        private void run_file_down_thrd(List<string> fnames)
+        {
+            disable_form();
+            rmt.g_bDownThreadAlive = true;
+            gtimer_dl_elapsed_en = 1;
+            for (int i = 0; i < fnames.Count; i++)
+            {
+                // BT_FWDN_ABORT_Click clears the flag, which also stops file_downloading.
+                if (!rmt.g_bDownThreadAlive) break;
+                SetText(LB_RT_TX_FNAME, fnames[i]);
+                SetText(LB_CNTS_FILES_NUM, (i + 1).ToString() + "/" + fnames.Count.ToString());
+                gCurCntsFile = i;
+                rmt.fxDnProg = 0;
+                rmt.file_downloading(TB_CUR_PATH.Text + "\\" + fnames[i]);
+            }
+            gCurCntsFile = fnames.Count;
+            gtimer_dl_elapsed_en = 0;
+            rmt.g_bDownThreadAlive = false;
+            gGoFtpFdown_flag = 0;
+            hide_win(PN_FILE_DOWN);
+            // The device list and its storage bar show the copied files; this also enables the form.
+            run_dorribex_flist_fnc();
+        }
+
+        private void run_file_extract_thrd(List<string> fnames)
+        {
+            disable_form();
+            rmt.g_bDownThreadAlive = true;
+            gtimer_ext_elapsed_en = 1;
+            for (int i = 0; i < fnames.Count; i++)
+            {
+                // BT_EXTRACT_ABORT_Click clears the flag, which also stops file_extract.
+                if (!rmt.g_bDownThreadAlive) break;
+                SetText(LB_EXTRACT_FNAME, fnames[i]);
+                SetText(LB_EXTRACT_FILES_NUM, (i + 1).ToString() + "/" + fnames.Count.ToString());
+                gCurExtrFile = i;
+                rmt.gFileExtractProg = 0;
+                rmt.file_extract(TB_CUR_PATH.Text, fnames[i]);
+            }
+            gCurExtrFile = fnames.Count;
+            gtimer_ext_elapsed_en = 0;
+            rmt.g_bDownThreadAlive = false;
+            gGoFtpFdown_flag = 0;
+            hide_win(PN_EXTRACT);
+            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+            enable_form();
+        }
+
+        private void BT_DEL_FILE_OF_DORRIBEX_Click(object sender, EventArgs e)
+        {
+            List<string> fnames = new List<string>();
+
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_DORRIBEX_FLIST.SelectedItems.Count == 0) { return; }
+            if (MessageBox.Show(LST_DORRIBEX_FLIST.SelectedItems.Count.ToString() + " file(s) will be deleted from DORRIBEX2010M\nDo you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            foreach (object item in LST_DORRIBEX_FLIST.SelectedItems)
+                fnames.Add(get_fname_from_tabed_string(item.ToString()).Trim());
+            fdel_thr = new Thread(() => run_del_dorribex_files_thrd(fnames));
+            fdel_thr.Start();
+        }
+
+        private void run_del_dorribex_files_thrd(List<string> fnames)
+        {
+            disable_form();
+            for (int i = 0; i < fnames.Count; i++)
+                rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FILE_DELETE + " " + fnames[i]);
+            run_dorribex_flist_fnc();
+        }
+
+        private void BT_FORMAT_SD_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (MessageBox.Show("Every file on the SD card of DORRIBEX2010M will be erased\nDo you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            show_win(PN_FORMAT_SD_WIN);
+            fdel_thr = new Thread(() => run_format_sd_thrd());
+            fdel_thr.Start();
+        }
+
+        private void run_format_sd_thrd()
+        {
+            disable_form();
+            rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FORMAT);
+            hide_win(PN_FORMAT_SD_WIN);
+            run_dorribex_flist_fnc();
+        }
+
+        private void BT_SHOW_STREAMING_PN_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_PC_FILES.SelectedItems.Count == 0) { return; }
+
+            // The transfer panel is shown in its streaming form: start position and START, with
+            // the abort button closing it.
+            CK_RT.Checked = true;
+            LB_FX_TITLE.Text = "STREAMING CONTENTS";
+            BT_FWDN_ABORT.Text = "CLOSE";
+            LB_RT_TX_FNAME.Text = get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[0].ToString());
+            PN_CNTS_DOWN_STAT.Visible = false;
+            PN_STREAMING_START_POS.Visible = true;
+            show_win(PN_FILE_DOWN);
+        }
+
+        private void BT_START_STREAM_Click(object sender, System.EventArgs e)
+        {
+            // While a stream runs the button stops it.
+            if (rmt.g_bDownThreadAlive)
+            {
+                rmt.g_bDownThreadAlive = false;
+                BT_START_STREAM.Image = Properties.Resources.run_s3;
+                return;
+            }
+
+            string full_fname = TB_CUR_PATH.Text + "\\" + LB_RT_TX_FNAME.Text;
+            rmt.gRtxStartPosition = (double)NUM_RTX_START_VALUE.Value;
+            rmt.fxDnProg = 0;
+            rmt.g_bDownThreadAlive = true;
+            BT_START_STREAM.Image = Properties.Resources.stop_bw;
+            file_down_thr = new Thread(() =>
+            {
+                rmt.file_streaming(full_fname);
+                rmt.g_bDownThreadAlive = false;
+                BT_START_STREAM.Invoke((Action)(() => BT_START_STREAM.Image = Properties.Resources.run_s3));
+            });
+            file_down_thr.Start();
+        }
+
+        /// <summary>
+        /// Elapsed seconds as hh:mm:ss, so 3725 gives "01:02:05".
+        /// </summary>
+        private string sec2str(int sec)
+        {
+            return (sec / 3600).ToString("D2") + ":" + (sec / 60 % 60).ToString("D2") + ":" + (sec % 60).ToString("D2");
+        }
+
         private void timer_get_wave_dat_to_Tick(object sender, EventArgs e)
         {
             if (gCompInit_done == 0) { return; }

@@ -26,7 +26,6 @@ namespace TormeRio
 				myDebug_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
 				double num = (double)e.BytesReceived;
 				double num2 = (double)e.TotalBytesToReceive;
-				num += num;
 				gFtpFileDlPercent = (int)(num / num2 * 100.0);
 				// The percentage is clamped so the label and progress bar never exceed 100.
 				gFtpFileDlPercent = ((gFtpFileDlPercent < 100) ? gFtpFileDlPercent : 100);

@@ -151,6 +151,38 @@ namespace TormeRio
             get_flist_fr_ftp_thr.Start();
         }
 
+        private void LST_SVR_FILES_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            update_files_info_text(LST_SVR_FILES, LB_FINFO_SVR_FILES, FDOWN_MODE_FTP_2_PC);
+        }
+
+        private void LST_SVR_FILES_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Ctrl+A selects every file of the list.
+            if (e.Control && e.KeyCode == Keys.A)
+            {
+                for (int i = 0; i < LST_SVR_FILES.Items.Count; i++)
+                    LST_SVR_FILES.SetSelected(i, true);
+            }
+        }
+
+        private void LST_SVR_FILES_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            BT_DL_SVR_CONTENT_Click(sender, e);
+        }
+
+        private void BT_DL_SVR_CONTENT_Click(object sender, EventArgs e)
+        {
+            if (LST_SVR_FILES.SelectedItems.Count == 0) { return; }
+
+            // The option panel shows how many selected files the PC folder already holds; OK there
+            // (BT_GO_FTP_FDOWN_Click) starts the download.
+            gFdownMode = FDOWN_MODE_FTP_2_PC;
+            disable_dl_buttons();
+            update_files_info_text(LST_SVR_FILES, LB_FINFO_SVR_FILES, FDOWN_MODE_FTP_2_PC);
+            show_win(PN_FDOWN_WARNING);
+        }
+
         private void CK_SHOW_DEBUG_CheckedChanged_1(object sender, EventArgs e)
         {
             dorribex.Dlg_Visible(PN_RBT_DEBUG, CK_SHOW_DEBUG.Checked);

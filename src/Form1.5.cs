@@ -287,6 +287,17 @@ namespace TormeRio
 
         }
 
+        /// <summary>
+        /// Sizes the used-space bar inside the storage bar to the used share of the device disk.
+        /// </summary>
+        private void resize_used_disk_graph()
+        {
+            int used_width = 0;
+            if (this.gTotalDiskSize > 0)
+                used_width = (int)((this.gTotalDiskSize - this.gFreeDiskSize) / this.gTotalDiskSize * PN_FREE_DISK.ClientSize.Width);
+            dorribex.Dlg_Size(PN_USED_DISK, new Size(used_width, PN_USED_DISK.Size.Height));
+        }
+
 
         /// <summary>
         /// Disables every workspace action and clears the license submenu, used while no connection
@@ -903,6 +914,11 @@ namespace TormeRio
 
             flist_thr = new Thread(new ThreadStart(run_dorribex_flist_fnc));
             flist_thr.Start();
+        }
+
+        private void BT_GET_DORRIBEX_FLIST_Click(object sender, EventArgs e)
+        {
+            get_dorribex2010_flist_thr();
         }
 
 
