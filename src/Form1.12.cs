@@ -83,6 +83,17 @@ namespace TormeRio
             }
         }
 
+        // MPEG-1 Layer II encoder of the machine (libtwolame).
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern IntPtr twolame_init();
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_set_in_samplerate(IntPtr opts, int rate);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_set_out_samplerate(IntPtr opts, int rate);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_set_num_channels(IntPtr opts, int channels);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_set_bitrate(IntPtr opts, int kbps);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_init_params(IntPtr opts);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_encode_buffer_float32_interleaved(IntPtr opts, float[] pcm, int samples, byte[] mp2, int mp2Size);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern int twolame_encode_flush(IntPtr opts, byte[] mp2, int mp2Size);
+        [System.Runtime.InteropServices.DllImport("libtwolame.so.0")] static extern void twolame_close(ref IntPtr opts);
+
         private void StartEncoding(string inputWavPath)
         {
             try
@@ -112,10 +123,17 @@ namespace TormeRio
                         // stereo input doubles its length.
                         float[] samples = new float[SamplesPerFrame * reader.WaveFormat.Channels];
                         long totalSamples = reader.Length;
+                        IntPtr encoder = twolame_init();
+                        twolame_set_in_samplerate(encoder, SampleRate);
+                        twolame_set_out_samplerate(encoder, SampleRate);
+                        twolame_set_num_channels(encoder, reader.WaveFormat.Channels);
+                        twolame_set_bitrate(encoder, bitrate);
+                        twolame_init_params(encoder);
+                        int read;
 
-                        // The final read may fill only part of the buffer, but a full-length frame
-                        // is still written for it.
-                        while (reader.Read(samples, 0, samples.Length) > 0)
+                        // The final read may fill only part of the buffer; the encoder keeps the
+                        // samples short of a frame until the flush below.
+                        while ((read = reader.Read(samples, 0, samples.Length)) > 0)
                         {
                             byte[] mp2Data = new byte[frameLength];
 
@@ -125,12 +143,15 @@ namespace TormeRio
                                 mp2Data[i] = 0; // PAD 예약 바이트
                             }
 
-                            writer.Write(mp2Data, 0, mp2Data.Length);
+                            writer.Write(mp2Data, 0, twolame_encode_buffer_float32_interleaved(encoder, samples, read / reader.WaveFormat.Channels, mp2Data, mp2Data.Length));
 
                             // 진행률 UI 갱신
                             int percent = (int)((double)reader.Position / totalSamples * 100);
                             UpdateProgressBar(percent);
                         }
+                        byte[] lastFrame = new byte[frameLength];
+                        writer.Write(lastFrame, 0, twolame_encode_flush(encoder, lastFrame, lastFrame.Length));
+                        twolame_close(ref encoder);
                     }
                 }
 
