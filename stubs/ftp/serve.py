@@ -37,8 +37,15 @@ with open(os.path.join(contents, "readme.txt"), "w") as f:
 with open(os.path.join(contents, "file_list.txt"), "w") as f:
     f.write("\n".join(sorted(os.listdir(contents))) + "\n")
 
+
+class Handler(FTPHandler):
+    # Mono's FtpWebRequest sends SIZE without TYPE I first; the size is answered all the same.
+    def ftp_SIZE(self, path):
+        self._current_type = "i"
+        return FTPHandler.ftp_SIZE(self, path)
+
+
 authorizer = DummyAuthorizer()
 authorizer.add_user("FTP_USER_PLACEHOLDER", "FTP_PASSWORD_PLACEHOLDER", root, perm="elr")
-handler = FTPHandler
-handler.authorizer = authorizer
-FTPServer(("127.0.0.1", 30), handler).serve_forever()
+Handler.authorizer = authorizer
+FTPServer(("127.0.0.1", 30), Handler).serve_forever()
