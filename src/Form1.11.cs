@@ -703,7 +703,7 @@ namespace TormeRio
             // The box filters the device list as well as the PC list, so both are read again.
             update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
             if (BT_CONNECT_1.Text.Equals("CONNECTED"))
-                get_dorribex2010_flist_thr();
+                run_dorribex_flist_fnc();
         }
 
         private void LST_DORRIBEX_FLIST_MouseUp(object sender, MouseEventArgs e)
@@ -864,8 +864,7 @@ namespace TormeRio
                         Thread.Sleep(100);
                 }
                 dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, 100);
-                hide_win(PN_DN_FACT_FILES_WIN);
-                enable_form();
+                this.Invoke((Action)(() => { hide_win(PN_DN_FACT_FILES_WIN); enable_form(); }));
             }
             finally
             {
@@ -895,9 +894,8 @@ namespace TormeRio
             gtimer_dl_elapsed_en = 0;
             rmt.g_bDownThreadAlive = false;
             gGoFtpFdown_flag = 0;
-            hide_win(PN_FILE_DOWN);
             // The device list and its storage bar show the copied files; this also enables the form.
-            run_dorribex_flist_fnc();
+            this.Invoke((Action)(() => { hide_win(PN_FILE_DOWN); run_dorribex_flist_fnc(); }));
         }
 
         private void run_file_extract_thrd(List<string> fnames)
@@ -919,9 +917,12 @@ namespace TormeRio
             gtimer_ext_elapsed_en = 0;
             rmt.g_bDownThreadAlive = false;
             gGoFtpFdown_flag = 0;
-            hide_win(PN_EXTRACT);
-            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
-            enable_form();
+            this.Invoke((Action)(() =>
+            {
+                hide_win(PN_EXTRACT);
+                update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+                enable_form();
+            }));
         }
 
         private void BT_DEL_FILE_OF_DORRIBEX_Click(object sender, EventArgs e)
@@ -944,7 +945,7 @@ namespace TormeRio
             disable_form();
             for (int i = 0; i < fnames.Count; i++)
                 rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FILE_DELETE + " " + fnames[i]);
-            run_dorribex_flist_fnc();
+            this.Invoke((Action)(() => run_dorribex_flist_fnc()));
         }
 
         private void BT_FORMAT_SD_Click(object sender, EventArgs e)
@@ -962,8 +963,7 @@ namespace TormeRio
         {
             disable_form();
             rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FORMAT);
-            hide_win(PN_FORMAT_SD_WIN);
-            run_dorribex_flist_fnc();
+            this.Invoke((Action)(() => { hide_win(PN_FORMAT_SD_WIN); run_dorribex_flist_fnc(); }));
         }
 
         private void BT_SHOW_STREAMING_PN_Click(object sender, EventArgs e)

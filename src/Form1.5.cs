@@ -918,7 +918,7 @@ namespace TormeRio
 
         private void BT_GET_DORRIBEX_FLIST_Click(object sender, EventArgs e)
         {
-            get_dorribex2010_flist_thr();
+            run_dorribex_flist_fnc();
         }
 
 
