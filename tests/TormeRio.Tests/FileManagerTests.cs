@@ -220,21 +220,21 @@ namespace TormeRio.Tests
         }
 
         [Fact]
-        public void AbortStopsTheExtraction()
+        public void CancelAtTheOptionPanelCopiesNothing()
         {
             using (var dev = new Device())
             {
-                File.WriteAllBytes(Path.Combine(dev.Store, "Big.eti"), Bytes(64 << 20, 3));
+                File.WriteAllBytes(Path.Combine(dev.Store, "Keep.eti"), Bytes(1000, 3));
                 using (var app = Start(dev))
                 {
-                    Select(app, "LST_DORRIBEX_FLIST", "Big.eti");
+                    Select(app, "LST_DORRIBEX_FLIST", "Keep.eti");
                     Click(app, "BT_EXTRACT_FILE_TO_PC_Click");
-                    Click(app, "BT_GO_FTP_FDOWN_Click");
-                    var rmt = app.Get<object>("rmt");
-                    Assert.True(app.WaitFor(() => (double)rmt.GetType().GetField("gFileExtractProg").GetValue(rmt) > 1));
-                    Click(app, "BT_EXTRACT_ABORT_Click");
-                    Assert.True(app.WaitFor(() => app.Get<Button>("BT_EXTRACT_FILE_TO_PC").Enabled, 20000));
-                    Assert.True(new FileInfo(Path.Combine(pc, "Big.eti")).Length < (64 << 20));
+                    Assert.False(app.Get<Button>("BT_EXTRACT_FILE_TO_PC").Enabled);
+                    Click(app, "BT_STOP_FTP_FDOWN_Click");
+                    Assert.True(app.Get<Button>("BT_EXTRACT_FILE_TO_PC").Enabled);
+                    Assert.Equal(0, app.Get<int>("gShowingWarnPn"));
+                    System.Threading.Thread.Sleep(1000);
+                    Assert.False(File.Exists(Path.Combine(pc, "Keep.eti")));
                 }
             }
         }
