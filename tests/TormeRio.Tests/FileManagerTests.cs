@@ -46,7 +46,11 @@ namespace TormeRio.Tests
 
         static void Click(App app, string handler) { app.Call(handler, null, EventArgs.Empty); }
 
-        bool Same(string a, string b) { return File.Exists(a) && File.Exists(b) && File.ReadAllBytes(a).SequenceEqual(File.ReadAllBytes(b)); }
+        // A file still being written (sharing violation) is not the same yet.
+        static bool Same(string a, string b)
+        {
+            try { return File.ReadAllBytes(a).SequenceEqual(File.ReadAllBytes(b)); } catch (IOException) { return false; }
+        }
 
         [Fact]
         public void DeviceListShowsFilesAndStorageBar()
