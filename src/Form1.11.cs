@@ -417,6 +417,11 @@ namespace TormeRio
             Trk_file_start((TrackBar)sender);
         }               
 
+        private void TRK_RDS_START_MouseUp(object sender, MouseEventArgs e)
+        {
+            Trk_file_start((TrackBar)sender);
+        }
+
         /// <summary>
         /// Returns a new bitmap that the caller must dispose. SourceCopy overwrites pixels instead
         /// of blending them. TileFlipXY mirrors edge pixels, so bicubic sampling near the border
@@ -879,6 +884,18 @@ namespace TormeRio
         {
             gModified_flag = 1;
             rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_START + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_START_F).ToString());
+        }
+
+        private void NUM_FM1_SWP_STOP_F_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_STOP + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_STOP_F).ToString());
+        }
+
+        private void NUM_FM1_SWP_TIME_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_TIME + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_TIME).ToString());
         }
     }
 }

@@ -611,6 +611,19 @@ namespace TormeRio
             }
         }
 
+        private void send_cmd_rds_fname(ComboBox myContent)
+        {
+            if (myContent.Text.Length > 0)
+            {
+                string whatstr = get_fname_from_cb_flist(myContent);
+
+                if (whatstr.Length > 0)
+                {
+                    rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_RDS_FILE + " " + whatstr);
+                }
+            }
+        }
+
         /// <summary>
         /// Nothing is sent while a recall is being read or during sync. Only channel 1 fills the
         /// values, so for any other index they stay empty strings.
@@ -668,6 +681,29 @@ namespace TormeRio
                 rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_SWP_STOP + " " + strSWEEPTIME_P);
                 rmt.query_remote_cmd(rmt.CMD_2010M_AM_CONF_SWP_TIME + " " + strSWEEPTIME_L);
             }
+        }
+
+        /// <summary>
+        /// Shows the parameter group of the chosen FM content type and sends the FM audio set.
+        /// </summary>
+        private void fm_ch_mode_change(int ch_idx)
+        {
+            if (ch_idx == 1)
+            {
+                string type = CB_FM1_CONTENT_TYPE.Text;
+                if (type.Contains("EXT_IN") && aa.gAa_started == 1)
+                {
+                    MessageBox.Show("Cannot excute the Audio Anaylyzer while processing external audio input\nThe Audio Analyzer will be turned off");
+                    click_aa_on_off();
+                    aa.gAa_started = 0;
+                }
+                dorribex.Dlg_Visible(GRB_FM1_MONO_PARAMS, type.Contains("MONO"));
+                dorribex.Dlg_Visible(GRB_FM1_STEREO_PARAMS, type.Contains("STEREO"));
+                dorribex.Dlg_Visible(GRB_FM1_SWEEP_PARAMS, type.Contains("SWEEP"));
+                dorribex.Dlg_Visible(GRB_FM1_FILE_PARAMS, type.Contains("WAVE"));
+                dorribex.Dlg_Visible(PN_FM1_EXT_AUDIO_IN_GAIN, type.Contains("EXT_IN"));
+            }
+            send_fm_audio_cmd();
         }
 
         /// <summary>

@@ -511,6 +511,132 @@ namespace TormeRio
 				check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
           }
 
+          private void set_btn_color_onoff(Button bt)
+          {
+              bt.BackColor = bt.Text.Contains("ON") ? ON_COLOR : OFF_COLOR;
+          }
+
+          /// <summary>
+          /// Sends the AF method and list A: the count, then AF_01.. with the stored frequencies.
+          /// </summary>
+          private void send_cmds_rds1_af()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_METHOD + CH_1_STR + CB_RDS1_AF_METHOD.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_NUM + CH_1_STR + NUM_RDS1_AF_NUM.Value.ToString());
+              for (int i = 0; i < (int)NUM_RDS1_AF_NUM.Value; i++)
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_FREQ + (i + 1).ToString("00") + CH_1_STR + rds1_af_a_freq_back[i].ToString());
+          }
+
+          private void send_cmds_rds1_af_var()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_NUM + CH_1_STR + NUM_RDS1_AF_VAR_NUM.Value.ToString());
+              for (int i = 0; i < (int)NUM_RDS1_AF_VAR_NUM.Value; i++)
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_VAR_FREQ + (i + 1).ToString("00") + CH_1_STR + rds1_af_b_freq_back[i].ToString());
+          }
+
+          /// <summary>
+          /// Method B shows the variable list B. With AF on, the lists are sent again through
+          /// set_af_func, which sends the method first.
+          /// </summary>
+          private void CB_RDS1_AF_METHOD_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              dorribex.Dlg_Visible(PN_RDS1_AF_VAR, CB_RDS1_AF_METHOD.Text.Contains("B"));
+              dorribex.Dlg_Visible(DGRID_RDS1_AF_B, CB_RDS1_AF_METHOD.Text.Contains("B"));
+              check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+              if (BT_RDS1_AF_ONOFF.Text.Contains("ON"))
+                  set_af_func(1);
+              else
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_AF_METHOD + CH_1_STR + CB_RDS1_AF_METHOD.Text);
+          }
+
+          private void NUM_RDS1_AF_NUM_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              set_dgrid_rds_af(DGRID_RDS1_AF_A, (int)NUM_RDS1_AF_NUM.Value, rds1_af_a_freq_back);
+              check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+              if (BT_RDS1_AF_ONOFF.Text.Contains("ON")) send_cmds_rds1_af();
+          }
+
+          private void NUM_RDS1_AF_VAR_NUM_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              set_dgrid_rds_af(DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_VAR_NUM.Value, rds1_af_b_freq_back);
+              check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+              if (BT_RDS1_AF_ONOFF.Text.Contains("ON") && CB_RDS1_AF_METHOD.Text.Contains("B")) send_cmds_rds1_af_var();
+          }
+
+          /// <summary>
+          /// Both AF grids share the cell handlers: a changed frequency is kept in the grid's own
+          /// back-up list, which the senders and the workspace read.
+          /// </summary>
+          private void DGRID_RDS_AF_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+          {
+              if (e.RowIndex < 0 || e.ColumnIndex != 1) return;
+              double freq;
+              if (!double.TryParse(Convert.ToString(((DataGridView)sender).Rows[e.RowIndex].Cells[1].Value), out freq)) return;
+              if (sender == DGRID_RDS1_AF_A) rds1_af_a_freq_back[e.RowIndex] = freq;
+              else rds1_af_b_freq_back[e.RowIndex] = freq;
+          }
+
+          private void DGRID_RDS1_AF_A_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+          {
+              gModified_flag = 1;
+              check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
+              if (!BT_RDS1_AF_ONOFF.Text.Contains("ON")) return;
+              if (sender == DGRID_RDS1_AF_A) send_cmds_rds1_af();
+              else if (CB_RDS1_AF_METHOD.Text.Contains("B")) send_cmds_rds1_af_var();
+          }
+
+          private void DGRID_RDS1_AF_A_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+          }
+
+          /// <summary>
+          /// The frequency cell's editor takes digits, the decimal point and editing keys only.
+          /// </summary>
+          private void DGRID_RDS1_AF_A_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+          {
+              e.Control.KeyPress -= DGRID_RDS_AF_KeyPress;
+              e.Control.KeyPress += DGRID_RDS_AF_KeyPress;
+          }
+
+          private void DGRID_RDS_AF_KeyPress(object sender, KeyPressEventArgs e)
+          {
+              if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.' && !char.IsControl(e.KeyChar)) e.Handled = true;
+          }
+
+          /// <summary>
+          /// An alternative frequency is valid on the FM band's RDS grid, 87.6 to 107.9 MHz in
+          /// 0.1 MHz steps, and differs from the carrier. List B counts only for method B.
+          /// Invalid cells turn yellow and the warning label shows while any is left.
+          /// </summary>
+          private void check_rds_af_freq_valid(string method, DataGridView dg_a, DataGridView dg_b, int num_a, int num_b, double fm_freq)
+          {
+              bool all_valid = true;
+              DataGridView[] dgs = { dg_a, dg_b };
+              int[] nums = { num_a, method.Contains("B") ? num_b : 0 };
+              for (int g = 0; g < dgs.Length; g++)
+              {
+                  for (int i = 0; i < nums[g] && i < dgs[g].Rows.Count; i++)
+                  {
+                      DataGridViewCell cell = dgs[g].Rows[i].Cells[1];
+                      double freq;
+                      bool valid = double.TryParse(Convert.ToString(cell.Value), out freq)
+                          && freq >= 87.6 && freq <= 107.9
+                          && Math.Abs(freq * 10 - Math.Round(freq * 10)) < 0.001
+                          && Math.Abs(freq - fm_freq) > 0.001;
+                      cell.Style.BackColor = valid ? Color.Empty : Color.Yellow;
+                      all_valid = all_valid && valid;
+                  }
+              }
+              LB_RDS1_AF_WARN.Visible = !all_valid;
+          }
+
           private void RB_RDS1_RT_CheckedChanged(object sender, EventArgs e)
           {
 
@@ -606,6 +732,45 @@ namespace TormeRio
                   gRds1_Rt_eRT_sel = _eRT_SEL_;
                   setup_tx_rds(1); 
               }
+          }
+
+          /// <summary>
+          /// Shows the radiotext parameters for the chosen RT variant (none for OFF, the tag and
+          /// toggle panels for RT+ and eRT+, the character set for eRT) and sends the RT mode.
+          /// </summary>
+          private void setup_tx_rds(int ch_idx)
+          {
+              if (ch_idx == 1)
+              {
+                  bool plus = RB_RDS1_RTP.Checked || RB_RDS1_eRTP.Checked;
+                  dorribex.Dlg_Visible(GRB_RDS1_RT_PARAMS, !RB_RDS1_RT_OFF.Checked);
+                  dorribex.Dlg_Visible(PN_RDS1_RTPLUS_PARAMS, plus);
+                  dorribex.Dlg_Visible(PN_RDS1_RT_TOGGLE, plus);
+                  dorribex.Dlg_Visible(PN_RDS1_ERT_ENC_FLAG, gRds1_Rt_eRT_sel == _eRT_SEL_);
+                  send_cmd_rds_rt_cfg(ch_idx);
+              }
+          }
+
+          /// <summary>
+          /// Sends the RT variant as its button reads: OFF, RT, RT+, eRT or eRT+.
+          /// </summary>
+          private void send_cmd_rds_rt_cfg(int ch_idx)
+          {
+              if (ch_idx == 1)
+              {
+                  string mode = RB_RDS1_RT.Checked ? RB_RDS1_RT.Text : RB_RDS1_RTP.Checked ? RB_RDS1_RTP.Text
+                      : RB_RDS1_eRT.Checked ? RB_RDS1_eRT.Text : RB_RDS1_eRTP.Checked ? RB_RDS1_eRTP.Text : RB_RDS1_RT_OFF.Text;
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_MODE + CH_1_STR + mode);
+              }
+          }
+
+          /// <summary>
+          /// Keeps the RT parameter group at the designer's margins (18 right, 34 bottom) inside
+          /// the group box, also while it is hidden and anchoring does not move it.
+          /// </summary>
+          private void groupBox18_SizeChanged(object sender, EventArgs e)
+          {
+              GRB_RDS1_RT_PARAMS.Size = new Size(groupBox18.Width - GRB_RDS1_RT_PARAMS.Left - 18, groupBox18.Height - GRB_RDS1_RT_PARAMS.Top - 34);
           }
 
           private void BT_RDS1_AF_ONOFF_TextChanged(object sender, EventArgs e)
@@ -720,6 +885,65 @@ namespace TormeRio
               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_PIN_MINUTE + CH_1_STR + NUM_RDS1_PIN_MIN.Value.ToString());
           }
 
+          private void CB_RDS1_DI_STEREO_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_STEREO + CH_1_STR + CB_RDS1_DI_STEREO.Text);
+          }
+
+          private void CB_RDS1_DI_HEAD_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_HEAD + CH_1_STR + CB_RDS1_DI_HEAD.Text);
+          }
+
+          private void CB_RDS1_DI_COMPRE_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_COMPRE + CH_1_STR + CB_RDS1_DI_COMPRE.Text);
+          }
+
+          private void CB_RDS1_DI_PTY_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_PTY + CH_1_STR + CB_RDS1_DI_PTY.Text);
+          }
+
+          private void send_rds_di_cmds()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_STEREO + CH_1_STR + CB_RDS1_DI_STEREO.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_HEAD + CH_1_STR + CB_RDS1_DI_HEAD.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_COMPRE + CH_1_STR + CB_RDS1_DI_COMPRE.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DI_PTY + CH_1_STR + CB_RDS1_DI_PTY.Text);
+          }
+
+          /// <summary>
+          /// A click on the BASIC page itself marks its sub-page button as the selected one.
+          /// </summary>
+          private void TABP_RDS1_BASIC_Click(object sender, EventArgs e)
+          {
+              set_sel_bt_color(1, BT_TX1_RDS_BASIC);
+          }
+
+          /// <summary>
+          /// Encodes the PS name (RF_PS_NAME_ID), the RT headline (TEXT_HEADER) or the RT body
+          /// (TEXT_BODY) with tx_rt_1 and shows the result in the matching hex box.
+          /// </summary>
+          private void do_rds1_rt(int id)
+          {
+              tx_rt_1.update_label_hex(id, CB_RDS1_RT_CHAR_SET.Text, CK_RDS1_RT_ADD_SPACE.Checked, RTB_RDS1_RT_HL, RTB_RDS1_RT_TEXT, TB_RDS1_PS_NAME);
+              if (id == RF_PS_NAME_ID)
+                  TB_RDS1_PS_NAME_HEX.Text = tx_rt_1.PS_NAME_HEX;
+              else if (id == TEXT_HEADER)
+                  RTB_RDS1_RT_HL_HEX.Text = tx_rt_1.RT_HEAD_HEX;
+              else if (id == TEXT_BODY)
+                  RTB_RDS1_RT_TEXT_HEX.Text = tx_rt_1.RT_TEXT_HEX;
+          }
+
           private void BT_RDS1_TIME_ONOFF_Click(object sender, EventArgs e)
           {
               if (gReading_recall_flag == 1) return;
@@ -770,6 +994,52 @@ namespace TormeRio
               gModified_flag = 1;
               set_date_ato_month(1);
               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DAY + CH_1_STR + NUM_RDS1_TIME_DAY.Value.ToString());
+          }
+
+          private void NUM_RDS1_TIME_HR_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_HOUR + CH_1_STR + NUM_RDS1_TIME_HR.Value.ToString());
+          }
+
+          private void NUM_RDS1_TIME_MIN_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MINUTE + CH_1_STR + NUM_RDS1_TIME_MIN.Value.ToString());
+          }
+
+          private void NUM_RDS1_TIME_LTO_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_LTO + CH_1_STR + NUM_RDS1_TIME_LTO.Value.ToString());
+          }
+
+          /// <summary>
+          /// Applies the clock-time button's ON/OFF text: its colour, the date/time panel, and the
+          /// clock-time commands.
+          /// </summary>
+          private void act_time_onoff(int ch_idx)
+          {
+              if (ch_idx == 1)
+              {
+                  set_btn_color_onoff(BT_RDS1_TIME_ONOFF);
+                  dorribex.Dlg_Visible(PN_RDS1_TIME, BT_RDS1_TIME_ONOFF.Text.Contains("ON"));
+                  send_cmds_rds1_time();
+              }
+          }
+
+          private void send_cmds_rds1_time()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TIME + CH_1_STR + BT_RDS1_TIME_ONOFF.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_YEAR + CH_1_STR + NUM_RDS1_TIME_YR.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MONTH + CH_1_STR + NUM_RDS1_TIME_MON.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DAY + CH_1_STR + NUM_RDS1_TIME_DAY.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_HOUR + CH_1_STR + NUM_RDS1_TIME_HR.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MINUTE + CH_1_STR + NUM_RDS1_TIME_MIN.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_LTO + CH_1_STR + NUM_RDS1_TIME_LTO.Value.ToString());
           }
 	}
 }

@@ -904,6 +904,32 @@ namespace TormeRio
             DGRID_RDS1_AF_B.Invalidate();
             DGRID_RDS1_AF_B.Refresh();
         }
+
+        /// <summary>
+        /// Binds the grid to a table of its own with num rows, "AF 01".. and the stored
+        /// frequencies, and styles it as init_rds_afs does.
+        /// </summary>
+        private void set_dgrid_rds_af(DataGridView dg, int num, double[] freqs)
+        {
+            DataTable myTable = new DataTable();
+            myTable.Columns.Add("AF INDEX", typeof(string));
+            myTable.Columns.Add("FREQ", typeof(double));
+            for (int i = 0; i < num; i++)
+            {
+                myTable.Rows.Add("AF " + (i + 1).ToString("00"), freqs[i]);
+            }
+            dg.DataSource = myTable;
+            dg.Columns[0].Width = 80;
+            dg.Columns[0].ReadOnly = true;
+            dg.Columns[1].Width = 40;
+            dg.Columns[0].DefaultCellStyle.ForeColor = Color.AliceBlue;
+            dg.Columns[0].DefaultCellStyle.BackColor = Color.Transparent;
+            dg.Columns[0].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
+            dg.Columns[1].DefaultCellStyle.ForeColor = Color.SkyBlue;
+            dg.Columns[1].DefaultCellStyle.BackColor = Color.DimGray;
+            dg.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
+            dg.Invalidate();
+        }
         //initialize combobox
 
         private void load_cbox_default_str()

@@ -692,6 +692,11 @@ namespace TormeRio
         public string CMD_2010M_RDS_CONF_PIN_DAY = "CONF:ANALOG:RDS:PIN_DAY";
         public string CMD_2010M_RDS_CONF_PIN_HOUR = "CONF:ANALOG:RDS:PIN_HOUR";
         public string CMD_2010M_RDS_CONF_PIN_MINUTE = "CONF:ANALOG:RDS:PIN_MINUTE";
+        // Decoder identification flags, named after the BASIC page's DI labels.
+        public string CMD_2010M_RDS_CONF_DI_STEREO = "CONF:ANALOG:RDS:DI_MONO_STEREO";
+        public string CMD_2010M_RDS_CONF_DI_HEAD = "CONF:ANALOG:RDS:DI_HEAD";
+        public string CMD_2010M_RDS_CONF_DI_COMPRE = "CONF:ANALOG:RDS:DI_COMPRESSED";
+        public string CMD_2010M_RDS_CONF_DI_PTY = "CONF:ANALOG:RDS:DI_PTY";
 
 
 
