@@ -766,7 +766,7 @@ namespace TormeRio
 
           /// <summary>
           /// Keeps the RT parameter group at the designer's margins (18 right, 34 bottom) inside
-          /// the group box, also while it is hidden and anchoring does not move it.
+          /// the group box, whether or not the group is shown.
           /// </summary>
           private void groupBox18_SizeChanged(object sender, EventArgs e)
           {
@@ -1018,14 +1018,13 @@ namespace TormeRio
           }
 
           /// <summary>
-          /// Applies the clock-time button's ON/OFF text: its colour, the date/time panel, and the
-          /// clock-time commands.
+          /// Applies the clock-time button's ON/OFF text: the date/time panel shows while it is
+          /// ON, and the clock-time commands are sent.
           /// </summary>
           private void act_time_onoff(int ch_idx)
           {
               if (ch_idx == 1)
               {
-                  set_btn_color_onoff(BT_RDS1_TIME_ONOFF);
                   dorribex.Dlg_Visible(PN_RDS1_TIME, BT_RDS1_TIME_ONOFF.Text.Contains("ON"));
                   send_cmds_rds1_time();
               }
