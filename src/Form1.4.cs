@@ -436,6 +436,7 @@ namespace TormeRio {
                     NUM_RDS1_RT_TAG1_LEN.Value = RDS1_eRT_TAG1_LEN_t;
                     CK_RDS1_HL_ON.Checked = RDS1_eRT_HL_CK_t;
                 }
+                gLoadingRtData_rds1_flag = 0;
                 BT_RDS1_TMC_ONOFF.Text = rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC).Replace("\r", "").Replace("\r", "");
                 set_tmc_onoff_func(1);
                 Thread.Sleep(SHORT_DELAY);

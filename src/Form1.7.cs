@@ -511,29 +511,33 @@ namespace TormeRio
 				check_rds_af_freq_valid(CB_RDS1_AF_METHOD.Text, DGRID_RDS1_AF_A, DGRID_RDS1_AF_B, (int)NUM_RDS1_AF_NUM.Value, (int)NUM_RDS1_AF_VAR_NUM.Value, (double)NUM_FM1_FREQ.Value);
           }
 
+          /// <summary>
+          /// A workspace sets these buttons without a click, so each newly checked one also
+          /// selects whether the shared editor holds the RT or the eRT texts.
+          /// </summary>
           private void RB_RDS1_RT_CheckedChanged(object sender, EventArgs e)
           {
-
+              if (RB_RDS1_RT.Checked) gRds1_Rt_eRT_sel = _RT_SEL_;
           }
 
           private void RB_RDS1_RTP_CheckedChanged(object sender, EventArgs e)
           {
-
+              if (RB_RDS1_RTP.Checked) gRds1_Rt_eRT_sel = _RT_SEL_;
           }
 
           private void RB_RDS1_eRT_CheckedChanged(object sender, EventArgs e)
           {
-
+              if (RB_RDS1_eRT.Checked) gRds1_Rt_eRT_sel = _eRT_SEL_;
           }
 
           private void RB_RDS1_eRTP_CheckedChanged(object sender, EventArgs e)
           {
-
+              if (RB_RDS1_eRTP.Checked) gRds1_Rt_eRT_sel = _eRT_SEL_;
           }
 
           private void RB_RDS1_RT_OFF_CheckedChanged(object sender, EventArgs e)
           {
-
+              if (RB_RDS1_RT_OFF.Checked) gRds1_Rt_eRT_sel = _RT_SEL_;
           }
 
           private void RB_RDS1_RT_OFF_Click(object sender, EventArgs e)
@@ -606,6 +610,274 @@ namespace TormeRio
                   gRds1_Rt_eRT_sel = _eRT_SEL_;
                   setup_tx_rds(1); 
               }
+          }
+
+          /// <summary>
+          /// Body text edited: the text goes to the RT or eRT copy of the selected mode, the hex
+          /// box is refreshed from it and both texts are sent. Text decoded from typed hex keeps
+          /// the hex as the user typed it.
+          /// </summary>
+          private void RTB_RDS1_RT_TEXT_TextChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtData_rds1_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+                  RDS1_RT_TEXT_t = RTB_RDS1_RT_TEXT.Text;
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+                  RDS1_eRT_TEXT_t = RTB_RDS1_RT_TEXT.Text;
+              if (gLoadingRtDataHex_rds1_flag == 0)
+              {
+                  gLoadingRtDataHex_rds1_flag = 1;
+                  do_rds1_rt(TEXT_BODY);
+                  gLoadingRtDataHex_rds1_flag = 0;
+              }
+              send_rds1_rt_text_all();
+          }
+
+          private void RTB_RDS1_RT_HL_TextChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtData_rds1_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+                  RDS1_RT_HL_t = RTB_RDS1_RT_HL.Text;
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+                  RDS1_eRT_HL_t = RTB_RDS1_RT_HL.Text;
+              if (gLoadingRtDataHex_rds1_flag == 0)
+              {
+                  gLoadingRtDataHex_rds1_flag = 1;
+                  do_rds1_rt(TEXT_HEADER);
+                  gLoadingRtDataHex_rds1_flag = 0;
+              }
+              send_rds1_rt_text_all();
+          }
+
+          private void RTB_RDS1_RT_TEXT_HEX_TextChanged(object sender, EventArgs e)
+          {
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+                  RDS1_RT_TEXT_HEX_t = RTB_RDS1_RT_TEXT_HEX.Text;
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+                  RDS1_eRT_TEXT_HEX_t = RTB_RDS1_RT_TEXT_HEX.Text;
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtDataHex_rds1_flag == 1) return;
+              set_rds1_rt_from_hex(TEXT_BODY, RTB_RDS1_RT_TEXT_HEX, RTB_RDS1_RT_TEXT);
+          }
+
+          private void RTB_RDS1_RT_HL_HEX_TextChanged(object sender, EventArgs e)
+          {
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+                  RDS1_RT_HL_HEX_t = RTB_RDS1_RT_HL_HEX.Text;
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+                  RDS1_eRT_HL_HEX_t = RTB_RDS1_RT_HL_HEX.Text;
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtDataHex_rds1_flag == 1) return;
+              set_rds1_rt_from_hex(TEXT_HEADER, RTB_RDS1_RT_HL_HEX, RTB_RDS1_RT_HL);
+          }
+
+          /// <summary>
+          /// Turns the hex in hexBox back into text in the selected character set. Hex that
+          /// already encodes the text, or that still lacks the second digit of a byte, is left
+          /// alone.
+          /// </summary>
+          private void set_rds1_rt_from_hex(int type, RichTextBox hexBox, RichTextBox textBox)
+          {
+              string hex = hexBox.Text.Replace(" ", "").Replace("\n", "").ToUpper();
+              string enc = CB_RDS1_RT_CHAR_SET.Text;
+              tx_rt_1.update_label_hex(type, enc, CK_RDS1_RT_ADD_SPACE.Checked, RTB_RDS1_RT_HL, RTB_RDS1_RT_TEXT);
+              string cur = (type == TEXT_BODY ? tx_rt_1.RT_TEXT_HEX : tx_rt_1.RT_HEAD_HEX) ?? "";
+              if (hex.Length % 2 == 1 || hex.Equals(cur.Replace(" ", ""))) return;
+
+              gLoadingRtDataHex_rds1_flag = 1;
+              if (enc.Contains("UTF_8"))
+                  textBox.Text = tx_rt_1.hex_str_to_utf8(hex);
+              else if (enc.Contains("UCS_2"))
+                  textBox.Text = tx_rt_1.hex_str_to_utf16(hex);
+              else
+                  textBox.Text = tx_rt_1.hex_str_to_ebu_string(hex);
+              gLoadingRtDataHex_rds1_flag = 0;
+          }
+
+          /// <summary>
+          /// The hex boxes take hex digits, spaces and control keys such as backspace only.
+          /// </summary>
+          private void RTB_RDS1_RT_TEXT_HEX_KeyPress(object sender, KeyPressEventArgs e)
+          {
+              if (!Uri.IsHexDigit(e.KeyChar) && e.KeyChar != ' ' && !char.IsControl(e.KeyChar))
+                  e.Handled = true;
+          }
+
+          private void RTB_RDS1_RT_HL_HEX_KeyPress(object sender, KeyPressEventArgs e)
+          {
+              if (!Uri.IsHexDigit(e.KeyChar) && e.KeyChar != ' ' && !char.IsControl(e.KeyChar))
+                  e.Handled = true;
+          }
+
+          private void CK_RDS1_HL_ON_CheckedChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtData_rds1_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+              {
+                  RDS1_RT_HL_CK_t = CK_RDS1_HL_ON.Checked;
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_HL_MODE + CH_1_STR + (CK_RDS1_HL_ON.Checked ? "ON" : "OFF"));
+              }
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+              {
+                  RDS1_eRT_HL_CK_t = CK_RDS1_HL_ON.Checked;
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_ERT_HL_MODE + CH_1_STR + (CK_RDS1_HL_ON.Checked ? "ON" : "OFF"));
+              }
+          }
+
+          /// <summary>
+          /// Split HEX only changes how the hex boxes show the bytes; the device gets the same
+          /// hex either way.
+          /// </summary>
+          private void CK_RDS1_RT_ADD_SPACE_CheckedChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              gLoadingRtDataHex_rds1_flag = 1;
+              do_rds1_rt(TEXT_HEADER);
+              do_rds1_rt(TEXT_BODY);
+              gLoadingRtDataHex_rds1_flag = 0;
+          }
+
+          private void CB_RDS1_RT_CHAR_SET_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_ENC_FLAG + CH_1_STR + CB_RDS1_RT_CHAR_SET.Text);
+              gLoadingRtDataHex_rds1_flag = 1;
+              do_rds1_rt(TEXT_HEADER);
+              do_rds1_rt(TEXT_BODY);
+              gLoadingRtDataHex_rds1_flag = 0;
+              send_rds1_rt_text_all();
+          }
+
+          private void CB_RDS1_RT_CH_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_CH + CH_1_STR + CB_RDS1_RT_CH.Text);
+          }
+
+          private void CB_RDS1_TEXT_DIR_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TEXT_DIR + CH_1_STR + CB_RDS1_TEXT_DIR.Text);
+          }
+
+          /// <summary>
+          /// Also raised by the TAG2 and TAG3 boxes. Choosing a type sends the whole tag: its type,
+          /// start and length.
+          /// </summary>
+          private void CB_RDS1_RT_TAG0_TYP_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtData_rds1_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+              {
+                  RDS1_RT_TAG0_TYPE_t = CB_RDS1_RT_TAG0_TYP.SelectedIndex;
+                  RDS1_RT_TAG0_STR_t = (int)NUM_RDS1_RT_TAG0_STR.Value;
+                  RDS1_RT_TAG0_LEN_t = (int)NUM_RDS1_RT_TAG0_LEN.Value;
+              }
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+              {
+                  RDS1_eRT_TAG0_TYPE_t = CB_RDS1_RT_TAG0_TYP.SelectedIndex;
+                  RDS1_eRT_TAG0_STR_t = (int)NUM_RDS1_RT_TAG0_STR.Value;
+                  RDS1_eRT_TAG0_LEN_t = (int)NUM_RDS1_RT_TAG0_LEN.Value;
+              }
+              send_rds1_rt_tag0_type();
+              send_rds1_rt_tag0_start_leng();
+          }
+
+          private void CB_RDS1_RT_TAG1_TYP_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              if (gLoadingRtData_rds1_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+              {
+                  RDS1_RT_TAG1_TYPE_t = CB_RDS1_RT_TAG1_TYP.SelectedIndex;
+                  RDS1_RT_TAG1_STR_t = (int)NUM_RDS1_RT_TAG1_STR.Value;
+                  RDS1_RT_TAG1_LEN_t = (int)NUM_RDS1_RT_TAG1_LEN.Value;
+              }
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+              {
+                  RDS1_eRT_TAG1_TYPE_t = CB_RDS1_RT_TAG1_TYP.SelectedIndex;
+                  RDS1_eRT_TAG1_STR_t = (int)NUM_RDS1_RT_TAG1_STR.Value;
+                  RDS1_eRT_TAG1_LEN_t = (int)NUM_RDS1_RT_TAG1_LEN.Value;
+              }
+              send_rds1_rt_tag1_type();
+              send_rds1_rt_tag1_start_leng();
+          }
+
+          private void CB_RDS1_RT_TAG_RUN_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+                  RDS1_RT_TAG_RUN_t = CB_RDS1_RT_TAG_RUN.SelectedIndex;
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+                  RDS1_eRT_TAG_RUN_t = CB_RDS1_RT_TAG_RUN.SelectedIndex;
+              rmt.query_remote_cmd("CONF:ANALOG:RDS:ITEM_RUNNING_BIT" + CH_1_STR + CB_RDS1_RT_TAG_RUN.Text);
+          }
+
+          private void CB_RDS1_RT_TAG_TGL_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+                  RDS1_RT_TAG_TGL_t = CB_RDS1_RT_TAG_TGL.SelectedIndex;
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+                  RDS1_eRT_TAG_TGL_t = CB_RDS1_RT_TAG_TGL.SelectedIndex;
+              rmt.query_remote_cmd("CONF:ANALOG:RDS:ITEM_TOGGLE_BIT" + CH_1_STR + CB_RDS1_RT_TAG_TGL.Text);
+          }
+
+          /// <summary>
+          /// Encodes headline and body with the selected character set and sends both as hex
+          /// without the Split HEX spaces. RT and eRT use the commands of their own mode.
+          /// </summary>
+          private void send_rds1_rt_text_all()
+          {
+              string enc = CB_RDS1_RT_CHAR_SET.Text;
+              tx_rt_1.update_label_hex(TEXT_HEADER, enc, false, RTB_RDS1_RT_HL, RTB_RDS1_RT_TEXT);
+              tx_rt_1.update_label_hex(TEXT_BODY, enc, false, RTB_RDS1_RT_HL, RTB_RDS1_RT_TEXT);
+              if (gRds1_Rt_eRT_sel == _RT_SEL_)
+              {
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_HL_HEX + CH_1_STR + tx_rt_1.RT_HEAD_HEX);
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_HEX + CH_1_STR + tx_rt_1.RT_TEXT_HEX);
+              }
+              else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
+              {
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_ERT_HL_HEX + CH_1_STR + tx_rt_1.RT_HEAD_HEX);
+                  rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_ERT_HEX + CH_1_STR + tx_rt_1.RT_TEXT_HEX);
+              }
+          }
+
+          private void send_rds1_rt_tag0_type()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_TAG0_TYPE + CH_1_STR + CB_RDS1_RT_TAG0_TYP.Text);
+          }
+
+          private void send_rds1_rt_tag1_type()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_TAG1_TYPE + CH_1_STR + CB_RDS1_RT_TAG1_TYP.Text);
+          }
+
+          private void send_rds1_rt_tag0_start_leng()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_TAG0_STRT + CH_1_STR + NUM_RDS1_RT_TAG0_STR.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_TAG0_LENG + CH_1_STR + NUM_RDS1_RT_TAG0_LEN.Value.ToString());
+          }
+
+          private void send_rds1_rt_tag1_start_leng()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_TAG1_STRT + CH_1_STR + NUM_RDS1_RT_TAG1_STR.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_RT_TAG1_LENG + CH_1_STR + NUM_RDS1_RT_TAG1_LEN.Value.ToString());
           }
 
           private void BT_RDS1_AF_ONOFF_TextChanged(object sender, EventArgs e)
@@ -770,6 +1042,215 @@ namespace TormeRio
               gModified_flag = 1;
               set_date_ato_month(1);
               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DAY + CH_1_STR + NUM_RDS1_TIME_DAY.Value.ToString());
+          }
+
+          private void BT_RDS1_TMC_ONOFF_Click(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              // Toggling Text triggers TextChanged, which updates the button and indicator. While
+              // the text reads ON, getting_stat streams the TMC table to the device.
+              BT_RDS1_TMC_ONOFF.Text = BT_RDS1_TMC_ONOFF.Text.Contains("OFF") ? "ON" : "OFF";
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC + CH_1_STR + BT_RDS1_TMC_ONOFF.Text);
+          }
+
+          private void BT_RDS1_TMC_ONOFF_TextChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_tmc_onoff_func(1);
+          }
+
+          /// <summary>
+          /// Shows the TMC state held in the button text. It sends nothing; the callers send or
+          /// have read the state.
+          /// </summary>
+          private void set_tmc_onoff_func(int ch)
+          {
+              if (ch == 1)
+              {
+                  set_btn_color_onoff(BT_RDS1_TMC_ONOFF);
+                  PN_RDS1_TMC_IND.BackColor = BT_RDS1_TMC_ONOFF.Text.Contains("ON") ? ON_COLOR : OFF_COLOR;
+              }
+          }
+
+          /// <summary>
+          /// Sends the TMC state and the message settings. The messages themselves go out in the
+          /// background (do_tmc_messaging).
+          /// </summary>
+          private void send_cmds_rds1_tmc()
+          {
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC + CH_1_STR + BT_RDS1_TMC_ONOFF.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_LTN + CH_1_STR + NUM_RDS1_TMC_LTN.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_I + CH_1_STR + CB_RDS1_TMC_MSG_I.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_N + CH_1_STR + CB_RDS1_TMC_MSG_N.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_R + CH_1_STR + CB_RDS1_TMC_MSG_R.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_U + CH_1_STR + CB_RDS1_TMC_MSG_U.Text);
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_AFI + CH_1_STR + (CK_RDS1_TMC_MSG_AFI.Checked ? "1" : "0"));
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_MODE + CH_1_STR + (CK_RDS1_TMC_MSG_MODE.Checked ? "1" : "0"));
+          }
+
+          private void NUM_RDS1_TMC_LTN_ValueChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_LTN + CH_1_STR + NUM_RDS1_TMC_LTN.Value.ToString());
+          }
+
+          private void CB_RDS1_TMC_MSG_I_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_I + CH_1_STR + CB_RDS1_TMC_MSG_I.Text);
+          }
+
+          private void CB_RDS1_TMC_MSG_N_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_N + CH_1_STR + CB_RDS1_TMC_MSG_N.Text);
+          }
+
+          private void CB_RDS1_TMC_MSG_R_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_R + CH_1_STR + CB_RDS1_TMC_MSG_R.Text);
+          }
+
+          private void CB_RDS1_TMC_MSG_U_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_U + CH_1_STR + CB_RDS1_TMC_MSG_U.Text);
+          }
+
+          private void CK_RDS1_TMC_MSG_AFI_CheckedChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_AFI + CH_1_STR + (CK_RDS1_TMC_MSG_AFI.Checked ? "1" : "0"));
+          }
+
+          private void CK_RDS1_TMC_MSG_MODE_CheckedChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TMC_MSG_MODE + CH_1_STR + (CK_RDS1_TMC_MSG_MODE.Checked ? "1" : "0"));
+          }
+
+          /// <summary>
+          /// Clear All empties the table. The background messaging skips the table while it is
+          /// rebuilt.
+          /// </summary>
+          private void BT_CLEAR_TMC_1_Click(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              gDgrid_del_flag = 1;
+              init_tmc_table(0);
+              gDgrid_del_flag = 0;
+          }
+
+          /// <summary>
+          /// A click on a check box cell commits it at once, so the flag counts from the next
+          /// message sent and CellValueChanged sees it.
+          /// </summary>
+          private void DGRID_TMC_1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+          {
+              if (e.RowIndex < 0) return;
+              if (DGRID_TMC_1.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                  DGRID_TMC_1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+          }
+
+          /// <summary>
+          /// Releasing the mouse on a check box cell ends the edit, so the table row holds the
+          /// value the grid shows.
+          /// </summary>
+          private void DGRID_TMC_1_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
+          {
+              if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+              if (DGRID_TMC_1.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                  DGRID_TMC_1.EndEdit();
+          }
+
+          private void DGRID_TMC_1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+          {
+              gModified_flag = 1;
+          }
+
+          /// <summary>
+          /// Delete removes the selected messages. The background messaging skips the table
+          /// while rows go, and the ring pointer starts again at the first message.
+          /// </summary>
+          private void DGRID_TMC_1_KeyDown(object sender, KeyEventArgs e)
+          {
+              if (e.KeyCode != Keys.Delete) return;
+              gDgrid_del_flag = 1;
+              foreach (DataGridViewRow row in DGRID_TMC_1.SelectedRows)
+              {
+                  if (!row.IsNewRow) DGRID_TMC_1.Rows.Remove(row);
+              }
+              myTmcPtr[0] = 0;
+              gDgrid_del_flag = 0;
+              gModified_flag = 1;
+              e.Handled = true;
+          }
+
+          private void BT_RDS1_EON_ONOFF_Click(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              BT_RDS1_EON_ONOFF.Text = BT_RDS1_EON_ONOFF.Text.Contains("OFF") ? "ON" : "OFF";
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + CH_1_STR + BT_RDS1_EON_ONOFF.Text);
+          }
+
+          private void BT_RDS1_EON_ONOFF_TextChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_eon_onoff_func(1);
+          }
+
+          /// <summary>
+          /// Shows the EON state held in the button text; like set_tmc_onoff_func it sends nothing.
+          /// </summary>
+          private void set_eon_onoff_func(int ch)
+          {
+              if (ch == 1)
+              {
+                  set_btn_color_onoff(BT_RDS1_EON_ONOFF);
+                  PN_RDS1_EON_IND.BackColor = BT_RDS1_EON_ONOFF.Text.Contains("ON") ? ON_COLOR : OFF_COLOR;
+              }
+          }
+
+          private void BT_RDS1_EON_SW_Click(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              BT_RDS1_EON_SW.Text = BT_RDS1_EON_SW.Text.Contains("OFF") ? "ON" : "OFF";
+              rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_SW + CH_1_STR + BT_RDS1_EON_SW.Text);
+          }
+
+          private void BT_RDS1_EON_SW_TextChanged(object sender, EventArgs e)
+          {
+              gModified_flag = 1;
+              set_btn_color_onoff(BT_RDS1_EON_SW);
+          }
+
+          private void CB_RDS1_EON_CH_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_CH + CH_1_STR + CB_RDS1_EON_CH.Text);
+          }
+
+          private void CB_RDS1_EON_TA_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TA + CH_1_STR + CB_RDS1_EON_TA.Text);
+          }
+
+          private void CB_RDS1_EON_TP_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TP + CH_1_STR + CB_RDS1_EON_TP.Text);
           }
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using Exocortex;
@@ -504,6 +505,43 @@ namespace TormeRio
 
             // Reached only when no read above has thrown.
             remov_wait_win();
+        }
+
+        /// <summary>
+        /// Fills TMC table ch_idx from the section save_tmc_message writes. Each record reads
+        /// "duration flags event location enabled": flags packs diversion (bit 4), direction
+        /// (bit 3) and extent (bits 0-2), and an enabled of "0" marks a skipped row. A record that
+        /// does not parse ends the list. The background messaging waits while the table is
+        /// loaded.
+        /// </summary>
+        private void load_tmc_message(ini ws, int ch_idx)
+        {
+            TMC_loading_flag[ch_idx] = 1;
+            init_tmc_table(ch_idx);
+            DataTable myTable = (DataTable)myTmcTable[ch_idx].DataSource;
+            int num = ws.IniReadValue(gTmcStr[ch_idx], "NUM", 0);
+            try
+            {
+                for (int i = 0; i < num; i++)
+                {
+                    string[] rec = ws.IniReadValue(gTmcStr[ch_idx], i.ToString(), "").Split(' ');
+                    int f_p = int.Parse(rec[1]);
+                    DataRow row = myTable.NewRow();
+                    row[1] = rec[4].Equals("0");
+                    row[2] = (f_p >> 3 & 1) == 1;
+                    row[3] = (f_p >> 4 & 1) == 1;
+                    row[gTMC_EVT_POS] = int.Parse(rec[2]);
+                    row[gTMC_LOC_POS] = int.Parse(rec[3]);
+                    row[gTMC_DUR_POS] = int.Parse(rec[0]);
+                    row[gTMC_EXT_POS] = f_p & 7;
+                    myTable.Rows.Add(row);
+                }
+            }
+            catch (Exception)
+            {
+                myDebug_msg("load_tmc_message() " + gTmcStr[ch_idx] + " stopped at a bad record");
+            }
+            TMC_loading_flag[ch_idx] = 0;
         }
         #endregion
     }

@@ -805,6 +805,8 @@ namespace TormeRio
             // The AF lists must be filled before set_dgrid_rds_af and check_rds_af_freq_valid read
             // rds1_af_a_freq_back and rds1_af_b_freq_back.
             init_rds_afs();
+            myTmcTable[0] = DGRID_TMC_1;
+            init_tmc_table(0);
             do_rds1_rt(RF_PS_NAME_ID);
             act_time_onoff(1);
 
@@ -903,6 +905,34 @@ namespace TormeRio
             DGRID_RDS1_AF_B.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
             DGRID_RDS1_AF_B.Invalidate();
             DGRID_RDS1_AF_B.Refresh();
+        }
+        //create tmc function
+        /// <summary>
+        /// Gives TMC table ch_idx an empty message list. The column order is the one
+        /// get_tmc_messages and save_tmc_message read: 1 skips the row, 2 and 3 are the direction
+        /// and diversion flags, then event, location, duration and extent (gTMC_*_POS).
+        /// </summary>
+        private void init_tmc_table(int ch_idx)
+        {
+            DataTable myTable = new DataTable();
+            myTable.Columns.Add("NO", typeof(int));
+            myTable.Columns[0].AutoIncrement = true;
+            myTable.Columns[0].AutoIncrementSeed = 1;
+            myTable.Columns.Add("SKIP", typeof(bool)).DefaultValue = false;
+            myTable.Columns.Add("DIR", typeof(bool)).DefaultValue = false;
+            myTable.Columns.Add("DIV", typeof(bool)).DefaultValue = false;
+            myTable.Columns.Add("EVENT", typeof(int)).DefaultValue = 0;
+            myTable.Columns.Add("LOCATION", typeof(int)).DefaultValue = 0;
+            myTable.Columns.Add("DURATION", typeof(int)).DefaultValue = 0;
+            myTable.Columns.Add("EXTENT", typeof(int)).DefaultValue = 0;
+
+            myTmcPtr[ch_idx] = 0;
+            myTmcTable[ch_idx].DataSource = myTable;
+            myTmcTable[ch_idx].Columns[0].ReadOnly = true;
+            for (int i = 0; i < myTmcTable[ch_idx].Columns.Count; i++)
+            {
+                myTmcTable[ch_idx].Columns[i].Width = i < 4 ? 36 : 54;
+            }
         }
         //initialize combobox
 

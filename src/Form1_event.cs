@@ -982,6 +982,18 @@ namespace TormeRio
             }
             return "";
         }
+        /// <summary>
+        /// Gives do_tmc_messaging its do_proc: 1 while the TX channel of TMC table ch (0 is TX
+        /// channel 1) is enabled and builds its RDS from the configuration, otherwise 0.
+        /// </summary>
+        private int set_tmc_tx_en_stat(int ch)
+        {
+            if (ch == 0)
+            {
+                return gTxCH1_EN == 1 && RB_RDS1_CONFIG.Checked ? 1 : 0;
+            }
+            return 0;
+        }
         private int do_tmc_messaging(int ch, int do_proc)
         {
             if (TMC_loading_flag[ch] == 1)
