@@ -1171,9 +1171,21 @@ namespace TormeRio
                   DGRID_TMC_1.EndEdit();
           }
 
+          /// <summary>
+          /// A message row the user has just started gets its number, and its cells not typed
+          /// yet start as unchecked flags and zeros, so every cell the messaging reads has a
+          /// value.
+          /// </summary>
           private void DGRID_TMC_1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
           {
               gModified_flag = 1;
+              if (e.RowIndex < 0 || e.ColumnIndex == 0) return;
+              DataGridViewRow row = DGRID_TMC_1.Rows[e.RowIndex];
+              if (row.Cells[0].Value == null) row.Cells[0].Value = e.RowIndex + 1;
+              for (int i = 1; i < row.Cells.Count; i++)
+              {
+                  if (row.Cells[i].Value == null) row.Cells[i].Value = i < 4 ? (object)false : 0;
+              }
           }
 
           /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using Exocortex;
@@ -518,7 +517,6 @@ namespace TormeRio
         {
             TMC_loading_flag[ch_idx] = 1;
             init_tmc_table(ch_idx);
-            DataTable myTable = (DataTable)myTmcTable[ch_idx].DataSource;
             int num = ws.IniReadValue(gTmcStr[ch_idx], "NUM", 0);
             try
             {
@@ -526,15 +524,16 @@ namespace TormeRio
                 {
                     string[] rec = ws.IniReadValue(gTmcStr[ch_idx], i.ToString(), "").Split(' ');
                     int f_p = int.Parse(rec[1]);
-                    DataRow row = myTable.NewRow();
-                    row[1] = rec[4].Equals("0");
-                    row[2] = (f_p >> 3 & 1) == 1;
-                    row[3] = (f_p >> 4 & 1) == 1;
-                    row[gTMC_EVT_POS] = int.Parse(rec[2]);
-                    row[gTMC_LOC_POS] = int.Parse(rec[3]);
-                    row[gTMC_DUR_POS] = int.Parse(rec[0]);
-                    row[gTMC_EXT_POS] = f_p & 7;
-                    myTable.Rows.Add(row);
+                    object[] cells = new object[8];
+                    cells[0] = i + 1;
+                    cells[1] = rec[4].Equals("0");
+                    cells[2] = (f_p >> 3 & 1) == 1;
+                    cells[3] = (f_p >> 4 & 1) == 1;
+                    cells[gTMC_EVT_POS] = int.Parse(rec[2]);
+                    cells[gTMC_LOC_POS] = int.Parse(rec[3]);
+                    cells[gTMC_DUR_POS] = int.Parse(rec[0]);
+                    cells[gTMC_EXT_POS] = f_p & 7;
+                    myTmcTable[ch_idx].Rows.Add(cells);
                 }
             }
             catch (Exception)

@@ -908,31 +908,32 @@ namespace TormeRio
         }
         //create tmc function
         /// <summary>
-        /// Gives TMC table ch_idx an empty message list. The column order is the one
-        /// get_tmc_messages and save_tmc_message read: 1 skips the row, 2 and 3 are the direction
-        /// and diversion flags, then event, location, duration and extent (gTMC_*_POS).
+        /// Gives TMC table ch_idx its columns and an empty message list. The column order is the
+        /// one get_tmc_messages and save_tmc_message read: 1 skips the row, 2 and 3 are the
+        /// direction and diversion flags, then event, location, duration and extent (gTMC_*_POS).
+        /// The grid's last row stays the empty row for a new message.
         /// </summary>
         private void init_tmc_table(int ch_idx)
         {
-            DataTable myTable = new DataTable();
-            myTable.Columns.Add("NO", typeof(int));
-            myTable.Columns[0].AutoIncrement = true;
-            myTable.Columns[0].AutoIncrementSeed = 1;
-            myTable.Columns.Add("SKIP", typeof(bool)).DefaultValue = false;
-            myTable.Columns.Add("DIR", typeof(bool)).DefaultValue = false;
-            myTable.Columns.Add("DIV", typeof(bool)).DefaultValue = false;
-            myTable.Columns.Add("EVENT", typeof(int)).DefaultValue = 0;
-            myTable.Columns.Add("LOCATION", typeof(int)).DefaultValue = 0;
-            myTable.Columns.Add("DURATION", typeof(int)).DefaultValue = 0;
-            myTable.Columns.Add("EXTENT", typeof(int)).DefaultValue = 0;
-
-            myTmcPtr[ch_idx] = 0;
-            myTmcTable[ch_idx].DataSource = myTable;
-            myTmcTable[ch_idx].Columns[0].ReadOnly = true;
-            for (int i = 0; i < myTmcTable[ch_idx].Columns.Count; i++)
+            DataGridView dg = myTmcTable[ch_idx];
+            dg.Rows.Clear();
+            if (dg.Columns.Count == 0)
             {
-                myTmcTable[ch_idx].Columns[i].Width = i < 4 ? 36 : 54;
+                dg.Columns.Add("NO", "NO");
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "SKIP", HeaderText = "SKIP" });
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "DIR", HeaderText = "DIR" });
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "DIV", HeaderText = "DIV" });
+                dg.Columns.Add("EVENT", "EVENT");
+                dg.Columns.Add("LOCATION", "LOCATION");
+                dg.Columns.Add("DURATION", "DURATION");
+                dg.Columns.Add("EXTENT", "EXTENT");
+                dg.Columns[0].ReadOnly = true;
+                for (int i = 0; i < dg.Columns.Count; i++)
+                {
+                    dg.Columns[i].Width = i < 4 ? 36 : 54;
+                }
             }
+            myTmcPtr[ch_idx] = 0;
         }
         //initialize combobox
 

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -67,16 +66,18 @@ namespace TormeRio.Tests
                 app.Call("BT_TX1_RDS_TMC_Click", null, EventArgs.Empty);
                 Set<NumericUpDown>(app, "NUM_RDS1_TMC_LTN", n => n.Value = 5);
                 Set<ComboBox>(app, "CB_RDS1_TMC_MSG_I", c => c.SelectedIndex = 1);
-                Set<CheckBox>(app, "CK_RDS1_TMC_MSG_MODE", c => c.Checked = !c.Checked);
-                Set<DataGridView>(app, "DGRID_TMC_1", g => ((DataTable)g.DataSource).Rows.Add(null, false, true, false, 1200, 3000, 2, 3));
-                app.Call("BT_RDS1_TMC_ONOFF_Click", null, EventArgs.Empty);
-
-                Assert.Equal("ON", dev["ANALOG:RDS:TMC"]);
+                Set<CheckBox>(app, "CK_RDS1_TMC_MSG_MODE", c => { c.Checked = true; c.Checked = false; });
+                Set<DataGridView>(app, "DGRID_TMC_1", g => g.Rows.Add(1, false, true, false, 1200, 3000, 2, 3));
                 Assert.Equal("5", dev["ANALOG:RDS:TMC_LTN"]);
                 Assert.Equal("1", dev["ANALOG:RDS:TMC_MSG_I"]);
-                Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Contains("1 0 1200 3000 2 3"), 15000));
+                Assert.Equal("0", dev["ANALOG:RDS:TMC_MSG_MODE"]);
+                // Read back before the messaging starts: it shares the command socket.
                 var rmt = app.Get<dorribexRmt>("rmt");
                 Assert.Equal("5", app.Ui(() => rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_LTN).Trim()));
+
+                app.Call("BT_RDS1_TMC_ONOFF_Click", null, EventArgs.Empty);
+                Assert.Equal("ON", dev["ANALOG:RDS:TMC"]);
+                Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Contains("1 0 1200 3000 2 3"), 15000));
             }
         }
 
@@ -167,26 +168,31 @@ namespace TormeRio.Tests
             using (var app = new App()) {
                 app.Call("BT_TX1_RDS_TMC_Click", null, EventArgs.Empty);
                 var grid = app.Get<DataGridView>("DGRID_TMC_1");
-                Func<DataTable> table = () => (DataTable)grid.DataSource;
+                Func<string[]> rows = () => app.Ui(() => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value))).ToArray());
                 app.Ui(() => {
-                    table().Rows.Add(null, true, true, false, 1200, 3000, 2, 5);
-                    table().Rows.Add(null, false, false, true, 7, 65535, 7, 9);
+                    grid.Rows.Add(1, true, true, false, 1200, 3000, 2, 5);
+                    // A row typed cell by cell: the cells not typed start unchecked and zero.
+                    var r = grid.Rows[grid.Rows.Add()];
+                    r.Cells[4].Value = 7;
+                    r.Cells[3].Value = true;
+                    r.Cells[7].Value = 9;
                 });
+                Assert.Equal("False False True 7 0 0 9", rows()[1]);
+
                 var ws = Activator.CreateInstance(typeof(Form1).Assembly.GetType("TormeRio.ini"), true);
                 ws.GetType().GetMethod("INIFile").Invoke(ws, new object[] { file });
                 app.Call("save_tmc_message", ws, 0);
-                Console.WriteLine("DBG rows=" + app.Ui(() => grid.Rows.Count) + " tbl=" + app.Ui(() => table().Rows.Count) + " file=" + (File.Exists(file) ? File.ReadAllText(file) : "none"));
                 app.Call("BT_CLEAR_TMC_1_Click", null, EventArgs.Empty);
-                Assert.Equal(0, app.Ui(() => table().Rows.Count));
+                Assert.Empty(rows());
 
                 app.Call("load_tmc_message", ws, 0);
-                var rows = app.Ui(() => table().Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Skip(1))).ToList());
                 // The extent keeps its three bits, as the saved record packs it.
-                Assert.Equal(new[] { "True True False 1200 3000 2 5", "False False True 7 65535 7 1" }, rows);
+                Assert.Equal(new[] { "True True False 1200 3000 2 5", "False False True 7 0 0 1" }, rows());
 
                 app.Ui(() => { grid.ClearSelection(); grid.Rows[0].Selected = true; });
                 app.Call("DGRID_TMC_1_KeyDown", grid, new KeyEventArgs(Keys.Delete));
-                Assert.Equal(1, app.Ui(() => table().Rows.Count));
+                Assert.Equal(new[] { "False False True 7 0 0 1" }, rows());
                 Assert.Equal(0, app.Get<int>("gDgrid_del_flag"));
             }
             File.Delete(file);
