@@ -15,6 +15,8 @@ namespace TormeRio.Tests
     public sealed class App : IDisposable
     {
         public Form1 Form { get; private set; }
+        /// <summary>Exceptions the window's loop did not handle (the user would see them).</summary>
+        public readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
         readonly Thread ui;
 
         public App()
@@ -25,6 +27,7 @@ namespace TormeRio.Tests
             {
                 try {
                     Application.EnableVisualStyles();
+                    Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
                     Form = new Form1();
                     Form.Shown += (s, e) => ready.Set();
                     Application.Run(Form);
@@ -37,8 +40,13 @@ namespace TormeRio.Tests
             if (err != null) throw new Exception("Form1 failed to start", err);
         }
 
-        public T Ui<T>(Func<T> f) { return (T)Form.Invoke(f); }
-        public void Ui(Action a) { Form.Invoke(a); }
+        public T Ui<T>(Func<T> f) { Check(); return (T)Form.Invoke(f); }
+        public void Ui(Action a) { Check(); Form.Invoke(a); }
+
+        void Check()
+        {
+            lock (Errors) if (Errors.Count > 0) throw new Exception("the window's loop failed", Errors[0]);
+        }
 
         /// <summary>A private field or control of Form1, read on the UI thread.</summary>
         public T Get<T>(string name)
