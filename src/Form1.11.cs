@@ -199,6 +199,327 @@ namespace TormeRio
             check_cmds_validation();
         }
 
+        /// <summary>
+        /// Fills DGRID_CMD from the command catalogue with the rows the filter boxes let through:
+        /// a group box (SYSTEM, RF COMMON, ETI, MDI, FM, AM, RDS, AUDIO) and the CONF or READ box.
+        /// </summary>
+        private void BT_LOAD_CMD_Click(object sender, EventArgs e)
+        {
+            rmt.init_dorribex2010m_cmd();
+
+            System.Data.DataTable myTable = new System.Data.DataTable();
+            myTable.Columns.Add("COMMAND", typeof(string));
+            myTable.Columns.Add("CH", typeof(string));
+            myTable.Columns.Add("INDEX", typeof(string));
+            myTable.Columns.Add("PARAMETER", typeof(string));
+
+            foreach (string[] cmd in rmt.dorribex2010m_cmds)
+            {
+                string c = cmd[0];
+                bool grp_on = (c.StartsWith("*") || c.Contains(":SYSTEM:") || c.Contains(":FILE:")) ? CK_CMD_FILT_SYSTEM.Checked
+                    : c.Contains(":SETUP:") ? CK_CMD_RF_COMMON.Checked
+                    : c.Contains(":ETI:") ? CK_CMD_FILT_ETI.Checked
+                    : c.Contains(":MDI:") ? CK_CMD_FILT_MDI.Checked
+                    : c.Contains(":FM:") ? CK_CMD_FILT_FM.Checked
+                    : c.Contains(":AM:") ? CK_CMD_FILT_AM.Checked
+                    : c.Contains(":RDS:") ? CK_CMD_FILT_RDS.Checked
+                    : c.Contains(":AUDIO:") ? CK_CMD_FILT_AA.Checked : false;
+                bool kind_on = (c.StartsWith("READ:") || c.EndsWith("?")) ? CK_CMD_FILT_READ.Checked : CK_CMD_FILT_CONF.Checked;
+                if (grp_on && kind_on)
+                {
+                    myTable.Rows.Add(cmd[0], cmd[1], cmd[2], cmd[3]);
+                }
+            }
+            DGRID_CMD.DataSource = myTable;
+            DGRID_CMD.Columns[0].ReadOnly = true;
+            DGRID_CMD.Columns[0].Width = 280;
+            DGRID_CMD.Columns[1].Width = 30;
+            DGRID_CMD.Columns[2].Width = 40;
+            DGRID_CMD.Columns[3].Width = 90;
+        }
+
+        private void CK_CMD_FILT_CheckedChanged(object sender, EventArgs e)
+        {
+            // "Select all" sets every filter box, and each of them reloads the list.
+            if (sender == CK_SCR_CM_SEL_ALL)
+            {
+                CK_CMD_FILT_SYSTEM.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_RF_COMMON.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_ETI.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_MDI.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_FM.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_AM.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_RDS.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_AA.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_CONF.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_READ.Checked = CK_SCR_CM_SEL_ALL.Checked;
+            }
+            BT_LOAD_CMD_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Inserts a script line after the selected one (at the end when none is selected) and
+        /// selects it, so the next line follows it.
+        /// </summary>
+        private void add_scr_node(string node_text)
+        {
+            int idx = (TREE_SCRIPTOR.SelectedNode != null) ? TREE_SCRIPTOR.SelectedNode.Index + 1 : TREE_SCRIPTOR.Nodes.Count;
+            TREE_SCRIPTOR.SelectedNode = TREE_SCRIPTOR.Nodes.Insert(idx, node_text);
+            check_cmds_validation();
+        }
+
+        private void BT_ADD_ACT_Click(object sender, EventArgs e)
+        {
+            if (DGRID_CMD.CurrentRow == null) return;
+
+            // The command and its non-empty cells, one space apart, e.g. "*SAVE 1".
+            string str_cmd = "";
+            foreach (DataGridViewCell cell in DGRID_CMD.CurrentRow.Cells)
+            {
+                string str_cell = (cell.Value == null) ? "" : cell.Value.ToString().Trim();
+                if (str_cell.Length > 0) str_cmd += (str_cmd.Length > 0 ? " " : "") + str_cell;
+            }
+            add_scr_node("  " + str_cmd);
+        }
+
+        private void BT_ADD_SLEEP_Click(object sender, EventArgs e)
+        {
+            add_scr_node("  WAIT " + NUM_CMD_WAIT_T.Value.ToString());
+        }
+
+        private void BT_CMD_FOR_START_Click(object sender, EventArgs e)
+        {
+            add_scr_node("  START_FOR " + NUM_CMD_FOR.Value.ToString());
+        }
+
+        private void BT_CMD_FOR_END_Click(object sender, EventArgs e)
+        {
+            add_scr_node("  END_FOR");
+        }
+
+        private void BT_DEL_ACT_Click(object sender, EventArgs e)
+        {
+            TreeNode node = TREE_SCRIPTOR.SelectedNode;
+            if (node == null) return;
+
+            int idx = node.Index;
+            node.Remove();
+            if (TREE_SCRIPTOR.Nodes.Count > 0)
+            {
+                TREE_SCRIPTOR.SelectedNode = TREE_SCRIPTOR.Nodes[Math.Min(idx, TREE_SCRIPTOR.Nodes.Count - 1)];
+            }
+            check_cmds_validation();
+        }
+
+        private void BT_SCRIPT_ACT_UP_Click(object sender, EventArgs e)
+        {
+            TreeNode node = TREE_SCRIPTOR.SelectedNode;
+            if ((node == null) || (node.Index == 0)) return;
+
+            int idx = node.Index;
+            node.Remove();
+            TREE_SCRIPTOR.Nodes.Insert(idx - 1, node);
+            TREE_SCRIPTOR.SelectedNode = node;
+            check_cmds_validation();
+        }
+
+        private void BT_SCRIPT_ACT_DN_Click(object sender, EventArgs e)
+        {
+            TreeNode node = TREE_SCRIPTOR.SelectedNode;
+            if ((node == null) || (node.Index == TREE_SCRIPTOR.Nodes.Count - 1)) return;
+
+            int idx = node.Index;
+            node.Remove();
+            TREE_SCRIPTOR.Nodes.Insert(idx + 1, node);
+            TREE_SCRIPTOR.SelectedNode = node;
+            check_cmds_validation();
+        }
+
+        private void BT_CLR_CMD_Click(object sender, EventArgs e)
+        {
+            if (TREE_SCRIPTOR.Nodes.Count > 0)
+            {
+                if (MessageBox.Show("Clear script?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    TREE_SCRIPTOR.Nodes.Clear();
+                    reset_scr_param();
+                }
+            }
+        }
+
+        private void TREE_SCRIPTOR_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+            DoDragDrop(e.Item, DragDropEffects.Move);
+        }
+
+        private void TREE_SCRIPTOR_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent(typeof(TreeNode)) ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        private void TREE_SCRIPTOR_DragOver(object sender, DragEventArgs e)
+        {
+            // The line under the pointer is selected to show where the dragged line goes.
+            TREE_SCRIPTOR.SelectedNode = TREE_SCRIPTOR.GetNodeAt(TREE_SCRIPTOR.PointToClient(new Point(e.X, e.Y)));
+        }
+
+        /// <summary>
+        /// The dropped line goes before the line it is dropped on, or to the end when dropped
+        /// below the last line.
+        /// </summary>
+        private void TREE_SCRIPTOR_DragDrop(object sender, DragEventArgs e)
+        {
+            TreeNode drag_node = (TreeNode)e.Data.GetData(typeof(TreeNode));
+            TreeNode target_node = TREE_SCRIPTOR.GetNodeAt(TREE_SCRIPTOR.PointToClient(new Point(e.X, e.Y)));
+            if ((drag_node == null) || (drag_node == target_node)) return;
+
+            drag_node.Remove();
+            if (target_node == null)
+            {
+                TREE_SCRIPTOR.Nodes.Add(drag_node);
+            }
+            else
+            {
+                TREE_SCRIPTOR.Nodes.Insert(target_node.Index, drag_node);
+            }
+            TREE_SCRIPTOR.SelectedNode = drag_node;
+            check_cmds_validation();
+        }
+
+        private void TREE_SCRIPTOR_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                BT_DEL_ACT_Click(sender, e);
+            }
+        }
+
+        private void Scripter_bnt_expl_MouseEnter(object sender, EventArgs e)
+        {
+            string str_expl = "";
+            if (sender == BT_ADD_ACT) str_expl = "Add the selected command of the list";
+            if (sender == BT_DEL_ACT) str_expl = "Delete the selected line";
+            if (sender == BT_SCRIPT_ACT_UP) str_expl = "Move the selected line up";
+            if (sender == BT_SCRIPT_ACT_DN) str_expl = "Move the selected line down";
+            if (sender == BT_ADD_SLEEP) str_expl = "Add a wait of the seconds below";
+            if (sender == BT_CMD_FOR_START) str_expl = "Start a loop of the count below";
+            if (sender == BT_CMD_FOR_END) str_expl = "End the loop";
+
+            // The box stands beside the button, as it does beside BT_ADD_ACT in the designer.
+            TB_BTN_EXPLAIN.Text = str_expl;
+            TB_BTN_EXPLAIN.Location = new Point(TB_BTN_EXPLAIN.Location.X, ((Control)sender).Location.Y + 7);
+            TB_BTN_EXPLAIN.Visible = true;
+            TB_BTN_EXPLAIN.BringToFront();
+        }
+
+        private void Scripter_bnt_expl_MouseLeave(object sender, EventArgs e)
+        {
+            TB_BTN_EXPLAIN.Visible = false;
+        }
+
+        /// <summary>
+        /// Clears the loop bookkeeping (-10 marks a slot as not set) and hides the loop counters.
+        /// </summary>
+        private void reset_scr_param()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                gfor_lidx[i] = -10;
+                gend_lidx[i] = -10;
+                gend_id[i] = -10;
+                gend_lsort[i] = -10;
+            }
+            PN_SCR_FOR_1.Visible = false;
+            PN_SCR_FOR_2.Visible = false;
+            PN_SCR_FOR_3.Visible = false;
+            TB_FOR_CNT_1ST.Text = "0"; TB_FOR_CNT_2ND.Text = "0"; TB_FOR_CNT_3RD.Text = "0";
+        }
+
+        /// <summary>
+        /// Checks every script line and fills the loop bookkeeping for run_script. The n-th
+        /// START_FOR is loop level n (at most three); each END_FOR closes the innermost open level:
+        /// gend_lidx/gend_id hold its line and level, gend_lsort the END_FOR slot of each level.
+        /// A line must be a loop marker, "WAIT seconds", or a command starting with "*", "CONF:",
+        /// "EXEC:" or "READ:" (whose header ends with "?"). Faulty lines are marked red; the
+        /// return value is their number.
+        /// </summary>
+        private int check_cmds_validation()
+        {
+            int err_cnt = 0;
+            int for_cnt = 0, end_cnt = 0, open_cnt = 0;
+            int[] open_lvl = new int[3];
+            Color[] for_color = { TB_FOR_CNT_1ST.ForeColor, TB_FOR_CNT_2ND.ForeColor, TB_FOR_CNT_3RD.ForeColor };
+            int wait_t = 0;
+
+            reset_scr_param();
+            for (int i = 0; i < TREE_SCRIPTOR.Nodes.Count; i++)
+            {
+                TreeNode node = TREE_SCRIPTOR.Nodes[i];
+                string str_cmd = node.Text.Trim();
+                node.ForeColor = TREE_SCRIPTOR.ForeColor;
+                node.BackColor = TREE_SCRIPTOR.BackColor;
+
+                if (str_cmd.StartsWith("START_FOR"))
+                {
+                    if (for_cnt < 3)
+                    {
+                        gfor_lidx[for_cnt] = i;
+                        open_lvl[open_cnt++] = for_cnt;
+                        node.ForeColor = for_color[for_cnt];
+                        for_cnt++;
+                        continue;
+                    }
+                }
+                else if (str_cmd.StartsWith("END_FOR"))
+                {
+                    if (open_cnt > 0)
+                    {
+                        int lvl = open_lvl[--open_cnt];
+                        gend_lidx[end_cnt] = i;
+                        gend_id[end_cnt] = lvl;
+                        gend_lsort[lvl] = end_cnt;
+                        node.ForeColor = for_color[lvl];
+                        end_cnt++;
+                        continue;
+                    }
+                }
+                else if (str_cmd.StartsWith("WAIT"))
+                {
+                    if (Int32.TryParse(str_cmd.Substring(4).Trim(), out wait_t)) continue;
+                }
+                else if (str_cmd.StartsWith("*") || str_cmd.StartsWith("CONF:") || str_cmd.StartsWith("EXEC:")
+                    || (str_cmd.StartsWith("READ:") && str_cmd.Split(' ')[0].EndsWith("?")))
+                {
+                    continue;
+                }
+                node.BackColor = Color.Red;
+                err_cnt++;
+            }
+            // A START_FOR left open has no END_FOR.
+            while (open_cnt > 0)
+            {
+                TREE_SCRIPTOR.Nodes[gfor_lidx[open_lvl[--open_cnt]]].BackColor = Color.Red;
+                err_cnt++;
+            }
+            PN_SCR_FOR_1.Visible = (gfor_lidx[0] >= 0);
+            PN_SCR_FOR_2.Visible = (gfor_lidx[1] >= 0);
+            PN_SCR_FOR_3.Visible = (gfor_lidx[2] >= 0);
+            return err_cnt;
+        }
+
+        private void BT_VERIFY_SCRIPT_Click(object sender, EventArgs e)
+        {
+            int err_cnt = check_cmds_validation();
+            if (err_cnt == 0)
+            {
+                MessageBox.Show("Script verified: no error");
+            }
+            else
+            {
+                MessageBox.Show(err_cnt.ToString() + " error(s) in the script, marked red");
+            }
+        }
+
         private void BT_HIDE_AUDIO_CTRL_PANEL_Click(object sender, EventArgs e)
         {
             // The button text holds the panel state: "<" means shown.

@@ -28,6 +28,7 @@ namespace TormeRio
         static private string dir_report = user_doc_dir + "\\report";
         static private string dir_pic = user_doc_dir + "\\pic";
         static private string dir_cnts = user_doc_dir + "\\contents_files";
+        static private string dir_script = user_doc_dir + "\\script";
 
         static private string INI_TESTED_VAL_FNAME = dir_ini + "\\DORRIBEX2010_TESTED_PARAMS.ini";
         static int gLoadingRtData_rds1_flag = 0;

@@ -263,6 +263,99 @@ namespace TormeRio
       }
       PN_SCR_BUTTON.Enabled = (BT_RUN_SCRIPT.Text.Contains("RUN") == true) ? true : false;
     }
+    /// <summary>
+    /// The repeat count of a START_FOR line, e.g. "TreeNode:   START_FOR 3" gives "3".
+    /// </summary>
+    string get_iter(string node_text)
+    {
+      int pos = node_text.IndexOf("START_FOR");
+      if (pos < 0) return "";
+      return node_text.Substring(pos + "START_FOR".Length).Trim();
+    }
+    /// <summary>
+    /// Runs one script line: a command goes to the device and its reply to the script log,
+    /// then NUM_INTV_BTW_CMD_SCRIPT milliseconds pass; WAIT n sleeps n seconds; the loop markers
+    /// belong to run_script and send nothing.
+    /// </summary>
+    void send_script_cmd(int idx, string cmd)
+    {
+      string str_cmd = cmd.Trim();
+      string rsp = "";
+      int wait_t = 0;
+
+      if (str_cmd.StartsWith("START_FOR") || str_cmd.StartsWith("END_FOR")) return;
+      if (str_cmd.StartsWith("WAIT"))
+      {
+        SetText(RTB_SCRIPT_LOG, "[" + (idx + 1).ToString() + "] " + str_cmd + " sec\n", Color.Gray);
+        Int32.TryParse(str_cmd.Substring(4).Trim(), out wait_t);
+        System.Threading.Thread.Sleep(wait_t * 1000);
+        return;
+      }
+      SetText(RTB_SCRIPT_LOG, "[" + (idx + 1).ToString() + "] " + str_cmd + "\n", Color.LightSteelBlue);
+      rsp = rmt.query_remote_cmd(str_cmd);
+      SetText(RTB_SCRIPT_LOG, "      " + rsp.Replace("\n", "") + "\n", Color.Orange);
+      System.Threading.Thread.Sleep((int)dorribex.Dlg_GetNumVal(NUM_INTV_BTW_CMD_SCRIPT));
+    }
+    /// <summary>
+    /// Sends the selected script line alone.
+    /// </summary>
+    void BT_SEND_SINGLE_CMD_Click(object sender, EventArgs e)
+    {
+      if (BT_CONNECT_1.Text.Equals("CONNECT") == true)
+      {
+        MessageBox.Show("Connect DORRIBEX2010M first");
+        return;
+      }
+      if (TREE_SCRIPTOR.SelectedNode == null) return;
+      send_script_cmd(TREE_SCRIPTOR.SelectedNode.Index, TREE_SCRIPTOR.SelectedNode.Text);
+    }
+    /// <summary>
+    /// A script file holds the script lines as they stand in TREE_SCRIPTOR, one a line.
+    /// </summary>
+    void BT_SAV_SCRIPT_Click(object sender, EventArgs e)
+    {
+      SaveFileDialog save_scr = new SaveFileDialog();
+      save_scr.Filter = "script File|*.txt";
+      save_scr.Title = "save script file";
+      save_scr.InitialDirectory = dir_script;
+      if (save_scr.ShowDialog() == DialogResult.OK)
+      {
+        save_script_file(save_scr.FileName);
+      }
+    }
+    void save_script_file(string fname)
+    {
+      System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+      foreach (TreeNode node in TREE_SCRIPTOR.Nodes)
+      {
+        lines.Add(node.Text);
+      }
+      File.WriteAllLines(fname, lines);
+    }
+    void BT_OPEN_SCRIPT_Click(object sender, EventArgs e)
+    {
+      OpenFileDialog open_scr = new OpenFileDialog();
+      open_scr.Filter = "script File|*.txt";
+      open_scr.Title = "open script file";
+      open_scr.InitialDirectory = dir_script;
+      if (open_scr.ShowDialog() == DialogResult.OK)
+      {
+        open_script_file(open_scr.FileName);
+      }
+    }
+    /// <summary>
+    /// Like a template: the tree is cleared, the lines are put in and the script is checked.
+    /// </summary>
+    void open_script_file(string fname)
+    {
+      TREE_SCRIPTOR.Nodes.Clear();
+      reset_scr_param();
+      foreach (string line in File.ReadAllLines(fname))
+      {
+        if (line.Trim().Length > 0) TREE_SCRIPTOR.Nodes.Add(line);
+      }
+      check_cmds_validation();
+    }
     void save_as_action()
     {
       SaveFileDialog save_ws = new SaveFileDialog();

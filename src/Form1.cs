@@ -762,6 +762,7 @@ namespace TormeRio
                 System.IO.Directory.CreateDirectory(dir_report);
                 System.IO.Directory.CreateDirectory(dir_pic);
                 System.IO.Directory.CreateDirectory(dir_cnts);
+                System.IO.Directory.CreateDirectory(dir_script);
                 System.IO.Directory.CreateDirectory(INI_TESTED_VAL_FNAME);
                 
             }
@@ -788,6 +789,7 @@ namespace TormeRio
             NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_ydiv * NUM_SPT_DIVY.Value;
 
             set_chart_format(CHR_AUDIO_SIGNAL, (int)NUM_WAVE_MIN.Value, (int)NUM_WAVE_MAX.Value, 10);
+            BT_LOAD_CMD_Click(null, null);
             
             // Marks the end of component set-up. Code that checks this flag can tell start-up
             // control changes apart from user edits.
