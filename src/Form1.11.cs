@@ -207,11 +207,20 @@ namespace TormeRio
         {
             rmt.init_dorribex2010m_cmd();
 
-            System.Data.DataTable myTable = new System.Data.DataTable();
-            myTable.Columns.Add("COMMAND", typeof(string));
-            myTable.Columns.Add("CH", typeof(string));
-            myTable.Columns.Add("INDEX", typeof(string));
-            myTable.Columns.Add("PARAMETER", typeof(string));
+            if (DGRID_CMD.Columns.Count == 0)
+            {
+                DGRID_CMD.AllowUserToAddRows = false;
+                DGRID_CMD.Columns.Add("COMMAND", "COMMAND");
+                DGRID_CMD.Columns.Add("CH", "CH");
+                DGRID_CMD.Columns.Add("INDEX", "INDEX");
+                DGRID_CMD.Columns.Add("PARAMETER", "PARAMETER");
+                DGRID_CMD.Columns[0].ReadOnly = true;
+                DGRID_CMD.Columns[0].Width = 260;
+                DGRID_CMD.Columns[1].Width = 30;
+                DGRID_CMD.Columns[2].Width = 45;
+                DGRID_CMD.Columns[3].Width = 90;
+            }
+            DGRID_CMD.Rows.Clear();
 
             foreach (string[] cmd in rmt.dorribex2010m_cmds)
             {
@@ -227,15 +236,9 @@ namespace TormeRio
                 bool kind_on = (c.StartsWith("READ:") || c.EndsWith("?")) ? CK_CMD_FILT_READ.Checked : CK_CMD_FILT_CONF.Checked;
                 if (grp_on && kind_on)
                 {
-                    myTable.Rows.Add(cmd[0], cmd[1], cmd[2], cmd[3]);
+                    DGRID_CMD.Rows.Add(cmd[0], cmd[1], cmd[2], cmd[3]);
                 }
             }
-            DGRID_CMD.DataSource = myTable;
-            DGRID_CMD.Columns[0].ReadOnly = true;
-            DGRID_CMD.Columns[0].Width = 280;
-            DGRID_CMD.Columns[1].Width = 30;
-            DGRID_CMD.Columns[2].Width = 40;
-            DGRID_CMD.Columns[3].Width = 90;
         }
 
         private void CK_CMD_FILT_CheckedChanged(object sender, EventArgs e)
