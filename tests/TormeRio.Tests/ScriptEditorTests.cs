@@ -49,7 +49,7 @@ namespace TormeRio.Tests
                 select(2);
                 app.Call("BT_DEL_ACT_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "START_FOR 3", "CONF:SETUP:FREQUENCY 100", "END_FOR" }, Lines(app));
-                Assert.True(app.Get<Panel>("PN_SCR_FOR_1").Visible);
+                Assert.Equal(new[] { 0, 2 }, new[] { app.Get<int[]>("gfor_lidx")[0], app.Get<int[]>("gend_lidx")[0] });
 
                 app.Post("BT_VERIFY_SCRIPT_Click", null, EventArgs.Empty);
                 Assert.Contains("no error", app.Dialog());
