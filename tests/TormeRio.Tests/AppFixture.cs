@@ -9,35 +9,50 @@ using System.Windows.Forms;
 namespace TormeRio.Tests
 {
     /// <summary>
-    /// Runs the program's main window as Program does, on its own STA thread with a message loop,
-    /// so the program's worker threads can Invoke onto it. Tests act on the window through Ui(...).
+    /// Opens the program's main window as Program does, on the one STA thread with a message loop
+    /// that all tests share (Mono's Windows Forms keeps to one such thread), so the program's
+    /// worker threads can Invoke onto it. Tests act on the window through Ui(...).
     /// </summary>
     public sealed class App : IDisposable
     {
         public Form1 Form { get; private set; }
         /// <summary>Exceptions the window's loop did not handle (the user would see them).</summary>
         public readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
-        readonly Thread ui;
 
-        public App()
+        static Control loop;
+        static App current;
+
+        static Control Loop()
         {
+            if (loop != null) return loop;
             var ready = new ManualResetEvent(false);
-            Exception err = null;
-            ui = new Thread(() =>
+            var ui = new Thread(() =>
             {
-                try {
-                    Application.EnableVisualStyles();
-                    Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
-                    Form = new Form1();
-                    Form.Shown += (s, e) => ready.Set();
-                    Application.Run(Form);
-                } catch (Exception e) { err = e; ready.Set(); }
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                Application.ThreadException += (s, e) => { var a = current; if (a != null) lock (a.Errors) a.Errors.Add(e.Exception); };
+                loop = new Control();
+                loop.CreateControl();
+                ready.Set();
+                Application.Run();
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
-            if (!ready.WaitOne(60000)) throw new TimeoutException("main window did not show");
-            if (err != null) throw new Exception("Form1 failed to start", err);
+            ready.WaitOne();
+            return loop;
+        }
+
+        public App()
+        {
+            current = this;
+            var shown = new ManualResetEvent(false);
+            Loop().Invoke((Action)(() => {
+                Form = new Form1();
+                Form.Shown += (s, e) => shown.Set();
+                Form.Show();
+            }));
+            if (!shown.WaitOne(60000)) throw new TimeoutException("main window did not show");
         }
 
         public T Ui<T>(Func<T> f) { Check(); return (T)Form.Invoke(f); }
@@ -113,8 +128,8 @@ namespace TormeRio.Tests
 
         public void Dispose()
         {
-            try { Ui(() => Form.Close()); } catch { }
-            ui.Join(10000);
+            try { Loop().Invoke((Action)(() => { Form.Close(); Form.Dispose(); })); } catch { }
+            current = null;
         }
     }
 }
