@@ -147,13 +147,12 @@ namespace TormeRio.Tests
                 Click(app, "BT_GET_FLIST_FR_FTP_Click");
                 // Only the program's content types are offered: not readme.txt, not file_list.txt.
                 Assert.True(app.WaitFor(() => Items(app, "LST_SVR_FILES").Length == 4, 20000));
-                Select(app, "LST_SVR_FILES", "Factory_DAB.eti");
+                Select(app, "LST_SVR_FILES", "Factory_DAB.eti", "Factory_Tone.wav");
                 Click(app, "BT_DL_SVR_CONTENT_Click");
                 Click(app, "BT_GO_FTP_FDOWN_Click");
-                Assert.True(app.WaitFor(() => Same(Path.Combine(FtpFolder, "Factory_DAB.eti"), Path.Combine(pc, "Factory_DAB.eti")), 20000));
-                // Mono posts WebClient events only to the first message loop of a process, so a later
-                // test's window may never hear of the end: STOP ends the download thread.
-                Click(app, "BT_STOP_FACT_FILE_DN_Click");
+                Assert.True(app.WaitFor(() => Same(Path.Combine(FtpFolder, "Factory_DAB.eti"), Path.Combine(pc, "Factory_DAB.eti"))
+                    && Same(Path.Combine(FtpFolder, "Factory_Tone.wav"), Path.Combine(pc, "Factory_Tone.wav")), 20000));
+                Assert.True(app.WaitFor(() => app.Get<int>("gGoFtpFdown_flag") == 0));
             }
         }
 
