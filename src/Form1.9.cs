@@ -226,7 +226,7 @@ namespace TormeRio
             {
                 // Default for keys RDS_AF_01_F to RDS_AF_24_F runs from 87.7 in steps of 0.2 up to
                 // 92.3 (87.7 + 0.2 × 23).
-                rds1_af_b_freq_back[i]= ws.IniReadValue("FM_1_PARAMS", "RDS_AF_" + (i + 1).ToString("00") + "_F", (87.7 + 0.2 * i));
+                rds1_af_a_freq_back[i]= ws.IniReadValue("FM_1_PARAMS", "RDS_AF_" + (i + 1).ToString("00") + "_F", (87.7 + 0.2 * i));
             }
 
             

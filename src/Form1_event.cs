@@ -864,7 +864,7 @@ namespace TormeRio
                             }
                             else
                             {
-                                PB_DORRIBEX2010M_SCR.Image = rmt_scr_image;
+                                PB_DORRIBEX2010M_SCR.Invoke((MethodInvoker)(() => PB_DORRIBEX2010M_SCR.Image = rmt_scr_image));
                             }
                         }
                         

@@ -169,6 +169,8 @@ namespace TormeRio.Stubs
 
         string Recall(string name)
         {
+            // RESET is the factory setup; any other name is a saved one.
+            if (name.Trim() == "RESET") { Reset(false); return "OK"; }
             if (!saved.TryGetValue(name.Trim(), out var snap)) return "NAK";
             Reset(false);
             foreach (var kv in snap) state[kv.Key] = kv.Value;
