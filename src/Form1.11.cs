@@ -199,6 +199,330 @@ namespace TormeRio
             check_cmds_validation();
         }
 
+        /// <summary>
+        /// Fills DGRID_CMD from the command catalogue with the rows the filter boxes let through:
+        /// a group box (SYSTEM, RF COMMON, ETI, MDI, FM, AM, RDS, AUDIO) and the CONF or READ box.
+        /// </summary>
+        private void BT_LOAD_CMD_Click(object sender, EventArgs e)
+        {
+            rmt.init_dorribex2010m_cmd();
+
+            if (DGRID_CMD.Columns.Count == 0)
+            {
+                DGRID_CMD.AllowUserToAddRows = false;
+                DGRID_CMD.Columns.Add("COMMAND", "COMMAND");
+                DGRID_CMD.Columns.Add("CH", "CH");
+                DGRID_CMD.Columns.Add("INDEX", "INDEX");
+                DGRID_CMD.Columns.Add("PARAMETER", "PARAMETER");
+                DGRID_CMD.Columns[0].ReadOnly = true;
+                DGRID_CMD.Columns[0].Width = 260;
+                DGRID_CMD.Columns[1].Width = 30;
+                DGRID_CMD.Columns[2].Width = 45;
+                DGRID_CMD.Columns[3].Width = 90;
+            }
+            DGRID_CMD.Rows.Clear();
+
+            foreach (string[] cmd in rmt.dorribex2010m_cmds)
+            {
+                string c = cmd[0];
+                bool grp_on = (c.StartsWith("*") || c.Contains(":SYSTEM:") || c.Contains(":FILE:")) ? CK_CMD_FILT_SYSTEM.Checked
+                    : c.Contains(":SETUP:") ? CK_CMD_RF_COMMON.Checked
+                    : c.Contains(":ETI:") ? CK_CMD_FILT_ETI.Checked
+                    : c.Contains(":MDI:") ? CK_CMD_FILT_MDI.Checked
+                    : c.Contains(":FM:") ? CK_CMD_FILT_FM.Checked
+                    : c.Contains(":AM:") ? CK_CMD_FILT_AM.Checked
+                    : c.Contains(":RDS:") ? CK_CMD_FILT_RDS.Checked
+                    : c.Contains(":AUDIO:") ? CK_CMD_FILT_AA.Checked : false;
+                bool kind_on = (c.StartsWith("READ:") || c.EndsWith("?")) ? CK_CMD_FILT_READ.Checked : CK_CMD_FILT_CONF.Checked;
+                if (grp_on && kind_on)
+                {
+                    DGRID_CMD.Rows.Add(cmd[0], cmd[1], cmd[2], cmd[3]);
+                }
+            }
+        }
+
+        private void CK_CMD_FILT_CheckedChanged(object sender, EventArgs e)
+        {
+            // "Select all" sets every filter box, and each of them reloads the list.
+            if (sender == CK_SCR_CM_SEL_ALL)
+            {
+                CK_CMD_FILT_SYSTEM.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_RF_COMMON.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_ETI.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_MDI.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_FM.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_AM.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_RDS.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_AA.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_CONF.Checked = CK_SCR_CM_SEL_ALL.Checked;
+                CK_CMD_FILT_READ.Checked = CK_SCR_CM_SEL_ALL.Checked;
+            }
+            BT_LOAD_CMD_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Inserts a script line after the selected one (at the end when none is selected) and
+        /// selects it, so the next line follows it.
+        /// </summary>
+        private void add_scr_node(string node_text)
+        {
+            int idx = (TREE_SCRIPTOR.SelectedNode != null) ? TREE_SCRIPTOR.SelectedNode.Index + 1 : TREE_SCRIPTOR.Nodes.Count;
+            TREE_SCRIPTOR.SelectedNode = TREE_SCRIPTOR.Nodes.Insert(idx, node_text);
+            check_cmds_validation();
+        }
+
+        private void BT_ADD_ACT_Click(object sender, EventArgs e)
+        {
+            if (DGRID_CMD.CurrentRow == null) return;
+
+            // The command and its non-empty cells, one space apart, e.g. "*SAVE 1".
+            string str_cmd = "";
+            foreach (DataGridViewCell cell in DGRID_CMD.CurrentRow.Cells)
+            {
+                string str_cell = (cell.Value == null) ? "" : cell.Value.ToString().Trim();
+                if (str_cell.Length > 0) str_cmd += (str_cmd.Length > 0 ? " " : "") + str_cell;
+            }
+            add_scr_node("  " + str_cmd);
+        }
+
+        private void BT_ADD_SLEEP_Click(object sender, EventArgs e)
+        {
+            add_scr_node("  WAIT " + NUM_CMD_WAIT_T.Value.ToString());
+        }
+
+        private void BT_CMD_FOR_START_Click(object sender, EventArgs e)
+        {
+            add_scr_node("  START_FOR " + NUM_CMD_FOR.Value.ToString());
+        }
+
+        private void BT_CMD_FOR_END_Click(object sender, EventArgs e)
+        {
+            add_scr_node("  END_FOR");
+        }
+
+        private void BT_DEL_ACT_Click(object sender, EventArgs e)
+        {
+            TreeNode node = TREE_SCRIPTOR.SelectedNode;
+            if (node == null) return;
+
+            int idx = node.Index;
+            node.Remove();
+            if (TREE_SCRIPTOR.Nodes.Count > 0)
+            {
+                TREE_SCRIPTOR.SelectedNode = TREE_SCRIPTOR.Nodes[Math.Min(idx, TREE_SCRIPTOR.Nodes.Count - 1)];
+            }
+            check_cmds_validation();
+        }
+
+        private void BT_SCRIPT_ACT_UP_Click(object sender, EventArgs e)
+        {
+            TreeNode node = TREE_SCRIPTOR.SelectedNode;
+            if ((node == null) || (node.Index == 0)) return;
+
+            int idx = node.Index;
+            node.Remove();
+            TREE_SCRIPTOR.Nodes.Insert(idx - 1, node);
+            TREE_SCRIPTOR.SelectedNode = node;
+            check_cmds_validation();
+        }
+
+        private void BT_SCRIPT_ACT_DN_Click(object sender, EventArgs e)
+        {
+            TreeNode node = TREE_SCRIPTOR.SelectedNode;
+            if ((node == null) || (node.Index == TREE_SCRIPTOR.Nodes.Count - 1)) return;
+
+            int idx = node.Index;
+            node.Remove();
+            TREE_SCRIPTOR.Nodes.Insert(idx + 1, node);
+            TREE_SCRIPTOR.SelectedNode = node;
+            check_cmds_validation();
+        }
+
+        private void BT_CLR_CMD_Click(object sender, EventArgs e)
+        {
+            if (TREE_SCRIPTOR.Nodes.Count > 0)
+            {
+                if (MessageBox.Show("Clear script?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    TREE_SCRIPTOR.Nodes.Clear();
+                    reset_scr_param();
+                }
+            }
+        }
+
+        private void TREE_SCRIPTOR_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+            DoDragDrop(e.Item, DragDropEffects.Move);
+        }
+
+        private void TREE_SCRIPTOR_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent(typeof(TreeNode)) ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        private void TREE_SCRIPTOR_DragOver(object sender, DragEventArgs e)
+        {
+            // The line under the pointer is selected to show where the dragged line goes.
+            TREE_SCRIPTOR.SelectedNode = TREE_SCRIPTOR.GetNodeAt(TREE_SCRIPTOR.PointToClient(new Point(e.X, e.Y)));
+        }
+
+        /// <summary>
+        /// The dropped line goes before the line it is dropped on, or to the end when dropped
+        /// below the last line.
+        /// </summary>
+        private void TREE_SCRIPTOR_DragDrop(object sender, DragEventArgs e)
+        {
+            TreeNode drag_node = (TreeNode)e.Data.GetData(typeof(TreeNode));
+            TreeNode target_node = TREE_SCRIPTOR.GetNodeAt(TREE_SCRIPTOR.PointToClient(new Point(e.X, e.Y)));
+            if ((drag_node == null) || (drag_node == target_node)) return;
+
+            drag_node.Remove();
+            if (target_node == null)
+            {
+                TREE_SCRIPTOR.Nodes.Add(drag_node);
+            }
+            else
+            {
+                TREE_SCRIPTOR.Nodes.Insert(target_node.Index, drag_node);
+            }
+            TREE_SCRIPTOR.SelectedNode = drag_node;
+            check_cmds_validation();
+        }
+
+        private void TREE_SCRIPTOR_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                BT_DEL_ACT_Click(sender, e);
+            }
+        }
+
+        private void Scripter_bnt_expl_MouseEnter(object sender, EventArgs e)
+        {
+            string str_expl = "";
+            if (sender == BT_ADD_ACT) str_expl = "Add the selected command of the list";
+            if (sender == BT_DEL_ACT) str_expl = "Delete the selected line";
+            if (sender == BT_SCRIPT_ACT_UP) str_expl = "Move the selected line up";
+            if (sender == BT_SCRIPT_ACT_DN) str_expl = "Move the selected line down";
+            if (sender == BT_ADD_SLEEP) str_expl = "Add a wait of the seconds below";
+            if (sender == BT_CMD_FOR_START) str_expl = "Start a loop of the count below";
+            if (sender == BT_CMD_FOR_END) str_expl = "End the loop";
+
+            // The box stands beside the button, as it does beside BT_ADD_ACT in the designer.
+            TB_BTN_EXPLAIN.Text = str_expl;
+            TB_BTN_EXPLAIN.Location = new Point(TB_BTN_EXPLAIN.Location.X, ((Control)sender).Location.Y + 7);
+            TB_BTN_EXPLAIN.Visible = true;
+            TB_BTN_EXPLAIN.BringToFront();
+        }
+
+        private void Scripter_bnt_expl_MouseLeave(object sender, EventArgs e)
+        {
+            TB_BTN_EXPLAIN.Visible = false;
+        }
+
+        /// <summary>
+        /// Clears the loop bookkeeping (-10 marks a slot as not set) and hides the loop counters.
+        /// </summary>
+        private void reset_scr_param()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                gfor_lidx[i] = -10;
+                gend_lidx[i] = -10;
+                gend_id[i] = -10;
+                gend_lsort[i] = -10;
+            }
+            PN_SCR_FOR_1.Visible = false;
+            PN_SCR_FOR_2.Visible = false;
+            PN_SCR_FOR_3.Visible = false;
+            TB_FOR_CNT_1ST.Text = "0"; TB_FOR_CNT_2ND.Text = "0"; TB_FOR_CNT_3RD.Text = "0";
+        }
+
+        /// <summary>
+        /// Checks every script line and fills the loop bookkeeping for run_script. The n-th
+        /// START_FOR is loop level n (at most three); each END_FOR closes the innermost open level:
+        /// gend_lidx/gend_id hold its line and level, gend_lsort the END_FOR slot of each level.
+        /// A line must be a loop marker, "WAIT seconds", or a command starting with "*", "CONF:",
+        /// "EXEC:" or "READ:" (whose header ends with "?"). Faulty lines are marked red; the
+        /// return value is their number.
+        /// </summary>
+        private int check_cmds_validation()
+        {
+            int err_cnt = 0;
+            int for_cnt = 0, end_cnt = 0, open_cnt = 0;
+            int[] open_lvl = new int[3];
+            Color[] for_color = { TB_FOR_CNT_1ST.ForeColor, TB_FOR_CNT_2ND.ForeColor, TB_FOR_CNT_3RD.ForeColor };
+            int wait_t = 0;
+
+            reset_scr_param();
+            for (int i = 0; i < TREE_SCRIPTOR.Nodes.Count; i++)
+            {
+                TreeNode node = TREE_SCRIPTOR.Nodes[i];
+                string str_cmd = node.Text.Trim();
+                node.ForeColor = TREE_SCRIPTOR.ForeColor;
+                node.BackColor = TREE_SCRIPTOR.BackColor;
+
+                if (str_cmd.StartsWith("START_FOR"))
+                {
+                    if (for_cnt < 3)
+                    {
+                        gfor_lidx[for_cnt] = i;
+                        open_lvl[open_cnt++] = for_cnt;
+                        node.ForeColor = for_color[for_cnt];
+                        for_cnt++;
+                        continue;
+                    }
+                }
+                else if (str_cmd.StartsWith("END_FOR"))
+                {
+                    if (open_cnt > 0)
+                    {
+                        int lvl = open_lvl[--open_cnt];
+                        gend_lidx[end_cnt] = i;
+                        gend_id[end_cnt] = lvl;
+                        gend_lsort[lvl] = end_cnt;
+                        node.ForeColor = for_color[lvl];
+                        end_cnt++;
+                        continue;
+                    }
+                }
+                else if (str_cmd.StartsWith("WAIT"))
+                {
+                    if (Int32.TryParse(str_cmd.Substring(4).Trim(), out wait_t)) continue;
+                }
+                else if (str_cmd.StartsWith("*") || str_cmd.StartsWith("CONF:") || str_cmd.StartsWith("EXEC:")
+                    || (str_cmd.StartsWith("READ:") && str_cmd.Split(' ')[0].EndsWith("?")))
+                {
+                    continue;
+                }
+                node.BackColor = Color.Red;
+                err_cnt++;
+            }
+            // A START_FOR left open has no END_FOR.
+            while (open_cnt > 0)
+            {
+                TREE_SCRIPTOR.Nodes[gfor_lidx[open_lvl[--open_cnt]]].BackColor = Color.Red;
+                err_cnt++;
+            }
+            PN_SCR_FOR_1.Visible = (gfor_lidx[0] >= 0);
+            PN_SCR_FOR_2.Visible = (gfor_lidx[1] >= 0);
+            PN_SCR_FOR_3.Visible = (gfor_lidx[2] >= 0);
+            return err_cnt;
+        }
+
+        private void BT_VERIFY_SCRIPT_Click(object sender, EventArgs e)
+        {
+            int err_cnt = check_cmds_validation();
+            if (err_cnt == 0)
+            {
+                MessageBox.Show("Script verified: no error");
+            }
+            else
+            {
+                MessageBox.Show(err_cnt.ToString() + " error(s) in the script, marked red");
+            }
+        }
+
         private void BT_HIDE_AUDIO_CTRL_PANEL_Click(object sender, EventArgs e)
         {
             // The button text holds the panel state: "<" means shown.
@@ -462,6 +786,11 @@ namespace TormeRio
         {
             Trk_file_start((TrackBar)sender);
         }               
+
+        private void TRK_RDS_START_MouseUp(object sender, MouseEventArgs e)
+        {
+            Trk_file_start((TrackBar)sender);
+        }
 
         /// <summary>
         /// Returns a new bitmap that the caller must dispose. SourceCopy overwrites pixels instead
@@ -737,6 +1066,355 @@ namespace TormeRio
 
         }
 
+        private void LST_PC_FILES_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Ctrl+A selects every file of the list.
+            if (e.Control && e.KeyCode == Keys.A)
+            {
+                for (int i = 0; i < LST_PC_FILES.Items.Count; i++)
+                    LST_PC_FILES.SetSelected(i, true);
+            }
+        }
+
+        private void LST_PC_FILES_KeyUp(object sender, KeyEventArgs e)
+        {
+            // A selection made with the keys is counted as one made with the mouse.
+            LST_PC_FILES_MouseUp(sender, null);
+        }
+
+        private void LST_PC_FILES_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            BT_DOWN_FILE_TO_DORRIBEX_Click(sender, e);
+        }
+
+        private void BT_GET_FLIST_PC_Click(object sender, EventArgs e)
+        {
+            pc_files_dl_dupl_nums = 0;
+            pc_files_dl_sele_nums = 0;
+            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+        }
+
+        private void TB_CUR_PATH_Click(object sender, EventArgs e)
+        {
+            Process.Start(TB_CUR_PATH.Text);
+        }
+
+        private void CK_SHOW_ALL_PC_FILE_CheckedChanged(object sender, EventArgs e)
+        {
+            // The box filters the device list as well as the PC list, so both are read again.
+            update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+            if (BT_CONNECT_1.Text.Equals("CONNECTED"))
+                run_dorribex_flist_fnc();
+        }
+
+        private void LST_DORRIBEX_FLIST_MouseUp(object sender, MouseEventArgs e)
+        {
+            update_files_info_text(LST_DORRIBEX_FLIST, LB_NUM_DORRIBEX_FILES, FDOWN_MODE_DORRIBEX_2_PC);
+        }
+
+        private void LST_DORRIBEX_FLIST_MouseClick(object sender, MouseEventArgs e)
+        {
+            // Marks the PC files that an extraction of the selected files would overwrite.
+            get_duplicated_file_nums_btw_list(LST_DORRIBEX_FLIST, LST_PC_FILES, FDOWN_MODE_DORRIBEX_2_PC);
+        }
+
+        private void LST_DORRIBEX_FLIST_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+                BT_DEL_FILE_OF_DORRIBEX_Click(sender, e);
+        }
+
+        private void BT_DOWN_FILE_TO_DORRIBEX_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_PC_FILES.SelectedItems.Count == 0) { return; }
+
+            // The option panel shows how many selected files the device already holds; OK there
+            // (BT_GO_FTP_FDOWN_Click) starts the copy.
+            gFdownMode = FDOWN_MODE_PC_2_DORRIBEX;
+            disable_dl_buttons();
+            update_files_info_text(LST_PC_FILES, LB_NUM_XFER_FILES, FDOWN_MODE_PC_2_DORRIBEX);
+            show_win(PN_FDOWN_WARNING);
+        }
+
+        private void BT_EXTRACT_FILE_TO_PC_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_DORRIBEX_FLIST.SelectedItems.Count == 0) { return; }
+
+            gFdownMode = FDOWN_MODE_DORRIBEX_2_PC;
+            disable_dl_buttons();
+            get_duplicated_file_nums_btw_list(LST_DORRIBEX_FLIST, LST_PC_FILES, FDOWN_MODE_DORRIBEX_2_PC);
+            show_win(PN_FDOWN_WARNING);
+        }
+
+        private void BT_EXTRACT_ABORT_Click(object sender, EventArgs e)
+        {
+            myDebug_msg("***BT_EXTRACT_ABORT_Click() called ; rmt.g_bDownThreadAlive = false;");
+            rmt.g_bDownThreadAlive = false;
+            dorribex.Dlg_SetPrgBar(PROG_EXTRACT, 0);
+            hide_win(PN_EXTRACT);
+        }
+
+        /// <summary>
+        /// Applies the overwrite option to a file whose name the target already holds (tar_size is
+        /// -1 when it doesn't): true means the file is not copied.
+        /// </summary>
+        private bool skip_same_named_file(long src_size, long tar_size)
+        {
+            if (tar_size < 0) return false;
+            if (CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked) return true;
+            if (CK_FTP_DOWN_WITH_DIFF_SIZE.Checked) return src_size == tar_size;
+            return false;
+        }
+
+        private long get_pc_file_size(string fname)
+        {
+            string full_name = TB_CUR_PATH.Text + "\\" + fname;
+            return File.Exists(full_name) ? new FileInfo(full_name).Length : -1;
+        }
+
+        /// <summary>
+        /// The size in bytes of a device file, from the grid of the last file list, or -1 when
+        /// the device has no file of that name.
+        /// </summary>
+        private long get_dorribex_file_size(string fname)
+        {
+            for (int j = 0; j < GRID_DORRIBEX_FLIST_BACKUP.Rows.Count - 1; j++)
+            {
+                if (GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim().ToLower().Equals(fname.ToLower()))
+                    return long.Parse(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
+            }
+            return -1;
+        }
+
+        private void BT_GO_FTP_FDOWN_Click(object sender, EventArgs e)
+        {
+            List<string> fnames = new List<string>();
+            string fname;
+
+            hide_win(PN_FDOWN_WARNING);
+            gGoFtpFdown_flag = 1;
+            gStopFactFileDn_flag = 0;
+
+            // The files to copy are taken from the selection here, leaving out those the overwrite
+            // option skips; the copy itself runs on a thread.
+            if (gFdownMode == FDOWN_MODE_FTP_2_PC)
+            {
+                foreach (int i in LST_SVR_FILES.SelectedIndices)
+                {
+                    fname = get_fname_from_tabed_string(LST_SVR_FILES.Items[i].ToString());
+                    if (!skip_same_named_file(long.Parse(LST_FTP_FSIZE.Items[i].ToString()), get_pc_file_size(fname)))
+                        fnames.Add(fname);
+                }
+                _WebClient = new System.Net.WebClient();
+                _WebClient.Credentials = new System.Net.NetworkCredential("FTP_USER_PLACEHOLDER", "FTP_PASSWORD_PLACEHOLDER");
+                _WebClient.DownloadProgressChanged += WebClient_DownloadProgressChanged;
+                _WebClient.DownloadFileCompleted += _DownloadFileCompleted;
+                show_win(PN_DN_FACT_FILES_WIN);
+                ftp_down_thr = new Thread(() => run_ftp_down_thrd(fnames));
+                ftp_down_thr.Start();
+            }
+            else if (gFdownMode == FDOWN_MODE_PC_2_DORRIBEX)
+            {
+                foreach (object item in LST_PC_FILES.SelectedItems)
+                {
+                    fname = get_fname_from_tabed_string(item.ToString());
+                    if (!skip_same_named_file(get_pc_file_size(fname), get_dorribex_file_size(fname)))
+                        fnames.Add(fname);
+                }
+                CK_RT.Checked = false;
+                LB_FX_TITLE.Text = "DOWNLOADING CONTENTS";
+                BT_FWDN_ABORT.Text = "ABORT";
+                PN_STREAMING_START_POS.Visible = false;
+                PN_CNTS_DOWN_STAT.Visible = true;
+                show_win(PN_FILE_DOWN);
+                file_down_thr = new Thread(() => run_file_down_thrd(fnames));
+                file_down_thr.Start();
+            }
+            else
+            {
+                foreach (object item in LST_DORRIBEX_FLIST.SelectedItems)
+                {
+                    fname = get_fname_from_tabed_string(item.ToString()).Trim();
+                    if (!skip_same_named_file(get_dorribex_file_size(fname), get_pc_file_size(fname)))
+                        fnames.Add(fname);
+                }
+                show_win(PN_EXTRACT);
+                file_down_thr = new Thread(() => run_file_extract_thrd(fnames));
+                file_down_thr.Start();
+            }
+        }
+
+        private void run_ftp_down_thrd(List<string> fnames)
+        {
+            disable_form();
+            gtimer_dl_elapsed_en = 1;
+            try
+            {
+                for (int i = 0; i < fnames.Count; i++)
+                {
+                    SetText(LB_CUR_FACT_FILE, fnames[i]);
+                    SetText(LB_FACTORY_FILES_NUM, (i + 1).ToString() + "/" + fnames.Count.ToString());
+                    dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, i * 100 / fnames.Count);
+                    gftp_done_flag = 0;
+                    // Started on the UI thread, so the WebClient raises its events there; they set
+                    // gftp_done_flag when the file is done or cancelled.
+                    this.Invoke((Action)(() => _WebClient.DownloadFileAsync(new Uri(FTP_FILE_SVR_PATH + fnames[i]), TB_CUR_PATH.Text + "\\" + fnames[i])));
+                    while (gftp_done_flag == 0)
+                        Thread.Sleep(100);
+                }
+                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, 100);
+                this.Invoke((Action)(() => { hide_win(PN_DN_FACT_FILES_WIN); enable_form(); }));
+            }
+            finally
+            {
+                // BT_STOP_FACT_FILE_DN_Click aborts this thread; the flags still drop so the PC
+                // list refreshes again.
+                gtimer_dl_elapsed_en = 0;
+                gGoFtpFdown_flag = 0;
+            }
+        }
+
+        private void run_file_down_thrd(List<string> fnames)
+        {
+            disable_form();
+            rmt.g_bDownThreadAlive = true;
+            gtimer_dl_elapsed_en = 1;
+            for (int i = 0; i < fnames.Count; i++)
+            {
+                // BT_FWDN_ABORT_Click clears the flag, which also stops file_downloading.
+                if (!rmt.g_bDownThreadAlive) break;
+                SetText(LB_RT_TX_FNAME, fnames[i]);
+                SetText(LB_CNTS_FILES_NUM, (i + 1).ToString() + "/" + fnames.Count.ToString());
+                gCurCntsFile = i;
+                rmt.fxDnProg = 0;
+                rmt.file_downloading(TB_CUR_PATH.Text + "\\" + fnames[i]);
+            }
+            gCurCntsFile = fnames.Count;
+            gtimer_dl_elapsed_en = 0;
+            rmt.g_bDownThreadAlive = false;
+            gGoFtpFdown_flag = 0;
+            // The device list and its storage bar show the copied files; this also enables the form.
+            this.Invoke((Action)(() => { hide_win(PN_FILE_DOWN); run_dorribex_flist_fnc(); }));
+        }
+
+        private void run_file_extract_thrd(List<string> fnames)
+        {
+            disable_form();
+            rmt.g_bDownThreadAlive = true;
+            gtimer_ext_elapsed_en = 1;
+            for (int i = 0; i < fnames.Count; i++)
+            {
+                // BT_EXTRACT_ABORT_Click clears the flag, which also stops file_extract.
+                if (!rmt.g_bDownThreadAlive) break;
+                SetText(LB_EXTRACT_FNAME, fnames[i]);
+                SetText(LB_EXTRACT_FILES_NUM, (i + 1).ToString() + "/" + fnames.Count.ToString());
+                gCurExtrFile = i;
+                rmt.gFileExtractProg = 0;
+                rmt.file_extract(TB_CUR_PATH.Text, fnames[i]);
+            }
+            gCurExtrFile = fnames.Count;
+            gtimer_ext_elapsed_en = 0;
+            rmt.g_bDownThreadAlive = false;
+            gGoFtpFdown_flag = 0;
+            this.Invoke((Action)(() =>
+            {
+                hide_win(PN_EXTRACT);
+                update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
+                enable_form();
+            }));
+        }
+
+        private void BT_DEL_FILE_OF_DORRIBEX_Click(object sender, EventArgs e)
+        {
+            List<string> fnames = new List<string>();
+
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_DORRIBEX_FLIST.SelectedItems.Count == 0) { return; }
+            if (MessageBox.Show(LST_DORRIBEX_FLIST.SelectedItems.Count.ToString() + " file(s) will be deleted from DORRIBEX2010M\nDo you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            foreach (object item in LST_DORRIBEX_FLIST.SelectedItems)
+                fnames.Add(get_fname_from_tabed_string(item.ToString()).Trim());
+            fdel_thr = new Thread(() => run_del_dorribex_files_thrd(fnames));
+            fdel_thr.Start();
+        }
+
+        private void run_del_dorribex_files_thrd(List<string> fnames)
+        {
+            disable_form();
+            for (int i = 0; i < fnames.Count; i++)
+                rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FILE_DELETE + " " + fnames[i]);
+            this.Invoke((Action)(() => run_dorribex_flist_fnc()));
+        }
+
+        private void BT_FORMAT_SD_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (MessageBox.Show("Every file on the SD card of DORRIBEX2010M will be erased\nDo you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            show_win(PN_FORMAT_SD_WIN);
+            fdel_thr = new Thread(() => run_format_sd_thrd());
+            fdel_thr.Start();
+        }
+
+        private void run_format_sd_thrd()
+        {
+            disable_form();
+            rmt.query_remote_cmd(rmt.CMD_2010M_FDSIK_FORMAT);
+            this.Invoke((Action)(() => { hide_win(PN_FORMAT_SD_WIN); run_dorribex_flist_fnc(); }));
+        }
+
+        private void BT_SHOW_STREAMING_PN_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT")) { return; }
+            if (LST_PC_FILES.SelectedItems.Count == 0) { return; }
+
+            // The transfer panel is shown in its streaming form: start position and START, with
+            // the abort button closing it.
+            CK_RT.Checked = true;
+            LB_FX_TITLE.Text = "STREAMING CONTENTS";
+            BT_FWDN_ABORT.Text = "CLOSE";
+            LB_RT_TX_FNAME.Text = get_fname_from_tabed_string(LST_PC_FILES.SelectedItems[0].ToString());
+            PN_CNTS_DOWN_STAT.Visible = false;
+            PN_STREAMING_START_POS.Visible = true;
+            show_win(PN_FILE_DOWN);
+        }
+
+        private void BT_START_STREAM_Click(object sender, System.EventArgs e)
+        {
+            // While a stream runs the button stops it.
+            if (rmt.g_bDownThreadAlive)
+            {
+                rmt.g_bDownThreadAlive = false;
+                BT_START_STREAM.Image = Properties.Resources.run_s3;
+                return;
+            }
+
+            string full_fname = TB_CUR_PATH.Text + "\\" + LB_RT_TX_FNAME.Text;
+            rmt.gRtxStartPosition = (double)NUM_RTX_START_VALUE.Value;
+            rmt.fxDnProg = 0;
+            rmt.g_bDownThreadAlive = true;
+            BT_START_STREAM.Image = Properties.Resources.stop_bw;
+            file_down_thr = new Thread(() =>
+            {
+                rmt.file_streaming(full_fname);
+                rmt.g_bDownThreadAlive = false;
+                BT_START_STREAM.Invoke((Action)(() => BT_START_STREAM.Image = Properties.Resources.run_s3));
+            });
+            file_down_thr.Start();
+        }
+
+        /// <summary>
+        /// Elapsed seconds as hh:mm:ss, so 3725 gives "01:02:05".
+        /// </summary>
+        private string sec2str(int sec)
+        {
+            return (sec / 3600).ToString("D2") + ":" + (sec / 60 % 60).ToString("D2") + ":" + (sec % 60).ToString("D2");
+        }
+
         private void timer_get_wave_dat_to_Tick(object sender, EventArgs e)
         {
             if (gCompInit_done == 0) { return; }
@@ -967,6 +1645,18 @@ namespace TormeRio
         {
             gModified_flag = 1;
             rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_START + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_START_F).ToString());
+        }
+
+        private void NUM_FM1_SWP_STOP_F_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_STOP + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_STOP_F).ToString());
+        }
+
+        private void NUM_FM1_SWP_TIME_ValueChanged(object sender, EventArgs e)
+        {
+            gModified_flag = 1;
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_SWP_TIME + " " + dorribex.Dlg_GetNumVal(NUM_FM1_SWP_TIME).ToString());
         }
     }
 }

@@ -762,6 +762,7 @@ namespace TormeRio
                 System.IO.Directory.CreateDirectory(dir_report);
                 System.IO.Directory.CreateDirectory(dir_pic);
                 System.IO.Directory.CreateDirectory(dir_cnts);
+                System.IO.Directory.CreateDirectory(dir_script);
                 System.IO.Directory.CreateDirectory(INI_TESTED_VAL_FNAME);
                 
             }
@@ -788,6 +789,7 @@ namespace TormeRio
             NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_ydiv * NUM_SPT_DIVY.Value;
 
             set_chart_format(CHR_AUDIO_SIGNAL, (int)NUM_WAVE_MIN.Value, (int)NUM_WAVE_MAX.Value, 10);
+            BT_LOAD_CMD_Click(null, null);
             
             // Marks the end of component set-up. Code that checks this flag can tell start-up
             // control changes apart from user edits.
@@ -805,6 +807,8 @@ namespace TormeRio
             // The AF lists must be filled before set_dgrid_rds_af and check_rds_af_freq_valid read
             // rds1_af_a_freq_back and rds1_af_b_freq_back.
             init_rds_afs();
+            myTmcTable[0] = DGRID_TMC_1;
+            init_tmc_table(0);
             do_rds1_rt(RF_PS_NAME_ID);
             act_time_onoff(1);
 
@@ -915,6 +919,61 @@ namespace TormeRio
             DGRID_RDS1_AF_B.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
             DGRID_RDS1_AF_B.Invalidate();
             DGRID_RDS1_AF_B.Refresh();
+        }
+
+        /// <summary>
+        /// Binds the grid to a table of its own with num rows, "AF 01".. and the stored
+        /// frequencies, and styles it as init_rds_afs does.
+        /// </summary>
+        private void set_dgrid_rds_af(DataGridView dg, int num, double[] freqs)
+        {
+            DataTable myTable = new DataTable();
+            myTable.Columns.Add("AF INDEX", typeof(string));
+            myTable.Columns.Add("FREQ", typeof(double));
+            for (int i = 0; i < num; i++)
+            {
+                myTable.Rows.Add("AF " + (i + 1).ToString("00"), freqs[i]);
+            }
+            dg.DataSource = myTable;
+            dg.Columns[0].Width = 80;
+            dg.Columns[0].ReadOnly = true;
+            dg.Columns[1].Width = 40;
+            dg.Columns[0].DefaultCellStyle.ForeColor = Color.AliceBlue;
+            dg.Columns[0].DefaultCellStyle.BackColor = Color.Transparent;
+            dg.Columns[0].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
+            dg.Columns[1].DefaultCellStyle.ForeColor = Color.SkyBlue;
+            dg.Columns[1].DefaultCellStyle.BackColor = Color.DimGray;
+            dg.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
+            dg.Invalidate();
+        }
+        //create tmc function
+        /// <summary>
+        /// Gives TMC table ch_idx its columns and an empty message list. The column order is the
+        /// one get_tmc_messages and save_tmc_message read: 1 skips the row, 2 and 3 are the
+        /// direction and diversion flags, then event, location, duration and extent (gTMC_*_POS).
+        /// The grid's last row stays the empty row for a new message.
+        /// </summary>
+        private void init_tmc_table(int ch_idx)
+        {
+            DataGridView dg = myTmcTable[ch_idx];
+            dg.Rows.Clear();
+            if (dg.Columns.Count == 0)
+            {
+                dg.Columns.Add("NO", "NO");
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "SKIP", HeaderText = "SKIP" });
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "DIR", HeaderText = "DIR" });
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "DIV", HeaderText = "DIV" });
+                dg.Columns.Add("EVENT", "EVENT");
+                dg.Columns.Add("LOCATION", "LOCATION");
+                dg.Columns.Add("DURATION", "DURATION");
+                dg.Columns.Add("EXTENT", "EXTENT");
+                dg.Columns[0].ReadOnly = true;
+                for (int i = 0; i < dg.Columns.Count; i++)
+                {
+                    dg.Columns[i].Width = i < 4 ? 36 : 54;
+                }
+            }
+            myTmcPtr[ch_idx] = 0;
         }
         //initialize combobox
 
