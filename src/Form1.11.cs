@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
 using Exocortex.DSP;
 using NAudio.Wave;
@@ -516,6 +517,70 @@ namespace TormeRio
             rmt.query_remote_cmd("CONF:AUDIO:WEIGHTING_FILTER " + CB_AUDIO_WEIGT_FILTER.Text);
         }
 
+        // A radio fires for the box turning on and for the one turning off, so only the checked
+        // one sends its trigger.
+        private void RB_AA_TRIG_L_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RB_AA_TRIG_L.Checked) rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_TRIG + " LEFT");
+        }
+
+        private void RB_AA_TRIG_R_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RB_AA_TRIG_R.Checked) rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_TRIG + " RIGHT");
+        }
+
+        private void RB_AA_TRIG_OFF_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RB_AA_TRIG_OFF.Checked) rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_TRIG + " OFF");
+        }
+
+        private void CK_AA_REF_FREQ_AUTO_CheckedChanged(object sender, EventArgs e)
+        {
+            set_aa_ref_freq();
+        }
+
+        private void NUM_ADO_REF_FREQ_L_ValueChanged(object sender, EventArgs e)
+        {
+            rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_REF_FREQ_L + " " + NUM_ADO_REF_FREQ_L.Value.ToString());
+        }
+
+        private void NUM_ADO_REF_FREQ_R_ValueChanged(object sender, EventArgs e)
+        {
+            rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_REF_FREQ_R + " " + NUM_ADO_REF_FREQ_R.Value.ToString());
+        }
+
+        private void CB_AUDIO_LPF_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            rmt.query_remote_cmd("CONF:AUDIO:LPF " + CB_AUDIO_LPF.Text);
+        }
+
+        private void NUM_AA_MEAS_AVG_ValueChanged(object sender, EventArgs e)
+        {
+            rmt.query_remote_cmd(rmt.CMD_2010M_AUDIO_CONF_MEAS_AVG + " " + ((int)NUM_AA_MEAS_AVG.Value).ToString());
+        }
+
+        // The window and the channel are applied locally by do_exo_fft on the next block. Levels
+        // held under the old choice no longer compare, so max hold starts again from the floor.
+        private void CB_ADO_WINDOW_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+        }
+
+        private void RB_LEFT_ADO_CheckedChanged(object sender, EventArgs e)
+        {
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+        }
+
+        private void RB_RIGHT_ADO_CheckedChanged(object sender, EventArgs e)
+        {
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+        }
+
+        private void RB_BOTH_ADO_CheckedChanged(object sender, EventArgs e)
+        {
+            ForMemsetf(aa.buf_sptr_max, -1000, aa.buf_sptr_max.Length);
+        }
+
         private void CB_AA_DATA_SIZE_SelectedIndexChanged(object sender, EventArgs e)
         {
             gModified_flag = 1;
@@ -582,6 +647,184 @@ namespace TormeRio
                 CHR_AUDIO_SIGNAL.ChartAreas[1].CursorX.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
                 CHR_AUDIO_SIGNAL.ChartAreas[1].CursorY.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
             }
+        }
+
+        private void CK_AUTO_SCALE_CheckedChanged(object sender, EventArgs e)
+        {
+            set_wave_scale();
+        }
+
+        private void NUM_WAVE_MAX_ValueChanged(object sender, EventArgs e)
+        {
+            set_wave_scale();
+        }
+
+        private void NUM_WAVE_MIN_ValueChanged(object sender, EventArgs e)
+        {
+            set_wave_scale();
+        }
+
+        /// <summary>
+        /// Checked, the right channel is drawn in the left channel's area and the right area is
+        /// hidden, so both waves share one chart. Unchecked, each has its own area again.
+        /// </summary>
+        private void CK_WAVE_AT_SAME_CheckedChanged(object sender, EventArgs e)
+        {
+            CHR_AUDIO_SIGNAL.Series[1].ChartArea = CK_WAVE_AT_SAME.Checked ? CHR_AUDIO_SIGNAL.ChartAreas[0].Name : CHR_AUDIO_SIGNAL.ChartAreas[1].Name;
+            CHR_AUDIO_SIGNAL.ChartAreas[1].Visible = !CK_WAVE_AT_SAME.Checked;
+        }
+
+        private void CK_LOG_AUDIO_CheckedChanged(object sender, EventArgs e)
+        {
+            LB_TEMP.Text = CK_LOG_AUDIO.Checked ? "Log" : "Linear";
+            aa_chart_spec_axis();
+        }
+
+        // do_exo_fft writes the peak labels on every block; they are shown only while peaks are
+        // marked.
+        private void CK_FIND_SPTR_PEAK_CheckedChanged(object sender, EventArgs e)
+        {
+            LB_SPTR_PK_X.Visible = CK_FIND_SPTR_PEAK.Checked;
+            LB_SPTR_PK_Y.Visible = CK_FIND_SPTR_PEAK.Checked;
+        }
+
+        // The spectrum minimum is not set by hand: it follows the maximum, g_num_ydiv divisions
+        // of dB/DIV below it, as the constructor first sets it.
+        private void NUM_SPT_MAX_ValueChanged(object sender, EventArgs e)
+        {
+            NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_ydiv * NUM_SPT_DIVY.Value;
+            aa_chart_spec_axis();
+        }
+
+        private void NUM_SPT_DIVY_ValueChanged(object sender, EventArgs e)
+        {
+            NUM_SPT_MIN.Value = NUM_SPT_MAX.Value - g_num_ydiv * NUM_SPT_DIVY.Value;
+            aa_chart_spec_axis();
+        }
+
+        private void NUM_SPT_MIN_ValueChanged(object sender, EventArgs e)
+        {
+            aa_chart_spec_axis();
+        }
+
+        /// <summary>
+        /// Puts the spectrum Y scale back to the analyzer's fixed range, SPEC_Y_MIN to SPEC_Y_MAX
+        /// over g_num_ydiv divisions, and hides the button until the view changes again.
+        /// </summary>
+        private void BT_REST_SPT_Y_SCALE_Click(object sender, EventArgs e)
+        {
+            NUM_SPT_DIVY.Value = (decimal)((aa.SPEC_Y_MAX - aa.SPEC_Y_MIN) / g_num_ydiv);
+            NUM_SPT_MAX.Value = (decimal)aa.SPEC_Y_MAX;
+            aa_chart_spec_axis();
+            BT_REST_SPT_Y_SCALE.Visible = false;
+        }
+
+        private void CHR_AUDIO_SPEC_AxisViewChanging(object sender, System.Windows.Forms.DataVisualization.Charting.ViewEventArgs e)
+        {
+            BT_REST_SPT_Y_SCALE.Visible = true;
+        }
+
+        // Each enlarge button collapses the other chart's half of the graph and gives it back on
+        // the next click; its arrow points the way the chart will grow.
+        private void BT_ENLARGE_SCOPE_Click(object sender, EventArgs e)
+        {
+            SPL_GRAPH.Panel2Collapsed = !SPL_GRAPH.Panel2Collapsed;
+            BT_ENLARGE_SCOPE.Text = SPL_GRAPH.Panel2Collapsed ? "△" : "▽";
+        }
+
+        private void BT_ENLARGE_GRAPH_Click(object sender, EventArgs e)
+        {
+            SPL_GRAPH.Panel1Collapsed = !SPL_GRAPH.Panel1Collapsed;
+            BT_ENLARGE_GRAPH.Text = SPL_GRAPH.Panel1Collapsed ? "▽" : "△";
+        }
+
+        /// <summary>
+        /// Shows the time and level under the mouse. The wave points are 1-based sample numbers at
+        /// aa._ADO_FS_; the upper area is the left channel and the lower one the right, unless both
+        /// share the upper area.
+        /// </summary>
+        private void CHR_AUDIO_SIGNAL_MouseMove(object sender, MouseEventArgs e)
+        {
+            int area_idx = (CK_WAVE_AT_SAME.Checked || e.Y < CHR_AUDIO_SIGNAL.Height / 2) ? 0 : 1;
+            ChartArea area = CHR_AUDIO_SIGNAL.ChartAreas[area_idx];
+
+            double ms = (area.AxisX.PixelPositionToValue(e.X) - 1) * 1000.0 / aa._ADO_FS_;
+            double level = area.AxisY.PixelPositionToValue(e.Y);
+            LB_ADO_VALUE.Text = (area_idx == 0 ? "L " : "R ") + ms.ToString("F2") + " ms, " + level.ToString("F4") + " V";
+        }
+
+        private void CHR_AUDIO_SPEC_MouseMove(object sender, MouseEventArgs e)
+        {
+            ChartArea area = CHR_AUDIO_SPEC.ChartAreas[0];
+            LB_SPEC_LABLE_INFO.Text = area.AxisX.PixelPositionToValue(e.X).ToString("F0") + " Hz, " + area.AxisY.PixelPositionToValue(e.Y).ToString("F2") + " dB";
+        }
+
+        // The chart takes the focus when the mouse enters it, so its keys reach it.
+        private void CHR_AUDIO_SIGNAL_MouseEnter(object sender, EventArgs e)
+        {
+            CHR_AUDIO_SIGNAL.Focus();
+        }
+
+        private void CHR_AUDIO_SPEC_MouseEnter(object sender, EventArgs e)
+        {
+            CHR_AUDIO_SPEC.Focus();
+            LB_SPEC_LABLE_INFO.Visible = true;
+        }
+
+        // Ctrl+S on a chart saves it as its SAVE button does.
+        private void CHR_AUDIO_SIGNAL_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.S) BT_SAVE_WAVE_2_IMG_Click(sender, e);
+        }
+
+        private void CHR_AUDIO_SPEC_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.S) BT_SAVE_SPTR_2_IMG_Click(sender, e);
+        }
+
+        // A double click enlarges the chart as its enlarge button does.
+        private void CHR_AUDIO_SIGNAL_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            BT_ENLARGE_SCOPE_Click(sender, e);
+        }
+
+        private void CHR_AUDIO_SPEC_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            BT_ENLARGE_GRAPH_Click(sender, e);
+        }
+
+        // panel34 holds the borderless wave MIN box; the panel draws the box's frame.
+        private void panel34_Paint(object sender, PaintEventArgs e)
+        {
+            using (Pen p = new Pen(Color.FromArgb(55, 55, 55), 1f))
+            {
+                e.Graphics.DrawRectangle(p, 0, 0, panel34.Width - 1, panel34.Height - 1);
+            }
+        }
+
+        private void BT_SAVE_WAVE_2_IMG_Click(object sender, EventArgs e)
+        {
+            save_chart_img(CHR_AUDIO_SIGNAL, "AUDIO_WAVE_");
+        }
+
+        private void BT_SAVE_SPTR_2_IMG_Click(object sender, EventArgs e)
+        {
+            save_chart_img(CHR_AUDIO_SPEC, "AUDIO_SPECTRUM_");
+        }
+
+        /// <summary>
+        /// Saves the chart as a timestamped BMP under dir_pic, beside the screen captures, and
+        /// refreshes their list. A failed save is swallowed as in capture_scr.
+        /// </summary>
+        private void save_chart_img(Chart chart, string prefix)
+        {
+            try
+            {
+                Directory.CreateDirectory(dir_pic);
+                chart.SaveImage(dir_pic + "\\" + prefix + remove_colon(get_current_date_time()) + ".bmp", ChartImageFormat.Bmp);
+                update_bmp_list(LST_CAPT_BMP, dir_pic);
+            }
+            catch { }
         }
 
         private void BT_STOP_FTP_FDOWN_Click(object sender, EventArgs e)

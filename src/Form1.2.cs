@@ -617,6 +617,39 @@ namespace TormeRio
 				dorribex.Dlg_Visible(PN_MONITOR, visible: true);
 			}
 		}
+		/// <summary>
+		/// The A-SENS / AA switch flips between the two radios. The radio handler then brings the
+		/// chosen view forward.
+		/// </summary>
+		private void BT_SW_ASENS_Click(object sender, EventArgs e)
+		{
+			if (CK_AA_ON.Checked)
+			{
+				CK_SEL_ASENS.Checked = true;
+			}
+			else
+			{
+				CK_AA_ON.Checked = true;
+			}
+		}
+		/// <summary>
+		/// CK_AA_ON and CK_SEL_ASENS share a panel, so this fires for either choice. With AA the
+		/// analysis view is in front; with A-SENS the sensitivity group is, and get_audio_data and
+		/// show_screen stand aside.
+		/// </summary>
+		private void CK_AA_ON_CheckedChanged(object sender, EventArgs e)
+		{
+			if (CK_AA_ON.Checked)
+			{
+				SPL_AA.BringToFront();
+				dorribex.Dlg_SetBkImg(BT_SW_ASENS, func_aa_sel_icon);
+			}
+			else
+			{
+				GRB_A_SENS.BringToFront();
+				dorribex.Dlg_SetBkImg(BT_SW_ASENS, func_asens_icon);
+			}
+		}
 		private void disable_dl_buttons()
 		{
 			dorribex.Dlg_Enable(BT_DOWN_FILE_TO_DORRIBEX, enable: false);

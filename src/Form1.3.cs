@@ -431,6 +431,7 @@ namespace TormeRio
             dorribex.Dlg_Enable(RB_FM, gOpt_2010_ana);
             dorribex.Dlg_Enable(RB_AM, gOpt_2010_ana);
             dorribex.Dlg_Enable(BT_ADO_START, gOpt_2010_aa);
+            dorribex.Dlg_Enable(BT_A_SENS_RUN, gOpt_2010_aa);
 
             // If the checked mode has just been disabled, the selection moves to another installed
             // mode.

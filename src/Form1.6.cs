@@ -1360,6 +1360,141 @@ namespace TormeRio
         }
 
         /// <summary>
+        /// Starts the audio sensitivity run on its own thread (run_asens), or asks a running one to
+        /// stop.
+        /// </summary>
+        private void BT_A_SENS_RUN_Click(object sender, EventArgs e)
+        {
+            if (dorribex.gAsensing_flag == true)
+            {
+                // Only clears the flag. The run thread notices it before its next step and then
+                // calls set_asens_as_stopped.
+                dorribex.gAsensing_flag = false;
+                return;
+            }
+
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                System.Windows.Forms.MessageBox.Show("Please connect DORRIBEX2010M through LAN cable");
+                return;
+            }
+
+            DGRID_ASENS.Rows.Clear();
+            RTB_ASENS_CMD.Clear();
+            dorribex.gAsensing_flag = true;
+            BT_A_SENS_RUN.Text = "■ STOP";
+            GRB_ASENS_TEST_COND.Enabled = false;
+
+            asens_thr = new Thread(run_asens);
+            asens_thr.IsBackground = true;
+            asens_thr.Start();
+        }
+
+        /// <summary>
+        /// For each repeat, steps the carrier through the frequency steps and, at each frequency,
+        /// the RF level through the power steps. After each power step it waits the interval, reads
+        /// SINAD left and right, adds a table row and plots SINAD-L against power, one chart series
+        /// per frequency. Clearing gAsensing_flag stops it before the next step.
+        /// </summary>
+        private void run_asens()
+        {
+            int repeat = (int)dorribex.Dlg_GetNumVal(NUM_ASENS_ITER);
+            decimal f_start = dorribex.Dlg_GetNumVal(NUM_ASENS_F_START);
+            decimal f_step = dorribex.Dlg_GetNumVal(NUM_ASENS_F_STEP);
+            int f_iter = (int)dorribex.Dlg_GetNumVal(NUM_ASENS_F_ITER);
+            decimal p_start = dorribex.Dlg_GetNumVal(NUM_ASENS_P_START);
+            decimal p_step = dorribex.Dlg_GetNumVal(NUM_ASENS_P_STEP);
+            int p_iter = (int)dorribex.Dlg_GetNumVal(NUM_ASENS_P_ITER);
+            int p_intv = (int)dorribex.Dlg_GetNumVal(NUM_ASENS_P_INTV);
+
+            try
+            {
+                for (int r = 0; r < repeat && dorribex.gAsensing_flag; r++)
+                {
+                    // Each repeat draws its curves afresh; the table keeps every row.
+                    this.Invoke((Action)(() => { foreach (Series s in CHR_ASENS.Series) s.Points.Clear(); }));
+
+                    for (int fi = 0; fi < f_iter && dorribex.gAsensing_flag; fi++)
+                    {
+                        decimal freq = f_start + fi * f_step;
+                        rmt.query_cmd_asens(rmt.CMD_2010M_CONF_FREQ + CH_1_STR + freq.ToString());
+
+                        for (int pi = 0; pi < p_iter && dorribex.gAsensing_flag; pi++)
+                        {
+                            decimal pow = p_start + pi * p_step;
+                            rmt.query_cmd_asens(rmt.CMD_2010M_CONF_POW_DBM + CH_1_STR + pow.ToString("F1"));
+
+                            string info = "REPEAT " + (r + 1) + "/" + repeat + "  STEP " + (fi * p_iter + pi + 1) + "/" + (f_iter * p_iter);
+                            string cond = freq.ToString("F4") + " MHz, " + pow.ToString("F1") + " dBm";
+                            this.Invoke((Action)(() => { LB_ASENS_ITER_INFO.Text = info; LB_ASENS_FREQ_POWE.Text = cond; }));
+
+                            // The receiver settles for the interval. The stop flag is checked every
+                            // 100 ms.
+                            for (int t = 0; t < p_intv * 10 && dorribex.gAsensing_flag; t++)
+                            {
+                                Thread.Sleep(100);
+                            }
+                            if (dorribex.gAsensing_flag == false) break;
+
+                            string sinad_l = rmt.query_cmd_asens(rmt.CMD_2010M_AUDID_READ_SINAD_L).Trim('\0', '\r', '\n', ' ');
+                            string sinad_r = rmt.query_cmd_asens(rmt.CMD_2010M_AUDID_READ_SINAD_R).Trim('\0', '\r', '\n', ' ');
+                            int series_idx = fi;
+                            this.Invoke((Action)(() =>
+                            {
+                                DGRID_ASENS.Rows.Add(freq.ToString("F4"), pow.ToString("F1"), sinad_l, sinad_r);
+                                double sinad;
+                                if (series_idx < CHR_ASENS.Series.Count && double.TryParse(sinad_l, out sinad))
+                                {
+                                    CHR_ASENS.Series[series_idx].Points.AddXY((double)pow, sinad);
+                                }
+                            }));
+                        }
+                    }
+                }
+                this.Invoke((Action)(() => set_asens_as_stopped()));
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// Returns the sensitivity controls to idle. Runs on the UI thread: run_asens calls it when
+        /// it ends and BT_SCRIPT_Click when it stops a run.
+        /// </summary>
+        private void set_asens_as_stopped()
+        {
+            dorribex.gAsensing_flag = false;
+            BT_A_SENS_RUN.Text = "▶ RUN";
+            GRB_ASENS_TEST_COND.Enabled = true;
+        }
+
+        /// <summary>
+        /// Writes the result table as CSV, header row first, under dir_report with a timestamped
+        /// name, and shows where it went.
+        /// </summary>
+        private void BT_ASENS_REPORT_Click(object sender, EventArgs e)
+        {
+            string savedPath = dir_report + "\\DORRIBEX2010M_ASENS_" + remove_colon(get_current_date_time()) + ".csv";
+            try
+            {
+                Directory.CreateDirectory(dir_report);
+                using (StreamWriter sw = new StreamWriter(savedPath))
+                {
+                    sw.WriteLine(string.Join(",", DGRID_ASENS.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
+                    foreach (DataGridViewRow row in DGRID_ASENS.Rows)
+                    {
+                        if (row.IsNewRow) continue;
+                        sw.WriteLine(string.Join(",", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value))));
+                    }
+                }
+                LB_ASENS_ITER_INFO.Text = "REPORT : " + savedPath;
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show("Cannot write the report\n" + ex.Message);
+            }
+        }
+
+        /// <summary>
         /// Every mode button is dimmed, then only the chosen one is lit. The RDS selection bar is
         /// shown only in FM mode.
         /// </summary>

@@ -440,6 +440,7 @@ namespace TormeRio
         Thread script_run_thr_2;
         Thread script_run_thr_3;
         Thread script_run_thr_4;
+        Thread asens_thr;
 
 
 
@@ -1089,6 +1090,67 @@ namespace TormeRio
             in_width = (int)CHR_AUDIO_SIGNAL.Width;
 
             float position_val = CHR_AUDIO_SIGNAL.ChartAreas[1].Position.Height;
+        }
+
+        /// <summary>
+        /// Binds the analyzer object to both audio charts and their check boxes, which its drawing
+        /// reads, then sets the Y axis of every area of the given chart from min to max in div
+        /// steps and lays out both charts' X axes.
+        /// </summary>
+        private void set_chart_format(Chart chart, int min, int max, int div)
+        {
+            aa.init(CHR_AUDIO_SIGNAL, CHR_AUDIO_SPEC, CK_LOG_AUDIO, CK_AUTO_SCALE, CK_SA_MAX_HOLD, CK_FIND_SPTR_PEAK);
+            aa.init_aa_sptr_chart();
+
+            foreach (ChartArea area in chart.ChartAreas)
+            {
+                area.AxisY.Minimum = min;
+                area.AxisY.Maximum = max;
+                area.AxisY.Interval = (double)(max - min) / div;
+            }
+            aa_chart_wave_axis();
+            aa_chart_spec_axis();
+        }
+
+        /// <summary>
+        /// Applies the wave Y range to both wave areas: the MIN and MAX boxes, or under AUTO SCALE
+        /// the data's own range (NaN lets the chart take it from the points). A MIN that is not
+        /// below MAX leaves the last range in place.
+        /// </summary>
+        private void set_wave_scale()
+        {
+            NUM_WAVE_MAX.Enabled = !CK_AUTO_SCALE.Checked;
+            NUM_WAVE_MIN.Enabled = !CK_AUTO_SCALE.Checked;
+            if (!CK_AUTO_SCALE.Checked && NUM_WAVE_MIN.Value >= NUM_WAVE_MAX.Value)
+            {
+                return;
+            }
+            foreach (ChartArea area in CHR_AUDIO_SIGNAL.ChartAreas)
+            {
+                area.AxisY.Minimum = CK_AUTO_SCALE.Checked ? double.NaN : (double)NUM_WAVE_MIN.Value;
+                area.AxisY.Maximum = CK_AUTO_SCALE.Checked ? double.NaN : (double)NUM_WAVE_MAX.Value;
+                area.AxisY.Interval = CK_AUTO_SCALE.Checked ? double.NaN : (double)(NUM_WAVE_MAX.Value - NUM_WAVE_MIN.Value) / g_num_ydiv;
+            }
+        }
+
+        /// <summary>
+        /// Sets the spectrum axes. X runs from 0 Hz (1 Hz on the log axis, which cannot show 0) to
+        /// the 20 kHz where SetChartDelegate puts the last bin. Y runs from the spectrum MIN to MAX
+        /// in dB/DIV steps.
+        /// </summary>
+        private void aa_chart_spec_axis()
+        {
+            ChartArea area = CHR_AUDIO_SPEC.ChartAreas[0];
+
+            area.AxisX.IsLogarithmic = CK_LOG_AUDIO.Checked;
+            area.AxisX.Minimum = CK_LOG_AUDIO.Checked ? 1 : 0;
+            area.AxisX.Maximum = 20000;
+            // On a log axis the interval counts decades.
+            area.AxisX.Interval = CK_LOG_AUDIO.Checked ? 1 : 2000;
+
+            area.AxisY.Minimum = (double)NUM_SPT_MIN.Value;
+            area.AxisY.Maximum = (double)NUM_SPT_MAX.Value;
+            area.AxisY.Interval = (double)NUM_SPT_DIVY.Value;
         }
 
         private void set_pow_minmax(string mode, Label CurUnit, NumericUpDown CurVal)

@@ -1438,6 +1438,7 @@ namespace TormeRio
             SendCmd(dorribexCmdSock, cmd);
             SetRtbText(rtb_asens, txcolor, cmd);
             rsp = DataReceived(dorribexCmdSock);
+            gCommanding_flag = 0;
             SetRtbText(rtb_asens, txcolor, rsp.Replace("\r", ""));
             return rsp;
         }
