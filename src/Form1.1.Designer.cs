@@ -568,6 +568,7 @@ namespace TormeRio
             this.BT_SW_ASENS.Size = new System.Drawing.Size(44, 22);
             this.BT_SW_ASENS.TabIndex = 1;
             this.BT_SW_ASENS.UseVisualStyleBackColor = false;
+            this.BT_SW_ASENS.Click += new System.EventHandler(this.BT_SW_ASENS_Click);
             // 
             // LB_AA_TITLE
             // 
@@ -611,6 +612,7 @@ namespace TormeRio
             this.CK_AA_ON.TabStop = true;
             this.CK_AA_ON.Text = "AA";
             this.CK_AA_ON.UseVisualStyleBackColor = true;
+            this.CK_AA_ON.CheckedChanged += new System.EventHandler(this.CK_AA_ON_CheckedChanged);
             // 
             // PN_ALIVE
             // 

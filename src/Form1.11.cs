@@ -665,13 +665,12 @@ namespace TormeRio
         }
 
         /// <summary>
-        /// Checked, the right channel is drawn in the left channel's area and the right area is
-        /// hidden, so both waves share one chart. Unchecked, each has its own area again.
+        /// Checked, the right channel is drawn in the left channel's area, so both waves share one
+        /// chart. Unchecked, the right channel goes back to its own area.
         /// </summary>
         private void CK_WAVE_AT_SAME_CheckedChanged(object sender, EventArgs e)
         {
             CHR_AUDIO_SIGNAL.Series[1].ChartArea = CK_WAVE_AT_SAME.Checked ? CHR_AUDIO_SIGNAL.ChartAreas[0].Name : CHR_AUDIO_SIGNAL.ChartAreas[1].Name;
-            CHR_AUDIO_SIGNAL.ChartAreas[1].Visible = !CK_WAVE_AT_SAME.Checked;
         }
 
         private void CK_LOG_AUDIO_CheckedChanged(object sender, EventArgs e)

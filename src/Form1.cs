@@ -1134,19 +1134,17 @@ namespace TormeRio
         }
 
         /// <summary>
-        /// Sets the spectrum axes. X runs from 0 Hz (1 Hz on the log axis, which cannot show 0) to
-        /// the 20 kHz where SetChartDelegate puts the last bin. Y runs from the spectrum MIN to MAX
+        /// Sets the spectrum axes. X runs from 0 Hz (1 Hz under LOG, where SetChartDelegate starts
+        /// the points) to the 20 kHz where it puts the last bin. Y runs from the spectrum MIN to MAX
         /// in dB/DIV steps.
         /// </summary>
         private void aa_chart_spec_axis()
         {
             ChartArea area = CHR_AUDIO_SPEC.ChartAreas[0];
 
-            area.AxisX.IsLogarithmic = CK_LOG_AUDIO.Checked;
             area.AxisX.Minimum = CK_LOG_AUDIO.Checked ? 1 : 0;
             area.AxisX.Maximum = 20000;
-            // On a log axis the interval counts decades.
-            area.AxisX.Interval = CK_LOG_AUDIO.Checked ? 1 : 2000;
+            area.AxisX.Interval = 2000;
 
             area.AxisY.Minimum = (double)NUM_SPT_MIN.Value;
             area.AxisY.Maximum = (double)NUM_SPT_MAX.Value;
