@@ -1135,8 +1135,8 @@ namespace TormeRio
 
         /// <summary>
         /// Sets the spectrum axes. X runs from 0 Hz (1 Hz under LOG, where SetChartDelegate starts
-        /// the points) to the 20 kHz where it puts the last bin. Y runs from the spectrum MIN to MAX
-        /// in dB/DIV steps.
+        /// the points) to 20 kHz; the few bins above it, up to a quarter of aa._ADO_FS_, fall
+        /// outside. Y runs from the spectrum MIN to MAX in dB/DIV steps.
         /// </summary>
         private void aa_chart_spec_axis()
         {

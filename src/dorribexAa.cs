@@ -176,7 +176,9 @@ namespace TormeRio
                     } else if (XValue == AA_SPEC_DATA)
                     {
                         double X_MIN; // 최솟값
-                        double X_MAX = 20000.0f; // 최댓값
+                        // The points are the first quarter of the bins of an FFT over 4 * Length
+                        // samples at _ADO_FS_, so bin i lies at i * _ADO_FS_ / (4 * Length) Hz.
+                        double X_MAX = _ADO_FS_ / 4 * (Y1Value.Length - 1) / Y1Value.Length; // 최댓값
                         double[] x;
                         x = new double[Y1Value.Length];
 
@@ -184,16 +186,16 @@ namespace TormeRio
                         if (CK_LOG_AUDIO.Checked)
                         {
                             // A log axis cannot show 0, so the first point starts at 1 Hz and the
-                            // rest are spread from 1 to 20000.
+                            // rest are spread from 1 to the last bin.
                             X_MIN = 1.0f;  // 로그 스케일에서 0 불가해서
                         }
 
                         for (int i = 0; i < Y1Value.Length; i++)
                         { 
                             // Spreads the points evenly so the first lands on X_MIN and the last
-                            // on exactly 20000. With 2048 points on a linear axis the step is
-                            // 20000 / 2047, about 9.77 Hz. The array needs at least two values,
-                            // since a single value divides 0 by 0.
+                            // on the last bin's frequency. With 512 points (a 2048 block) on a
+                            // linear axis the step is 81920 / 2048 = 40 Hz. The array needs at
+                            // least two values, since a single value divides 0 by 0.
                             double xyratio = (double)i / ((double)Y1Value.Length-1);
                             x[i] = X_MIN + xyratio * (X_MAX - X_MIN);
                         }
@@ -237,7 +239,7 @@ namespace TormeRio
                         if (CK_SA_MAX_HOLD.Checked)
                         {
                             double X_MIN; // 최솟값
-                            double X_MAX = 20000.0f; // 최댓값
+                            double X_MAX = _ADO_FS_ / 4 * (Y1Value.Length - 1) / Y1Value.Length; // 최댓값
                             double[] x;
                             x = new double[Y1Value.Length];
 
