@@ -1383,7 +1383,6 @@ namespace TormeRio
             RTB_ASENS_CMD.Clear();
             dorribex.gAsensing_flag = true;
             BT_A_SENS_RUN.Text = "■ STOP";
-            GRB_ASENS_TEST_COND.Enabled = false;
 
             asens_thr = new Thread(run_asens);
             asens_thr.IsBackground = true;
@@ -1464,7 +1463,6 @@ namespace TormeRio
         {
             dorribex.gAsensing_flag = false;
             BT_A_SENS_RUN.Text = "▶ RUN";
-            GRB_ASENS_TEST_COND.Enabled = true;
         }
 
         /// <summary>

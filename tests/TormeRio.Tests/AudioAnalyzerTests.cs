@@ -37,10 +37,9 @@ namespace TormeRio.Tests
                 Click(app, "BT_ADO_START");
                 var spec = C<Chart>(app, "CHR_AUDIO_SPEC");
                 var wave = C<Chart>(app, "CHR_AUDIO_SIGNAL");
-                Assert.True(app.WaitFor(() => spec.Series[0].Points.Count > 0, 20000));
-
                 // 1200 Hz is bin 30 of a 2048 block at 81 920 Hz.
-                Assert.Equal(1200, app.Ui(() => spec.Series[0].Points.OrderByDescending(p => p.YValues[0]).First().XValue), 3);
+                Assert.True(app.WaitFor(() => spec.Series[0].Points.Count > 0
+                    && spec.Series[0].Points.OrderByDescending(p => p.YValues[0]).First().XValue == 1200, 20000));
                 Assert.Equal(2048, app.Ui(() => wave.Series[0].Points.Count));
                 Assert.True(app.Ui(() => wave.Series[1].Points.Max(p => p.YValues[0])) > 0.5);
                 Assert.True(app.WaitFor(() => C<TextBox>(app, "TB_AA_FREQ_L").Text == "1.200", 10000));
