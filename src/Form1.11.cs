@@ -1000,6 +1000,7 @@ namespace TormeRio
         private void CK_WAVE_AT_SAME_CheckedChanged(object sender, EventArgs e)
         {
             CHR_AUDIO_SIGNAL.Series[1].ChartArea = CK_WAVE_AT_SAME.Checked ? CHR_AUDIO_SIGNAL.ChartAreas[0].Name : CHR_AUDIO_SIGNAL.ChartAreas[1].Name;
+            CHR_AUDIO_SIGNAL.ChartAreas[1].Visible = !CK_WAVE_AT_SAME.Checked;
         }
 
         private void CK_LOG_AUDIO_CheckedChanged(object sender, EventArgs e)

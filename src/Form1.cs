@@ -1202,6 +1202,7 @@ namespace TormeRio
             ChartArea area = CHR_AUDIO_SPEC.ChartAreas[0];
 
             area.AxisX.Minimum = CK_LOG_AUDIO.Checked ? 1 : 0;
+            area.AxisX.IsLogarithmic = CK_LOG_AUDIO.Checked;
             area.AxisX.Maximum = 20000;
             area.AxisX.Interval = 2000;
 

@@ -23,6 +23,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public string Name { get; set; } = "";
+        private bool visible = true;
+        public bool Visible { get { return visible; } set { visible = value; chart?.Changed(); } }
         public Axis AxisX { get; }
         public Axis AxisY { get; }
         // Held only: no series of the program is drawn on the secondary axes.
@@ -80,6 +82,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>Step of the grid lines and labels; NaN or 0 picks one from the range.</summary>
         public double Interval { get { return interval; } set { interval = value; area.chart?.Changed(); } }
         public bool IsReversed { get { return is_reversed; } set { is_reversed = value; area.chart?.Changed(); } }
+        private bool is_logarithmic;
+        /// <summary>Values are placed by their base-10 logarithm (values at or below 0 sit at the minimum end).</summary>
+        public bool IsLogarithmic { get { return is_logarithmic; } set { is_logarithmic = value; area.chart?.Changed(); } }
         public string Title { get { return title; } set { title = value ?? ""; area.chart?.Changed(); } }
         public Color TitleForeColor { get { return title_fore_color; } set { title_fore_color = value; area.chart?.Changed(); } }
         public Font TitleFont { get { return title_font; } set { title_font = value; area.chart?.Changed(); } }
@@ -102,12 +107,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal float pixel_from, pixel_to;
         internal double view_min, view_max, view_interval;
 
+        private bool Log { get { return is_logarithmic && view_min > 0 && view_max > view_min; } }
+
         /// <summary>The axis value at a pixel X (for an X axis) or Y (for a Y axis) of the chart control.</summary>
         public double PixelPositionToValue(double position)
         {
             area.chart?.Arrange();
             if (pixel_to == pixel_from) return view_min;
-            return view_min + (position - pixel_from) / (pixel_to - pixel_from) * (view_max - view_min);
+            double t = (position - pixel_from) / (pixel_to - pixel_from);
+            if (Log) return Math.Pow(10, Math.Log10(view_min) + t * (Math.Log10(view_max) - Math.Log10(view_min)));
+            return view_min + t * (view_max - view_min);
         }
 
         /// <summary>The pixel X (for an X axis) or Y (for a Y axis) of the chart control where a value lies.</summary>
@@ -115,6 +124,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             area.chart?.Arrange();
             if (view_max == view_min) return pixel_from;
+            if (Log) return pixel_from + (Math.Log10(Math.Max(axisValue, view_min)) - Math.Log10(view_min)) / (Math.Log10(view_max) - Math.Log10(view_min)) * (pixel_to - pixel_from);
             return pixel_from + (axisValue - view_min) / (view_max - view_min) * (pixel_to - pixel_from);
         }
     }
