@@ -787,13 +787,146 @@ namespace TormeRio
             BT_SAVE_STAND_ALONE_Click(sender, e);
         }
 
+        /// <summary>
+        /// Shows the workspace name the device holds for stand-alone use.
+        /// </summary>
         private void listToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            MessageBox.Show("Stand-alone parameters on the device : \"" + rmt.query_remote_cmd("READ:SYSTEM:WS_NAME?").Replace("\n", "").Replace("\r", "") + "\"");
         }
 
+        /// <summary>
+        /// Reads back the parameters stored on the device under the workspace name, as a recall
+        /// of that name does.
+        /// </summary>
         private void BT_READ_STAND_ALONE_Click(object sender, EventArgs e)
         {
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            string ws_name = TB_WS_TITLE.Text.Replace(".ws", "").Replace("*", "");
+            if (ws_name.Contains("NO NAME"))
+            {
+                MessageBox.Show("To read parameters of a stand-alone mode,\nIt must have a worksapce name");
+                return;
+            }
+            gRecall_str = ws_name.Length > 16 ? ws_name.Substring(0, 16) : ws_name;
+            read_recall_params_from_dorribex();
+        }
+
+        /// <summary>
+        /// Factory values: the combo boxes take their first items, and a connected device is
+        /// recalled from RESET and read back into the controls.
+        /// </summary>
+        private void load_default_val()
+        {
+            load_cbox_default_str();
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            gRecall_str = "RESET";
+            read_recall_params_from_dorribex();
+        }
+
+        /// <summary>
+        /// Saves the device's current parameters to the memory the menu item names (SAVE_00..09).
+        /// </summary>
+        private void sAVE00ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            rmt.query_remote_cmd("*SAVE " + ((ToolStripMenuItem)sender).Text);
+        }
+
+        /// <summary>
+        /// Recalls RESET or SAVE_00..09 on the device and reads the recalled setup back.
+        /// </summary>
+        private void resetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            gRecall_str = ((ToolStripMenuItem)sender).Text;
+            read_recall_params_from_dorribex();
+        }
+
+        /// <summary>
+        /// Chooses the memory the device starts with; the chosen item is checked.
+        /// </summary>
+        private void resetToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
+            rmt.query_remote_cmd("CONF:SYSTEM:BOOT_BY " + item.Text);
+            foreach (ToolStripMenuItem m in bootByToolStripMenuItem.DropDownItems)
+            {
+                m.Checked = (m == item);
+            }
+        }
+
+        private void directModeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            set_recall_select_method(directModeToolStripMenuItem, "DIRECT");
+        }
+
+        private void navigationModeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            set_recall_select_method(navigationModeToolStripMenuItem, "NAVIGATION");
+        }
+
+        /// <summary>
+        /// Remote switch mode: how the device's remote switch selects a memory. One of the two
+        /// items is checked.
+        /// </summary>
+        private void set_recall_select_method(ToolStripMenuItem item, string mode)
+        {
+            if (BT_CONNECT_1.Text.Equals("CONNECT"))
+            {
+                return;
+            }
+            rmt.query_remote_cmd("CONF:SYSTEM:RECALL_SELECT_METHOD " + mode);
+            directModeToolStripMenuItem.Checked = (item == directModeToolStripMenuItem);
+            navigationModeToolStripMenuItem.Checked = (item == navigationModeToolStripMenuItem);
+        }
+
+        /// <summary>
+        /// Shows the version panel: the PC program's version, and the firmware's when connected.
+        /// </summary>
+        private void upgradNoticeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            RTB_VERSION_INFO.Text = "PC application program : V" + gSw_version.ToString("F3") + "\n"
+                + "Firmware : " + (BT_CONNECT_1.Text.Equals("CONNECT") ? "not connected" : "V" + gfw_ver.ToString("F3")) + "\n\n"
+                + "The latest versions are on the website (https://www.vendor.example/)";
+            show_win(PN_VERSION_INFO);
+        }
+
+        private void PN_CLOSE_VERSION_INFO_Click(object sender, EventArgs e)
+        {
+            PN_VERSION_INFO.Visible = false;
+        }
+
+        private void BT_OPEN_UPGRADE_SITE_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Process.Start("https://www.vendor.example/");
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Cannot open the website\n\nPlease find the upgrade in the website (https://www.vendor.example/)");
+            }
         }
 
         private void readToolStripMenuItem_Click(object sender, EventArgs e)
