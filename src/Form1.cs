@@ -805,6 +805,8 @@ namespace TormeRio
             // The AF lists must be filled before set_dgrid_rds_af and check_rds_af_freq_valid read
             // rds1_af_a_freq_back and rds1_af_b_freq_back.
             init_rds_afs();
+            myTmcTable[0] = DGRID_TMC_1;
+            init_tmc_table(0);
             do_rds1_rt(RF_PS_NAME_ID);
             act_time_onoff(1);
 
@@ -903,6 +905,35 @@ namespace TormeRio
             DGRID_RDS1_AF_B.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("calibri", 9.0f, FontStyle.Regular);
             DGRID_RDS1_AF_B.Invalidate();
             DGRID_RDS1_AF_B.Refresh();
+        }
+        //create tmc function
+        /// <summary>
+        /// Gives TMC table ch_idx its columns and an empty message list. The column order is the
+        /// one get_tmc_messages and save_tmc_message read: 1 skips the row, 2 and 3 are the
+        /// direction and diversion flags, then event, location, duration and extent (gTMC_*_POS).
+        /// The grid's last row stays the empty row for a new message.
+        /// </summary>
+        private void init_tmc_table(int ch_idx)
+        {
+            DataGridView dg = myTmcTable[ch_idx];
+            dg.Rows.Clear();
+            if (dg.Columns.Count == 0)
+            {
+                dg.Columns.Add("NO", "NO");
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "SKIP", HeaderText = "SKIP" });
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "DIR", HeaderText = "DIR" });
+                dg.Columns.Add(new DataGridViewCheckBoxColumn() { Name = "DIV", HeaderText = "DIV" });
+                dg.Columns.Add("EVENT", "EVENT");
+                dg.Columns.Add("LOCATION", "LOCATION");
+                dg.Columns.Add("DURATION", "DURATION");
+                dg.Columns.Add("EXTENT", "EXTENT");
+                dg.Columns[0].ReadOnly = true;
+                for (int i = 0; i < dg.Columns.Count; i++)
+                {
+                    dg.Columns[i].Width = i < 4 ? 36 : 54;
+                }
+            }
+            myTmcPtr[ch_idx] = 0;
         }
         //initialize combobox
 
