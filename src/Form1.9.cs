@@ -417,7 +417,7 @@ namespace TormeRio
             // Any value containing "0" becomes "OFF". Any other value is shown exactly as stored.
             BT_RDS1_EON_SW.Text = val.Contains("0") ? "OFF" : val;
 
-            val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_PTYPE","DEFAULT");
+            val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_PTYPE", CB_RDS1_EON_PTYPE.Text);
             // The stored text must match one item's text exactly, including case, for IndexOf to
             // find it.
             CB_RDS1_EON_PTYPE.SelectedIndex= CB_RDS1_EON_PTYPE.Items.IndexOf(val);
