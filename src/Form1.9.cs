@@ -335,11 +335,9 @@ namespace TormeRio
 
                 CK_RDS1_HL_ON.Checked = RDS1_RT_HL_CK_t;
                 
-                CB_RDS1_RT_TAG0_TYP.SelectedItem = RDS1_RT_TAG0_TYPE_t;
                 // Display text is refreshed from the item at the selected index.
                 CB_RDS1_RT_TAG0_TYP.Text = CB_RDS1_RT_TAG0_TYP.Items[CB_RDS1_RT_TAG0_TYP.SelectedIndex].ToString();
 
-                CB_RDS1_RT_TAG1_TYP.SelectedItem = RDS1_RT_TAG1_TYPE_t;
                 CB_RDS1_RT_TAG1_TYP.Text = CB_RDS1_RT_TAG1_TYP.Items[CB_RDS1_RT_TAG1_TYP.SelectedIndex].ToString();
             }
             else if (gRds1_Rt_eRT_sel == _eRT_SEL_)
@@ -417,7 +415,7 @@ namespace TormeRio
             // Any value containing "0" becomes "OFF". Any other value is shown exactly as stored.
             BT_RDS1_EON_SW.Text = val.Contains("0") ? "OFF" : val;
 
-            val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_PTYPE", CB_RDS1_EON_PTYPE.Text);
+            val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_PTYPE", CB_RDS1_EON_PTYPE.Items[0].ToString());
             // The stored text must match one item's text exactly, including case, for IndexOf to
             // find it.
             CB_RDS1_EON_PTYPE.SelectedIndex= CB_RDS1_EON_PTYPE.Items.IndexOf(val);

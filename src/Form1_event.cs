@@ -746,11 +746,14 @@ namespace TormeRio
                 // unit always disconnects.
                 if (rtmsg.Length == 0 || rtmsg.Contains("0"))
                 {
-                    this.PN_DISCONN_WARN.BringToFront();
-                    dorribex.Dlg_Visible(this.PN_DISCONN_WARN, true);
-                    rmt.g_bGettingStateAlive = false;
-                    disconn_dorribex();
-                    enable_ws_btn();
+                    // The window's controls change on the window's thread.
+                    this.Invoke((MethodInvoker)delegate {
+                        this.PN_DISCONN_WARN.BringToFront();
+                        dorribex.Dlg_Visible(this.PN_DISCONN_WARN, true);
+                        rmt.g_bGettingStateAlive = false;
+                        disconn_dorribex();
+                        enable_ws_btn();
+                    });
                     rmt.gKnockDorribexEqupAlive_cnt = 0;
                     alive = false;
                 }

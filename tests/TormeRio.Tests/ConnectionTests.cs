@@ -88,22 +88,14 @@ namespace TormeRio.Tests
             }
         }
 
-        [Fact(Skip = "getting_stat shows the warning and disconnects from its own thread; under Mono this can hang the window's loop (see issue 5 report)")]
+        [Fact]
         public void LostDeviceShowsTheDisconnectWarning()
         {
             using (var dev = new Device())
             using (var app = new App()) {
                 Up(app);
                 dev.Dev.Stop();
-                // The status thread sets controls itself, which under Mono can fail a paint of the
-                // window's loop; only the warning is looked at here.
-                bool warned = false;
-                for (var end = DateTime.Now.AddSeconds(40); !warned && DateTime.Now < end; Thread.Sleep(200)) {
-                    lock (app.Errors) app.Errors.Clear();
-                    warned = app.Ui(() => C<Panel>(app, "PN_DISCONN_WARN").Visible && C<Button>(app, "BT_CONNECT_1").Text == "CONNECT");
-                }
-                Assert.True(warned);
-                lock (app.Errors) app.Errors.Clear();
+                Assert.True(app.WaitFor(() => C<Panel>(app, "PN_DISCONN_WARN").Visible && C<Button>(app, "BT_CONNECT_1").Text == "CONNECT", 40000));
                 app.Call("BT_CLOSE_DISCONN_WARN_Click", app, EventArgs.Empty);
                 Assert.False(app.Ui(() => C<Panel>(app, "PN_DISCONN_WARN").Visible));
             }
