@@ -838,6 +838,11 @@ namespace TormeRio
         {
             TB_PIC_PATH.Text = dir_pic;
             TB_CUR_PATH.Text = dir_cnts;
+            // The pop-up panels start parked off the window; show_win brings each one in.
+            foreach (Panel pn in new Panel[] { PN_FDOWN_WARNING, PN_WAIT_WINDOW, PN_DN_FACT_FILES_WIN, PN_FILE_DOWN, PN_EXTRACT, PN_FORMAT_SD_WIN, PN_WAIT })
+            {
+                hide_win(pn);
+            }
             open_ini_util();
         }
 
