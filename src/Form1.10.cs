@@ -824,18 +824,11 @@ namespace TormeRio
         }
 
         /// <summary>
-        /// Factory values: the combo boxes take their first items, and a connected device is
-        /// recalled from RESET and read back into the controls.
+        /// Factory values of the program's settings: each list takes its first item.
         /// </summary>
         private void load_default_val()
         {
             load_cbox_default_str();
-            if (BT_CONNECT_1.Text.Equals("CONNECT"))
-            {
-                return;
-            }
-            gRecall_str = "RESET";
-            read_recall_params_from_dorribex();
         }
 
         /// <summary>

@@ -55,8 +55,15 @@ namespace TormeRio.Tests
             if (!shown.WaitOne(60000)) throw new TimeoutException("main window did not show");
         }
 
-        public T Ui<T>(Func<T> f) { Check(); return (T)Form.Invoke(f); }
-        public void Ui(Action a) { Check(); Form.Invoke(a); }
+        public T Ui<T>(Func<T> f) { Check(); return Form.InvokeRequired ? (T)Wait(Form.BeginInvoke(f)) : f(); }
+        public void Ui(Action a) { Check(); if (Form.InvokeRequired) Wait(Form.BeginInvoke(a)); else a(); }
+
+        /// <summary>A call that does not end in two minutes (a dialog nobody answers) fails the test.</summary>
+        object Wait(IAsyncResult r)
+        {
+            if (!r.AsyncWaitHandle.WaitOne(120000)) throw new TimeoutException("the window did not finish the call (an unanswered dialog?)");
+            return Form.EndInvoke(r);
+        }
 
         void Check()
         {
@@ -87,7 +94,7 @@ namespace TormeRio.Tests
         public string Dialog(DialogResult answer = DialogResult.OK, int ms = 10000)
         {
             var end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end) {
+            while (true) {
                 string text = Ui(() => {
                     foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) {
                         if (f.GetType().Name == "MessageBoxForm") {
@@ -99,9 +106,9 @@ namespace TormeRio.Tests
                     return null;
                 });
                 if (text != null) return text;
+                if (DateTime.Now >= end) return null;
                 Thread.Sleep(100);
             }
-            return null;
         }
 
         /// <summary>Types the stand-in's address and connects as a user would.</summary>
@@ -128,6 +135,7 @@ namespace TormeRio.Tests
 
         public void Dispose()
         {
+            try { while (Dialog(DialogResult.Cancel, 0) != null) { } } catch { }
             try { Loop().Invoke((Action)(() => { Form.Close(); Form.Dispose(); })); } catch { }
             current = null;
         }

@@ -53,10 +53,14 @@ namespace TormeRio.Tests
                 Assert.Contains("-33.5", File.ReadAllText(ws));
                 Assert.Equal("bench.ws", app.Ui(() => app.Get<TextBox>("TB_WS_TITLE").Text));
 
-                // Close: the title goes back to NO NAME and the device is reset to its defaults.
-                app.Call("deleteWorkspaceToolStripMenuItem_Click", null, EventArgs.Empty);
+                // Close: the title goes back to NO NAME and the lists to their factory items.
+                app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex = 1);
+                app.Post("deleteWorkspaceToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.Contains("not saved", app.Dialog(DialogResult.No));
+                Assert.True(app.WaitFor(() => app.Get<TextBox>("TB_WS_TITLE").Text == "NO NAME"));
                 Assert.Equal("NO NAME", app.Ui(() => app.Get<TextBox>("TB_WS_TITLE").Text));
-                Assert.NotEqual(-33.5m, Power(app));
+                Assert.Equal(0, app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex));
+                SetPower(app, -10m);
 
                 // Open it again from the recent list.
                 var item = new ToolStripMenuItem(Recent(app).First(t => t == ws));
