@@ -1309,13 +1309,16 @@ namespace TormeRio
 
         }
 
+        /// <summary>
+        /// Ctrl+A selects every file of the list; the server list's key handler comes here too.
+        /// </summary>
         private void LST_PC_FILES_KeyDown(object sender, KeyEventArgs e)
         {
-            // Ctrl+A selects every file of the list.
+            ListBox fList = (ListBox)sender;
             if (e.Control && e.KeyCode == Keys.A)
             {
-                for (int i = 0; i < LST_PC_FILES.Items.Count; i++)
-                    LST_PC_FILES.SetSelected(i, true);
+                for (int i = 0; i < fList.Items.Count; i++)
+                    fList.SetSelected(i, true);
             }
         }
 

@@ -158,12 +158,7 @@ namespace TormeRio
 
         private void LST_SVR_FILES_KeyDown(object sender, KeyEventArgs e)
         {
-            // Ctrl+A selects every file of the list.
-            if (e.Control && e.KeyCode == Keys.A)
-            {
-                for (int i = 0; i < LST_SVR_FILES.Items.Count; i++)
-                    LST_SVR_FILES.SetSelected(i, true);
-            }
+            LST_PC_FILES_KeyDown(sender, e);
         }
 
         private void LST_SVR_FILES_MouseDoubleClick(object sender, MouseEventArgs e)
