@@ -1574,28 +1574,6 @@ namespace TormeRio
 
         public string query_cmd(Socket sock, string cmd)
         {
-            int org_rtxtimer = sock.ReceiveTimeout;
-
-            if (gflush_lan == 1)
-            {
-                rtb_dbg.AppendText("flushing lan rxbuf\n");
-                sock.ReceiveTimeout = 1;
-                while (true)
-                {
-                    try
-                    {
-                        DataReceived(sock);
-                    }
-                    catch
-                    {
-                        continue;
-                    }
-                    break;
-                }
-                sock.ReceiveTimeout = org_rtxtimer;
-                gflush_lan = 0;
-            }
-
             
             cmd = cmd.Replace(" \n", "\n");
             cmd = cmd.Replace("?  ", "? ");
@@ -1628,6 +1606,28 @@ namespace TormeRio
                 Thread.Sleep(20);
             }
             gPrvCommanding_flag = 1;
+            int org_rtxtimer = sock.ReceiveTimeout;
+
+            if (gflush_lan == 1)
+            {
+                rtb_dbg.AppendText("flushing lan rxbuf\n");
+                sock.ReceiveTimeout = 1;
+                while (true)
+                {
+                    try
+                    {
+                        DataReceived(sock);
+                    }
+                    catch
+                    {
+                        continue;
+                    }
+                    break;
+                }
+                sock.ReceiveTimeout = org_rtxtimer;
+                gflush_lan = 0;
+            }
+
 
 
 
