@@ -1583,7 +1583,6 @@ namespace TormeRio
             string rsp = "";
             if (sock == null) return "";
 
-            Array.Clear(cmd_rx_buff, 0, 1024);
             if (!cmd.Contains("\n"))
                 cmd = cmd + "\n";
 
@@ -1606,6 +1605,7 @@ namespace TormeRio
                 Thread.Sleep(20);
             }
             gPrvCommanding_flag = 1;
+            Array.Clear(cmd_rx_buff, 0, 1024);
             int org_rtxtimer = sock.ReceiveTimeout;
 
             if (gflush_lan == 1)

@@ -26,6 +26,8 @@ namespace TormeRio.Tests
             var app = new App();
             app.Ui(() => app.Get<TextBox>("TB_CUR_PATH").Text = pc);
             if (dev != null) Assert.True(app.Connect());
+            // The file manager page, as the user opens it (its lists and buttons live there).
+            app.Call("BT_FILE_Click", null, EventArgs.Empty);
             return app;
         }
 
