@@ -470,7 +470,7 @@ namespace TormeRio
             this.TAB_MAIN.Location = new System.Drawing.Point(0, 60);
             this.TAB_MAIN.Name = "TAB_MAIN";
             this.TAB_MAIN.SelectedIndex = 0;
-            this.TAB_MAIN.Size = new System.Drawing.Size(2270, 959);
+            this.TAB_MAIN.Size = new System.Drawing.Size(1386, 959);
             this.TAB_MAIN.TabIndex = 0;
             // 
             // TABP_ETI_PLAYER
@@ -481,7 +481,7 @@ namespace TormeRio
             this.TABP_ETI_PLAYER.Location = new System.Drawing.Point(4, 22);
             this.TABP_ETI_PLAYER.Name = "TABP_ETI_PLAYER";
             this.TABP_ETI_PLAYER.Padding = new System.Windows.Forms.Padding(3);
-            this.TABP_ETI_PLAYER.Size = new System.Drawing.Size(2262, 933);
+            this.TABP_ETI_PLAYER.Size = new System.Drawing.Size(1378, 933);
             this.TABP_ETI_PLAYER.TabIndex = 2;
             this.TABP_ETI_PLAYER.Text = "RADIO PLAYER";
             // 

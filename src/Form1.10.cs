@@ -504,6 +504,7 @@ namespace TormeRio
 
             /* eon */
             myini.IniWriteValue("FM_1_PARAMS", "RDS_EON_ON", BT_RDS1_EON_ONOFF.Text.Contains("ON") ? "1" : "0");
+            myini.IniWriteValue("FM_1_PARAMS", "RDS_EON_SW", BT_RDS1_EON_SW.Text);
             myini.IniWriteValue("FM_1_PARAMS", "RDS_EON_TP_ON", CB_RDS1_EON_TP.SelectedIndex.ToString());
             myini.IniWriteValue("FM_1_PARAMS", "RDS_EON_TA_ON", CB_RDS1_EON_TA.SelectedIndex.ToString());
             myini.IniWriteValue("FM_1_PARAMS", "RDS_EON_CH", CB_RDS1_EON_CH.SelectedIndex.ToString());

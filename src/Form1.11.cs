@@ -869,7 +869,8 @@ namespace TormeRio
                 try
                 {
                     savedPath = dir_pic + "\\DORRIBEX2010M_" + remove_colon(get_current_date_time()) + ".bmp";
-                    Recap_Img.Save(savedPath);
+                    using (FileStream fs = new FileStream(savedPath, FileMode.Create))
+                        Recap_Img.Save(fs, ImageFormat.Bmp);
                 
                     update_bmp_list(LST_CAPT_BMP, dir_pic);
                 }

@@ -1026,7 +1026,9 @@ namespace TormeRio
 						using (MemoryStream stream = new MemoryStream(img_data2))
 						{
 							Bitmap bitmap = new Bitmap(stream);
-							bitmap.Save(saveFileDialog.FileName);
+							// Through a stream, so the path is the runtime's file path (backslashes included).
+							using (FileStream fs = new FileStream(saveFileDialog.FileName, FileMode.Create))
+								bitmap.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
 						}
 					}
 					else
@@ -1034,7 +1036,8 @@ namespace TormeRio
 						using (MemoryStream stream2 = new MemoryStream(img_data1))
 						{
 							Bitmap bitmap2 = new Bitmap(stream2);
-							bitmap2.Save(saveFileDialog.FileName);
+							using (FileStream fs = new FileStream(saveFileDialog.FileName, FileMode.Create))
+								bitmap2.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
 						}
 					}
 				}

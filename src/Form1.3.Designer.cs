@@ -69,7 +69,7 @@ namespace TormeRio
             this.CB_RDS1_EON_PTYPE.Size = new System.Drawing.Size(104, 23);
             this.CB_RDS1_EON_PTYPE.TabIndex = 113;
             this.CB_RDS1_EON_PTYPE.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbxDesign_DrawItem);
-            this.CB_RDS1_EON_PTYPE.SelectedIndexChanged += new System.EventHandler(this.CB_FM1_CONTENT_TYPE_SelectedIndexChanged);
+            this.CB_RDS1_EON_PTYPE.SelectedIndexChanged += new System.EventHandler(this.CB_RDS1_EON_PTYPE_SelectedIndexChanged);
 
             this.TB_RDS1_EON_TA.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.TB_RDS1_EON_TA.BorderStyle = System.Windows.Forms.BorderStyle.None;

@@ -181,6 +181,7 @@ namespace TormeRio
         private void CK_SHOW_DEBUG_CheckedChanged_1(object sender, EventArgs e)
         {
             dorribex.Dlg_Visible(PN_RBT_DEBUG, CK_SHOW_DEBUG.Checked);
+            if (CK_SHOW_DEBUG.Checked) show_win(PN_RBT_DEBUG);
         }
 
         private  void BT_UPDATE_SERVER_FLIST_Click(object sender, EventArgs e)
@@ -480,6 +481,11 @@ namespace TormeRio
             dorribex.Dlg_Enable(RB_MDI, gOpt_2010_drm);
             dorribex.Dlg_Enable(RB_FM, gOpt_2010_ana);
             dorribex.Dlg_Enable(RB_AM, gOpt_2010_ana);
+            // The mode buttons check these radio buttons, so they follow the same options.
+            dorribex.Dlg_Enable(BT_ETI, gOpt_2010_dab);
+            dorribex.Dlg_Enable(BT_MDI, gOpt_2010_drm);
+            dorribex.Dlg_Enable(BT_FMRDS, gOpt_2010_ana);
+            dorribex.Dlg_Enable(BT_AM, gOpt_2010_ana);
             dorribex.Dlg_Enable(BT_ADO_START, gOpt_2010_aa);
             dorribex.Dlg_Enable(BT_A_SENS_RUN, gOpt_2010_aa);
 

@@ -881,6 +881,8 @@ namespace TormeRio
                 CB_ETI_CNTS.Items.Clear();
             if (CB_MDI_CNTS.Items.Count > 0)
                 CB_MDI_CNTS.Items.Clear();
+            if (CB_IQ_CNTS.Items.Count > 0)
+                CB_IQ_CNTS.Items.Clear();
 
             // One entry can land in both lists if its text holds both ".eti" and ".mdi".
             for (int i = 0; i < (numFiles); i++)
@@ -893,6 +895,11 @@ namespace TormeRio
                 if (LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(lookFor2))
                 {
                     CB_MDI_CNTS.Items.Add(get_fname_from_str(LST_DORRIBEX_FLIST.Items[i].ToString()));
+                }
+
+                if (LST_DORRIBEX_FLIST.Items[i].ToString().ToLower().Contains(".iq"))
+                {
+                    CB_IQ_CNTS.Items.Add(get_fname_from_str(LST_DORRIBEX_FLIST.Items[i].ToString()));
                 }
             }
 
@@ -1039,7 +1046,8 @@ namespace TormeRio
         /// <summary>
         /// The external amplifier group is one control shared by the mode pages, like
         /// PN_SET_POWER in select_2010M_mode: it is moved onto the checked mode's page, just below
-        /// the group that page shows for its contents (for FM and AM, the one of the content type).
+        /// the group that page shows for its contents (for AM, the one of the content type). On the
+        /// FM page the RDS panel fills the room below the content groups, so it goes below that.
         /// </summary>
         private void set_ext_amp_params_loc()
         {
@@ -1049,15 +1057,7 @@ namespace TormeRio
             if (RB_ETI.Checked) { myPage = PN_ETI; myGrb = GRB_ETI_CONTENT; }
             else if (RB_MDI.Checked) { myPage = PN_MDI; myGrb = GRB_MDI_CONTENT; }
             else if (RB_IQ.Checked) { myPage = TABP_IQ_PARAM; myGrb = GRB_IQ_CONTENT; }
-            else if (RB_FM.Checked)
-            {
-                myPage = PN_FM;
-                if (CB_FM1_CONTENT_TYPE.Text.Contains("STEREO")) myGrb = GRB_FM1_STEREO_PARAMS;
-                else if (CB_FM1_CONTENT_TYPE.Text.Contains("SWEEP")) myGrb = GRB_FM1_SWEEP_PARAMS;
-                else if (CB_FM1_CONTENT_TYPE.Text.Contains("WAVE")) myGrb = GRB_FM1_FILE_PARAMS;
-                else if (CB_FM1_CONTENT_TYPE.Text.Contains("EXT_IN")) myGrb = PN_FM1_EXT_AUDIO_IN_GAIN;
-                else myGrb = GRB_FM1_MONO_PARAMS;
-            }
+            else if (RB_FM.Checked) { myPage = PN_FM; myGrb = PN_RDS1; }
             else if (RB_AM.Checked)
             {
                 myPage = PN_AM;

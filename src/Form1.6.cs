@@ -983,9 +983,10 @@ namespace TormeRio
             NUM_INTV_BTW_CMD_SCRIPT.Value = decimal.Parse(inif_DORRIBEX2010.IniReadValue("ENV", "SCRP_CMD_INTV", "50"));
             CK_SYNC_RDS.Checked = inif_DORRIBEX2010.IniReadValue("ENV", "SYNC", true);
 
-            // With "open last" checked, the most recent workspace (menu item 0) is loaded.
-            // Otherwise the defaults are applied.
-            if (CK_LOAD_LAST_WS.Checked == true)
+            // At start-up, with "open last" checked, the most recent workspace (menu item 0) is
+            // loaded, and otherwise the defaults are applied. A later call (after an open or a
+            // save) keeps the window's values.
+            if (gCompInit_done == 0 && CK_LOAD_LAST_WS.Checked == true)
             {
                 if (recentWorkspaceToolStripMenuItem.DropDownItems.Count > 0)
                 {
@@ -1005,7 +1006,7 @@ namespace TormeRio
                     TB_WS_TITLE.Text = (this.toolStripStatusLabel2.Text.Length > 0) ? System.IO.Path.GetFileName(this.toolStripStatusLabel2.Text) : "NO NAME *";
                 }
             }
-            else
+            else if (gCompInit_done == 0)
             {
                 load_default_val();
             }
@@ -1259,6 +1260,12 @@ namespace TormeRio
 
             rmt.g_bGettingStateAlive = false;
             myDebug_msg("Form1_FormClosing() STOP CONNECTION g_bGettingStateAlive == false");
+            // The status loop ends before the window goes; its calls onto the window run meanwhile.
+            for (int i = 0; i < 1000 && getting_stat_thr != null && getting_stat_thr.IsAlive; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
 
             // [Closing udp listener]
             close_udp_listener();

@@ -1380,12 +1380,15 @@ namespace TormeRio
 
           private void send_cmds_rds1_time()
           {
+              // With Keep PC Time ticked, the PC's date and time go instead of the boxes'.
+              bool pct = CK_RDS1_KEEP_PCT.Checked;
+              DateTime now = DateTime.Now;
               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TIME + CH_1_STR + BT_RDS1_TIME_ONOFF.Text);
-              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_YEAR + CH_1_STR + NUM_RDS1_TIME_YR.Value.ToString());
-              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MONTH + CH_1_STR + NUM_RDS1_TIME_MON.Value.ToString());
-              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DAY + CH_1_STR + NUM_RDS1_TIME_DAY.Value.ToString());
-              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_HOUR + CH_1_STR + NUM_RDS1_TIME_HR.Value.ToString());
-              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MINUTE + CH_1_STR + NUM_RDS1_TIME_MIN.Value.ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_YEAR + CH_1_STR + (pct ? now.Year : NUM_RDS1_TIME_YR.Value).ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MONTH + CH_1_STR + (pct ? now.Month : NUM_RDS1_TIME_MON.Value).ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_DAY + CH_1_STR + (pct ? now.Day : NUM_RDS1_TIME_DAY.Value).ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_HOUR + CH_1_STR + (pct ? now.Hour : NUM_RDS1_TIME_HR.Value).ToString());
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_MINUTE + CH_1_STR + (pct ? now.Minute : NUM_RDS1_TIME_MIN.Value).ToString());
               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_LTO + CH_1_STR + NUM_RDS1_TIME_LTO.Value.ToString());
           }
 
@@ -1519,18 +1522,24 @@ namespace TormeRio
           /// <summary>
           /// A message row the user has just started gets its number, and its cells not typed
           /// yet start as unchecked flags and zeros, so every cell the messaging reads has a
-          /// value.
+          /// value. The row is filled once the grid has ended its edit: while it is still the
+          /// grid's new row its cells read back empty (Mono), and each value set here raises this
+          /// event again.
           /// </summary>
           private void DGRID_TMC_1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
           {
               gModified_flag = 1;
               if (e.RowIndex < 0 || e.ColumnIndex == 0) return;
-              DataGridViewRow row = DGRID_TMC_1.Rows[e.RowIndex];
-              if (row.Cells[0].Value == null) row.Cells[0].Value = e.RowIndex + 1;
-              for (int i = 1; i < row.Cells.Count; i++)
+              BeginInvoke((MethodInvoker)(() =>
               {
-                  if (row.Cells[i].Value == null) row.Cells[i].Value = i < 4 ? (object)false : 0;
-              }
+                  if (e.RowIndex >= DGRID_TMC_1.Rows.Count || DGRID_TMC_1.Rows[e.RowIndex].IsNewRow) return;
+                  DataGridViewRow row = DGRID_TMC_1.Rows[e.RowIndex];
+                  if (row.Cells[0].Value == null) row.Cells[0].Value = e.RowIndex + 1;
+                  for (int i = 1; i < row.Cells.Count; i++)
+                  {
+                      if (row.Cells[i].Value == null) row.Cells[i].Value = i < 4 ? (object)false : 0;
+                  }
+              }));
           }
 
           /// <summary>
@@ -1608,6 +1617,13 @@ namespace TormeRio
               if (gReading_recall_flag == 1) return;
               gModified_flag = 1;
               rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_TP + CH_1_STR + CB_RDS1_EON_TP.Text);
+          }
+
+          private void CB_RDS1_EON_PTYPE_SelectedIndexChanged(object sender, EventArgs e)
+          {
+              if (gReading_recall_flag == 1) return;
+              gModified_flag = 1;
+              rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON_PTYPE + CH_1_STR + CB_RDS1_EON_PTYPE.Text);
           }
 	}
 }

@@ -232,7 +232,8 @@ namespace TormeRio
       gRunScrip_Flag = 0;
       dorribex.Dlg_SetBkImg(BT_RUN_SCRIPT, play_icon);      
       SetText(BT_RUN_SCRIPT, "      RUN", Color.Black);
-      PN_SCR_BUTTON.Enabled = (BT_RUN_SCRIPT.Text.Contains("RUN") == true) ? true : false;
+      // While a script runs, the panel's other buttons are disabled and STOP stays usable.
+      foreach (Control c in PN_SCR_BUTTON.Controls) dorribex.Dlg_Enable(c, (c == BT_RUN_SCRIPT) || BT_RUN_SCRIPT.Text.Contains("RUN"));
     }
     void BT_RUN_SCRIPT_Click(object sender, EventArgs e)
     {
@@ -261,7 +262,7 @@ namespace TormeRio
         SetText(BT_RUN_SCRIPT, "      RUN", Color.Black);
         dorribex.Dlg_SetBkImg(BT_RUN_SCRIPT, play_icon);      
       }
-      PN_SCR_BUTTON.Enabled = (BT_RUN_SCRIPT.Text.Contains("RUN") == true) ? true : false;
+      foreach (Control c in PN_SCR_BUTTON.Controls) dorribex.Dlg_Enable(c, (c == BT_RUN_SCRIPT) || BT_RUN_SCRIPT.Text.Contains("RUN"));
     }
     /// <summary>
     /// The repeat count of a START_FOR line, e.g. "TreeNode:   START_FOR 3" gives "3".

@@ -414,6 +414,11 @@ namespace TormeRio
             val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_SW", "OFF");
             // Any value containing "0" becomes "OFF". Any other value is shown exactly as stored.
             BT_RDS1_EON_SW.Text = val.Contains("0") ? "OFF" : val;
+            rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_EON_SW + CH_1_STR + BT_RDS1_EON_SW.Text);
+
+            val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_ON", "0");
+            BT_RDS1_EON_ONOFF.Text = int.Parse(val) == 1 ? "ON" : "OFF";
+            rmt.query_remote_cmd(rmt.CMD_2010M_RDS_CONF_EON + CH_1_STR + BT_RDS1_EON_ONOFF.Text);
 
             val = ws.IniReadValue("FM_1_PARAMS", "RDS_EON_PTYPE", CB_RDS1_EON_PTYPE.Items[0].ToString());
             // The stored text must match one item's text exactly, including case, for IndexOf to

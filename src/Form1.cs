@@ -562,7 +562,7 @@ namespace TormeRio
         string fm1_rds_sw = "";
 
         List<string> gFtypeList = new List<string> { "dmb", "mp2", "wav", "eti", "svc", "tpeg", "bws", "dabp", "drm30", "drmp", "mdi", "sls", "epg", "tdc", "iq","drmd","rds", "png" };
-        List<string> gFtypeList2010M = new List<string> { "eti", "mdi", "wav", "rds" };
+        List<string> gFtypeList2010M = new List<string> { "eti", "mdi", "wav", "rds", "iq" };
 
 
         /// <summary>
@@ -843,7 +843,11 @@ namespace TormeRio
             {
                 hide_win(pn);
             }
+            // The TMC table is known before a workspace ("open last") is read into it.
+            myTmcTable[0] = DGRID_TMC_1;
             open_ini_util();
+            // The page area follows the window that the settings have sized.
+            TAB_MAIN.Width = ClientSize.Width;
         }
 
         //create fm function
@@ -974,6 +978,8 @@ namespace TormeRio
                 dg.Columns.Add("DURATION", "DURATION");
                 dg.Columns.Add("EXTENT", "EXTENT");
                 dg.Columns[0].ReadOnly = true;
+                // Delete goes through the table's KeyDown handler alone.
+                dg.AllowUserToDeleteRows = false;
                 for (int i = 0; i < dg.Columns.Count; i++)
                 {
                     dg.Columns[i].Width = i < 4 ? 36 : 54;

@@ -339,9 +339,8 @@ namespace TormeRio
             {
                 if (aa.gAaScale == 0)
                 {
-                    // The peak trackers are reset before each scan so that any bin wins the first
-                    // compare. sptr_max_peak_y is only reset here and is not updated in this loop.
-                    aa.sptr_max_peak_y = -1000000;
+                    // The live peak tracker is reset before each scan so that any bin wins the
+                    // first compare; the held peak (sptr_max_peak_y) carries over between scans.
                     aa.sptr_peak_y = -1000000;
 
                     for (int i = 0; i < appr_audio_spec_num; i++)

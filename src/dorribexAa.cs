@@ -264,8 +264,8 @@ namespace TormeRio
                                     if (sptr_max_peak_y < Y1Value[i])
                                     {
                                         sptr_max_peak_y= Y1Value[i];
-                                        // Stores the frequency of the peak cut down to a whole
-                                        // number, not the index of the point.
+                                        // The label names the peak's frequency, cut down to a
+                                        // whole number; the marker finds its point below.
                                         sptr_max_peak_x = (int)x[i];
                                     }
                                 }
@@ -282,9 +282,10 @@ namespace TormeRio
                             {
                                 if (pk_x >= 0)
                                 {
+                                    int pk_i = Array.FindIndex(x, f => (int)f == sptr_max_peak_x);
                                     CHR_AUDIO_SPEC.Series[1].MarkerStyle                       = MarkerStyle.Diamond;
-                                    CHR_AUDIO_SPEC.Series[1].Points[sptr_max_peak_x].MarkerSize= 10;
-                                    CHR_AUDIO_SPEC.Series[1].Points[sptr_max_peak_x].MarkerColor            = Color.LightGreen;
+                                    CHR_AUDIO_SPEC.Series[1].Points[pk_i].MarkerSize= 10;
+                                    CHR_AUDIO_SPEC.Series[1].Points[pk_i].MarkerColor            = Color.LightGreen;
                                 }
 
                             }

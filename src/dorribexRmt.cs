@@ -2423,6 +2423,7 @@ namespace TormeRio
                         return -1;
                     }
                     i += (received - 1);
+                    gfs = i;
 
                     gFileExtractProg = (i * 100.0) / file_size;
 

@@ -43,6 +43,16 @@ namespace TormeRio.Tests
                 Assert.Equal(2048, app.Ui(() => wave.Series[0].Points.Count));
                 Assert.True(app.Ui(() => wave.Series[1].Points.Max(p => p.YValues[0])) > 0.5);
                 Assert.True(app.WaitFor(() => C<TextBox>(app, "TB_AA_FREQ_L").Text == "1.200", 10000));
+
+                // Max hold with find-peak: the held peak's label names the tone's level and
+                // frequency, and its marker sits on the tone's point.
+                app.Ui(() => { C<CheckBox>(app, "CK_SA_MAX_HOLD").Checked = true; C<CheckBox>(app, "CK_FIND_SPTR_PEAK").Checked = true; });
+                Func<string> held = () => C<Label>(app, "LB_SPTR_PK_Y").Text;
+                Assert.True(app.WaitFor(() => {
+                    string[] t = held().Split(' ');   // Sptr Max <level> @<Hz>
+                    return t.Length == 4 && t[3] == "@1200" && spec.Series[1].Points[30].MarkerSize == 10
+                        && Math.Abs(double.Parse(t[2]) - spec.Series[1].Points.Max(p => p.YValues[0])) < 0.5;
+                }, 20000), held());
             }
         }
 

@@ -113,6 +113,9 @@ namespace TormeRio.Tests
                 foreach (string off in new[] { "RB_MDI", "RB_FM", "RB_AM" })
                     Assert.False(app.Ui(() => C<RadioButton>(app, off).Enabled));
                 Assert.False(app.Ui(() => C<Button>(app, "BT_ADO_START").Enabled));
+                // The mode button of an option that is off leaves the device's mode alone.
+                app.Ui(() => C<Button>(app, "BT_FMRDS").PerformClick());
+                Assert.Equal("ETI", dev["SETUP:TESTER_MODE"]);
             }
         }
 
@@ -172,12 +175,13 @@ namespace TormeRio.Tests
         {
             using (var dev = new Device())
             using (var app = new App()) {
+                File.WriteAllBytes(Path.Combine(dev.Store, "drm.iq"), new byte[64]);
                 Up(app);
                 app.Call("BT_IQ_Click", app, EventArgs.Empty);
                 Assert.Equal("DRM_IQ", dev["SETUP:TESTER_MODE"]);
                 app.Ui(() => C<NumericUpDown>(app, "NUM_IQ_FREQ").Value = 603);
                 Assert.Equal("603", dev["SETUP:FREQUENCY"]);
-                app.Ui(() => { var cb = C<ComboBox>(app, "CB_IQ_CNTS"); cb.Items.Add("drm.iq"); cb.SelectedIndex = 1; });
+                app.Ui(() => { var cb = C<ComboBox>(app, "CB_IQ_CNTS"); cb.SelectedIndex = cb.Items.IndexOf("drm.iq"); });
                 Assert.Equal("drm.iq", dev["ETI:CONFIG:CONTENTS"]);
             }
         }
@@ -227,10 +231,14 @@ namespace TormeRio.Tests
                 Up(app);
                 string pics = app.Ui(() => C<Button>(app, "TB_PIC_PATH").Text);
                 int before = Saved(pics, "DORRIBEX2010M_");
+                string dir = pics.Replace('\\', '/');
+                var old = Directory.Exists(dir) ? Directory.GetFiles(dir).Select(Path.GetFileName).ToList() : new System.Collections.Generic.List<string>();
                 app.Ui(() => C<CheckBox>(app, "CK_VIEW_RMT_SCR").Checked = true);
                 Assert.True(app.WaitFor(() => C<PictureBox>(app, "PB_DORRIBEX2010M_SCR").Image.Width == 256, 15000));
                 app.Call("BT_SCR_CAPT_Click", app, EventArgs.Empty);
                 Assert.True(app.WaitFor(() => Saved(pics, "DORRIBEX2010M_") > before, 15000));
+                // The capture is in the picture folder, so its list shows it.
+                Assert.True(app.WaitFor(() => C<ListBox>(app, "LST_CAPT_BMP").Items.Cast<object>().Any(i => i.ToString().StartsWith("DORRIBEX2010M_") && !old.Contains(i.ToString()))));
                 app.Ui(() => C<CheckBox>(app, "CK_VIEW_RMT_SCR").Checked = false);
                 Assert.Same(C<System.Drawing.Image>(app, "rmt_scr_image"), app.Ui(() => C<PictureBox>(app, "PB_DORRIBEX2010M_SCR").Image));
             }

@@ -95,8 +95,13 @@ namespace TormeRio.Tests
         {
             using (var g = new Gen("BT_FMRDS_Click")) {
                 g.App.Ui(() => g.C<RadioButton>("RB_RDS1_CONFIG").Checked = true);
+                // With Keep PC Time ticked, the PC's date goes instead of the boxes'.
+                g.Num("NUM_RDS1_TIME_YR", 2001);
+                g.App.Ui(() => g.C<CheckBox>("CK_RDS1_KEEP_PCT").Checked = true);
                 g.Click("BT_RDS1_TIME_ONOFF_Click");
                 Assert.Equal("ON", g["ANALOG:RDS:TIME"]);
+                Assert.Equal(DateTime.Now.Year.ToString(), g["ANALOG:RDS:YEAR"]);
+                g.App.Ui(() => g.C<CheckBox>("CK_RDS1_KEEP_PCT").Checked = false);
                 Assert.True(g.App.Ui(() => g.C<Panel>("PN_RDS1_TIME").Visible));
                 g.Num("NUM_RDS1_TIME_HR", 13);
                 g.Num("NUM_RDS1_TIME_MIN", 45);

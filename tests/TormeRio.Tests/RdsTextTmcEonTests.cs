@@ -68,6 +68,14 @@ namespace TormeRio.Tests
                 Set<ComboBox>(app, "CB_RDS1_TMC_MSG_I", c => c.SelectedIndex = 1);
                 Set<CheckBox>(app, "CK_RDS1_TMC_MSG_MODE", c => { c.Checked = true; c.Checked = false; });
                 Set<DataGridView>(app, "DGRID_TMC_1", g => g.Rows.Add(1, false, true, false, 1200, 3000, 2, 3));
+                // An event typed into the table's new row, as the user enters it.
+                app.Ui(() => app.Get<TabControl>("TAB_FM_RDS_1").SelectedTab = app.Get<TabPage>("TABP_RDS1_TMC"));
+                Set<DataGridView>(app, "DGRID_TMC_1", g => {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells[4];
+                    g.BeginEdit(true);
+                    g.EditingControl.Text = "1300";
+                    g.EndEdit();
+                });
                 Assert.Equal("5", dev["ANALOG:RDS:TMC_LTN"]);
                 Assert.Equal("1", dev["ANALOG:RDS:TMC_MSG_I"]);
                 Assert.Equal("0", dev["ANALOG:RDS:TMC_MSG_MODE"]);
@@ -78,6 +86,7 @@ namespace TormeRio.Tests
                 app.Call("BT_RDS1_TMC_ONOFF_Click", null, EventArgs.Empty);
                 Assert.Equal("ON", dev["ANALOG:RDS:TMC"]);
                 Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Contains("1 0 1200 3000 2 3"), 15000));
+                Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Contains("0 0 1300 0 0 0"), 15000));
             }
         }
 
@@ -91,12 +100,14 @@ namespace TormeRio.Tests
                 Set<ComboBox>(app, "CB_RDS1_EON_CH", c => c.SelectedIndex = 1);
                 Set<ComboBox>(app, "CB_RDS1_EON_TA", c => c.SelectedIndex = 1);
                 Set<ComboBox>(app, "CB_RDS1_EON_TP", c => c.SelectedIndex = 1);
+                Set<ComboBox>(app, "CB_RDS1_EON_PTYPE", c => c.SelectedIndex = 1);
 
                 Assert.Equal("ON", dev["ANALOG:RDS:EON"]);
                 Assert.Equal("ON", dev["ANALOG:FM:EON_SWITCH"]);
                 Assert.Equal("FM_RDS_3", dev["ANALOG:FM:EON_CH"]);
                 Assert.Equal("OFF", dev["ANALOG:RDS:TA"]);
                 Assert.Equal("OFF", dev["ANALOG:RDS:TP"]);
+                Assert.Equal("WEATHER", dev["ANALOG:RDS:EON_PTY"]);
 
                 Set<Button>(app, "BT_RDS1_EON_ONOFF", b => b.Text = "OFF");
                 app.Call("read_2010m_rds_param_from_equip");
@@ -190,8 +201,10 @@ namespace TormeRio.Tests
                 // The extent keeps its three bits, as the saved record packs it.
                 Assert.Equal(new[] { "True True False 1200 3000 2 5", "False False True 7 0 0 1" }, rows());
 
-                app.Ui(() => { grid.ClearSelection(); grid.Rows[0].Selected = true; });
-                app.Call("DGRID_TMC_1_KeyDown", grid, new KeyEventArgs(Keys.Delete));
+                app.Ui(() => grid.CurrentCell = grid.Rows[0].Cells[4]);
+                // The Delete key as the grid gets it: only the selected row goes.
+                app.Ui(() => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) }));
                 Assert.Equal(new[] { "False False True 7 0 0 1" }, rows());
                 Assert.Equal(0, app.Get<int>("gDgrid_del_flag"));
             }

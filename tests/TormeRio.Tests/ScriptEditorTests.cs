@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -105,6 +106,18 @@ namespace TormeRio.Tests
                 app.Ui(() => { var t = app.Get<TreeView>("TREE_SCRIPTOR"); t.SelectedNode = t.Nodes[2]; t.Nodes[2].Text = "  CONF:SETUP:FREQUENCY 174"; });
                 app.Call("BT_SEND_SINGLE_CMD_Click", null, EventArgs.Empty);
                 Assert.Equal("174", dev["SETUP:FREQUENCY"]);
+
+                // STOP, pressed while the loop runs, ends it before its third pass; the panel's
+                // other buttons wait meanwhile. The SCRIPTER page is open, as the user has it.
+                app.Call("BT_SCRIPT_Click", null, EventArgs.Empty);
+                app.Ui(() => app.Get<RichTextBox>("RTB_SCRIPT_LOG").Clear());
+                app.Ui(() => app.Get<Button>("BT_RUN_SCRIPT").PerformClick());
+                Assert.True(app.WaitFor(() => Count(app.Get<RichTextBox>("RTB_SCRIPT_LOG").Text, "CONF:SETUP:FREQUENCY 174") == 1, 10000));
+                Assert.False(app.Ui(() => app.Get<Button>("BT_OPEN_SCRIPT").Enabled));
+                app.Ui(() => app.Get<Button>("BT_RUN_SCRIPT").PerformClick());
+                Assert.True(app.WaitFor(() => app.Get<Button>("BT_OPEN_SCRIPT").Enabled, 10000));
+                Thread.Sleep(3000);
+                Assert.True(Count(app.Ui(() => app.Get<RichTextBox>("RTB_SCRIPT_LOG").Text), "CONF:SETUP:FREQUENCY 174") < 3);
             }
             File.Delete(file);
         }

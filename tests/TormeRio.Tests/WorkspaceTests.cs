@@ -48,19 +48,25 @@ namespace TormeRio.Tests
             using (var app = new App()) {
                 Assert.True(app.Connect());
                 SetPower(app, -33.5m);
+                // Pre-emphasis 50 and EON on, with its switch on.
+                app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex = 1);
+                app.Call("BT_RDS1_EON_ONOFF_Click", null, EventArgs.Empty);
+                app.Call("BT_RDS1_EON_SW_Click", null, EventArgs.Empty);
                 app.Ui(() => app.Get<TextBox>("TB_WS_FNAME").Text = ws);
                 app.Call("BT_SAVE_WS_Click", null, EventArgs.Empty);
                 Assert.Contains("-33.5", File.ReadAllText(ws));
                 Assert.Equal("bench.ws", app.Ui(() => app.Get<TextBox>("TB_WS_TITLE").Text));
 
                 // Close: the title goes back to NO NAME and the lists to their factory items.
-                app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex = 1);
+                SetPower(app, -20m);
                 app.Post("deleteWorkspaceToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Contains("not saved", app.Dialog(DialogResult.No));
                 Assert.True(app.WaitFor(() => app.Get<TextBox>("TB_WS_TITLE").Text == "NO NAME"));
                 Assert.Equal("NO NAME", app.Ui(() => app.Get<TextBox>("TB_WS_TITLE").Text));
                 Assert.Equal(0, app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex));
                 SetPower(app, -10m);
+                app.Call("BT_RDS1_EON_ONOFF_Click", null, EventArgs.Empty);
+                app.Call("BT_RDS1_EON_SW_Click", null, EventArgs.Empty);
 
                 // Open it again from the recent list.
                 var item = new ToolStripMenuItem(Recent(app).First(t => t == ws));
@@ -68,6 +74,22 @@ namespace TormeRio.Tests
                 app.Dialog(DialogResult.No, 2000);
                 Assert.True(app.WaitFor(() => Power(app) == -33.5m));
                 Assert.Equal("-33.5", dev["SETUP:POWER:DBM"]);
+                // The workspace's own list values and EON state, in the window and on the device.
+                Assert.Equal(1, app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex));
+                Assert.Equal("ON", app.Ui(() => app.Get<Button>("BT_RDS1_EON_ONOFF").Text));
+                Assert.Equal("ON", app.Ui(() => app.Get<Button>("BT_RDS1_EON_SW").Text));
+                Assert.Equal("ON", dev["ANALOG:RDS:EON"]);
+                Assert.Equal("ON", dev["ANALOG:FM:EON_SWITCH"]);
+                app.Call("openTheLastWSWhenConnectToolStripMenuItem_Click", null, EventArgs.Empty);
+            }
+            // Started again with "open last" ticked, the program opens the workspace.
+            try {
+                using (var app = new App()) {
+                    Assert.Equal("bench.ws", app.Ui(() => app.Get<TextBox>("TB_WS_TITLE").Text));
+                    Assert.Equal(-33.5m, Power(app));
+                }
+            } finally {
+                using (var app = new App()) app.Ui(() => app.Get<CheckBox>("CK_LOAD_LAST_WS").Checked = false);
             }
         }
 
