@@ -64,7 +64,7 @@ namespace TormeRio
                 // equal the bare server names.
                 for (int i = 0; i < sFnames_sv.Count; i++)
                 {
-                    TB_WAIT_UPDATING_MSG.Text = "Updating file information " + (i + 1).ToString() + " of " + sFnames_sv.Count.ToString();
+                    SetText(TB_WAIT_UPDATING_MSG, "Updating file information " + (i + 1).ToString() + " of " + sFnames_sv.Count.ToString());
                     // The size request uses the bare name, so it must run before the entry is
                     // prefixed below.
                     FtpWebRequest reqSize = (FtpWebRequest)WebRequest.Create(new Uri(FTP_FILE_SVR_PATH + "//" + sFnames_sv[i].ToString()));
@@ -89,18 +89,18 @@ namespace TormeRio
                     if (gUpdate_SvrFlist_flag_abort == 1)
                     {
                         sFsizes_sv = mysizes.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                        LST_FTP_FSIZE.DataSource = sFsizes_sv;
+                        Invoke((Action)(() => LST_FTP_FSIZE.DataSource = sFsizes_sv));
                         return sFjustnames;
                     }
                 }
 
                 sFsizes_sv = mysizes.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                LST_FTP_FSIZE.DataSource = sFsizes_sv;
+                Invoke((Action)(() => LST_FTP_FSIZE.DataSource = sFsizes_sv));
 
                 reader.Close();
                 response.Close();
 
-                TB_WAIT_UPDATING_MSG.Text = "";
+                SetText(TB_WAIT_UPDATING_MSG, "");
 
                 return sFnames_sv;
             }
@@ -131,13 +131,13 @@ namespace TormeRio
             }
             else
             {
-                LST_SVR_FILES.DataSource = myfiles;
+                Invoke((Action)(() => LST_SVR_FILES.DataSource = myfiles));
             }
             enable_form();
             // The abort flag is cleared only after the fetch has finished, so the next fetch
             // starts without an abort.
             gUpdate_SvrFlist_flag_abort = 0;
-            TB_WAIT_UPDATING_MSG.Text = "Updating file information";
+            SetText(TB_WAIT_UPDATING_MSG, "Updating file information");
         }
 
         private void BT_GET_FLIST_FR_FTP_Click(object sender, EventArgs e)

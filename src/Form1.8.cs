@@ -21,7 +21,7 @@ namespace TormeRio
     /// </summary>
     void run_script()
     {
-      TB_FOR_CNT_1ST.Text = "0"; TB_FOR_CNT_2ND.Text = "0"; TB_FOR_CNT_3RD.Text = "0";
+      SetText(TB_FOR_CNT_1ST, "0"); SetText(TB_FOR_CNT_2ND, "0"); SetText(TB_FOR_CNT_3RD, "0");
       int for_1st = 0, for_2nd = 0, for_3rd = 0;
       int for_iter_1st = 0, for_iter_2nd = 0, for_iter_3rd = 0;
       int _str_to_int=0;
@@ -84,27 +84,34 @@ namespace TormeRio
       for (int i = 0; (i < TREE_SCRIPTOR.Nodes.Count); i++)
       {
         Color fore_back = new Color();
-        TREE_SCRIPTOR.Nodes[i].EnsureVisible();
-        TREE_SCRIPTOR.Nodes[i].BackColor = Color.Yellow;
-        fore_back = TREE_SCRIPTOR.Nodes[i].ForeColor;
-        TREE_SCRIPTOR.Nodes[i].ForeColor = Color.Black;
+        // The line is marked on the window's thread, as its tree is drawn there.
+        Invoke((Action)(() => {
+          TREE_SCRIPTOR.Nodes[i].EnsureVisible();
+          TREE_SCRIPTOR.Nodes[i].BackColor = Color.Yellow;
+          fore_back = TREE_SCRIPTOR.Nodes[i].ForeColor;
+          TREE_SCRIPTOR.Nodes[i].ForeColor = Color.Black;
+        }));
         // The node's ToString() carries a "TreeNode: " prefix. It is removed so only the command
         // text is sent.
         str_srcp = TREE_SCRIPTOR.Nodes[i].ToString().Replace("TreeNode: ", "");
         send_script_cmd(i, str_srcp);
-        TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
-        TREE_SCRIPTOR.Nodes[i].ForeColor = fore_back;
+        Invoke((Action)(() => {
+          TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
+          TREE_SCRIPTOR.Nodes[i].ForeColor = fore_back;
+        }));
         // The stop flag is checked only after send_script_cmd returns, so pressing STOP takes
         // effect once the current command has finished.
         if (gRunScrip_Flag == 0)
         {
-          TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
-          TREE_SCRIPTOR.Nodes[i].ForeColor = fore_back;
+          Invoke((Action)(() => {
+            TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
+            TREE_SCRIPTOR.Nodes[i].ForeColor = fore_back;
+          }));
           break;
         }
         // The first box shows the outer pass in progress, hence the +1. The other two show how
         // many inner passes have completed so far, counted across all outer passes.
-        TB_FOR_CNT_1ST.Text = (t1st_cnt+1).ToString(); TB_FOR_CNT_2ND.Text = t2nd_cnt.ToString(); TB_FOR_CNT_3RD.Text = t3rd_cnt.ToString();
+        SetText(TB_FOR_CNT_1ST, (t1st_cnt+1).ToString()); SetText(TB_FOR_CNT_2ND, t2nd_cnt.ToString()); SetText(TB_FOR_CNT_3RD, t3rd_cnt.ToString());
         // Reaching a START_FOR refills its own count and every deeper level's count. This is how
         // an inner loop restarts fresh on each outer pass.
         if (str_srcp.Contains("START_FOR")==true)

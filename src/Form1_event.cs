@@ -164,28 +164,28 @@ namespace TormeRio
                         // ignored. A non-numeric reply leaves eti_prog at 0, which resets the bar.
                         if (eti_prog * 100 <= 10000)
                         {
-                            PRG_ETI_STREAM.Value = (int)(eti_prog * 100);
+                            dorribex.Dlg_SetPrgBar(PRG_ETI_STREAM, (int)(eti_prog * 100));
                         }
                     }
                     else if (RB_MDI.Checked)
                     {
                         if (eti_prog * 100 <= 10000)
                         {
-                            PRG_MDI_STREAM.Value = (int)(eti_prog * 100);
+                            dorribex.Dlg_SetPrgBar(PRG_MDI_STREAM, (int)(eti_prog * 100));
                         }
                     }
                     else if (RB_FM.Checked)
                     {
                         if (eti_prog * 100 <= 10000)
                         {
-                            PRG_CH1_STREAM.Value =(int)(eti_prog * 100);
+                            dorribex.Dlg_SetPrgBar(PRG_CH1_STREAM, (int)(eti_prog * 100));
                         }
                     }
                     else if(RB_AM.Checked)
                     {
                         if (eti_prog * 100 <= 10000)
                         {
-                            PRG_AM1_STREAM.Value = (int)(eti_prog * 100);
+                            dorribex.Dlg_SetPrgBar(PRG_AM1_STREAM, (int)(eti_prog * 100));
                         }
                     }
 
@@ -218,11 +218,11 @@ namespace TormeRio
                                     // follow the same 0..10000 scaling.
                                     if (rds1_prog == 0)
                                     {
-                                        PRG_CH1_RDS.Value = 0;
+                                        dorribex.Dlg_SetPrgBar(PRG_CH1_RDS, 0);
                                     }
                                     else if (rds1_prog * 100 <= 10000)
                                     {
-                                        PRG_CH1_RDS.Value = (int)(rds1_prog * 100);
+                                        dorribex.Dlg_SetPrgBar(PRG_CH1_RDS, (int)(rds1_prog * 100));
                                     }
                                 }
                             }
