@@ -103,10 +103,6 @@ namespace TormeRio
         // effect once the current command has finished.
         if (gRunScrip_Flag == 0)
         {
-          Invoke((Action)(() => {
-            TREE_SCRIPTOR.Nodes[i].BackColor = TREE_SCRIPTOR.BackColor;
-            TREE_SCRIPTOR.Nodes[i].ForeColor = fore_back;
-          }));
           break;
         }
         // The first box shows the outer pass in progress, hence the +1. The other two show how
