@@ -395,18 +395,18 @@ namespace TormeRio
                 {
                     if (CK_SA_MAX_HOLD.Checked)
                     {
-                        LB_SPTR_PK_Y.Text = "Sptr Max " + aa.sptr_max_peak_y.ToString("F2") + " @" + aa.sptr_max_peak_x.ToString();
+                        SetText(LB_SPTR_PK_Y, "Sptr Max " + aa.sptr_max_peak_y.ToString("F2") + " @" + aa.sptr_max_peak_x.ToString());
                     }
                     else
                     {
-                        LB_SPTR_PK_Y.Text = "";
+                        SetText(LB_SPTR_PK_Y, "");
                     }
-                    LB_SPTR_PK_X.Text = "Sptr " + aa.sptr_peak_y.ToString("F2") + " @" + aa.sptr_peak_x.ToString();
+                    SetText(LB_SPTR_PK_X, "Sptr " + aa.sptr_peak_y.ToString("F2") + " @" + aa.sptr_peak_x.ToString());
                 }
                 else
                 {
-                    LB_SPTR_PK_Y.Text = "";
-                    LB_SPTR_PK_X.Text = "";
+                    SetText(LB_SPTR_PK_Y, "");
+                    SetText(LB_SPTR_PK_X, "");
                 }
                 aa.SetChartDelegate(CHR_AUDIO_SPEC, aa.AA_SPEC_DATA, Y_wav, CK_FIND_SPTR_PEAK.Checked, aa.sptr_peak_x);
                 if (CK_SA_MAX_HOLD.Checked)
@@ -490,6 +490,12 @@ namespace TormeRio
             aa.ado_tx_buff[2] = (byte)((0xFF) & leng);
             aa.ado_tx_buff[3] = (byte)((0xFF00 & leng) >> 8);
             aa.ado_tx_buff[4] = (byte)((0xFF) & snd_mem_id);
+            // The request and its reply hold the command line, as a command does.
+            if (!rmt.take_cmd_line())
+            {
+                aa.reading_wave_data = 0;
+                return -1;
+            }
             try
             {
                 myDebug_msg(" >> requesting aa data");
@@ -498,6 +504,7 @@ namespace TormeRio
             catch (System.Exception e)
             {
                 myDebug_msg(" >> requesting aa data err" + e.ToString());
+                rmt.gPrvCommanding_flag = 0;
                 return -1;
             }
             try
@@ -539,6 +546,10 @@ namespace TormeRio
                 myDebug_msg(" >> receivings aa data ODerr=\n" + (e.ToString() + "\n"));
                 aa.reading_wave_data = 0;
                 return -1;
+            }
+            finally
+            {
+                rmt.gPrvCommanding_flag = 0;
             }
 
             // Anything shorter than the two-byte count header is treated as no data.
@@ -1035,6 +1046,11 @@ namespace TormeRio
             int tmsg_num_chars_leng = 0;
             if (gDgrid_del_flag == 0)
             {
+                // The packet and its reply hold the command line, so no command reply is read here.
+                if (!rmt.take_cmd_line())
+                {
+                    return 0;
+                }
                 try
                 {
 
@@ -1105,6 +1121,10 @@ namespace TormeRio
                 }
                 catch (System.Exception e)
                 {
+                }
+                finally
+                {
+                    rmt.gPrvCommanding_flag = 0;
                 }
             }
             return 0;

@@ -63,6 +63,7 @@ namespace TormeRio
         public int gTimerMonProc;
         public int gCapturingProc;
         public int gPrvCommanding_flag;
+        public int gCmdWaiting_cnt; // commands waiting for the line: take_cmd_line gives way to them
         public int gkeyPressed_flag;
         public int gGettingScr_flag;
         public int gControlling_flag;
@@ -1599,11 +1600,13 @@ namespace TormeRio
             gGettingScr_flag = 0;
 
             tmax = 30;
-            while (gPrvCommanding_flag == 1)
+            Interlocked.Increment(ref gCmdWaiting_cnt);
+            while (Interlocked.CompareExchange(ref gPrvCommanding_flag, 1, 0) == 1)
             {
                 if (tmax-- == 0) break;
                 Thread.Sleep(20);
             }
+            Interlocked.Decrement(ref gCmdWaiting_cnt);
             gPrvCommanding_flag = 1;
             Array.Clear(cmd_rx_buff, 0, 1024);
             int org_rtxtimer = sock.ReceiveTimeout;
@@ -1820,6 +1823,20 @@ namespace TormeRio
             gPrvCommanding_flag = 0;
             return rsp;
 
+        }
+
+        /// <summary>
+        /// Takes the command line for a binary exchange on the command socket, as query_cmd takes
+        /// it for a command, after any command that waits for it; false when it stays busy. The
+        /// caller clears gPrvCommanding_flag.
+        /// </summary>
+        public bool take_cmd_line()
+        {
+            for (int tmax = 30; gCmdWaiting_cnt > 0 || Interlocked.CompareExchange(ref gPrvCommanding_flag, 1, 0) == 1; Thread.Sleep(20))
+            {
+                if (tmax-- == 0) return false;
+            }
+            return true;
         }
 
         public void SendCmd(Socket sock, string text)

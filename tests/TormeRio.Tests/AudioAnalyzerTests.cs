@@ -53,6 +53,13 @@ namespace TormeRio.Tests
                     return t.Length == 4 && t[3] == "@1200" && spec.Series[1].Points[30].MarkerSize == 10
                         && Math.Abs(double.Parse(t[2]) - spec.Series[1].Points.Max(p => p.YValues[0])) < 0.5;
                 }, 20000), held());
+
+                // While it runs, a setting's command still gets its own reply.
+                var rmt = app.Get<dorribexRmt>("rmt");
+                for (int avg = 2; avg < 32; avg++) {
+                    app.Ui(() => C<NumericUpDown>(app, "NUM_AA_MEAS_AVG").Value = avg);
+                    Assert.Equal(avg.ToString(), app.Ui(() => rmt.query_remote_cmd(rmt.CMD_2010M_AUDIO_READ_MEAS_AVG).Trim()));
+                }
             }
         }
 

@@ -79,7 +79,6 @@ namespace TormeRio.Tests
                 Assert.Equal("5", dev["ANALOG:RDS:TMC_LTN"]);
                 Assert.Equal("1", dev["ANALOG:RDS:TMC_MSG_I"]);
                 Assert.Equal("0", dev["ANALOG:RDS:TMC_MSG_MODE"]);
-                // Read back before the messaging starts: it shares the command socket.
                 var rmt = app.Get<dorribexRmt>("rmt");
                 Assert.Equal("5", app.Ui(() => rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_LTN).Trim()));
 
@@ -87,6 +86,17 @@ namespace TormeRio.Tests
                 Assert.Equal("ON", dev["ANALOG:RDS:TMC"]);
                 Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Contains("1 0 1200 3000 2 3"), 15000));
                 Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Contains("0 0 1300 0 0 0"), 15000));
+
+                // While TMC streams, the window's commands still get their own replies.
+                int streamed = dev.Dev.TmcMessages(0).Count;
+                for (int ltn = 10; ltn < 20; ltn++) {
+                    Set<NumericUpDown>(app, "NUM_RDS1_TMC_LTN", n => n.Value = ltn);
+                    Assert.Equal(ltn.ToString(), dev["ANALOG:RDS:TMC_LTN"]);
+                    Assert.Equal(ltn.ToString(), app.Ui(() => rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_LTN).Trim()));
+                }
+                Assert.True(app.WaitFor(() => dev.Dev.TmcMessages(0).Count > streamed + 2, 15000));
+                app.Call("BT_RDS1_TMC_ONOFF_Click", null, EventArgs.Empty);
+                Assert.Equal("OFF", dev["ANALOG:RDS:TMC"]);
             }
         }
 
