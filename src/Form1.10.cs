@@ -595,7 +595,7 @@ namespace TormeRio
                         }
                     }
 
-                    if (idx < myCB.Items.Count - 1)
+                    if (idx < myCB.Items.Count)
                     {
                         return idx;
                     }

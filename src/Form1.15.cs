@@ -406,6 +406,7 @@ namespace TormeRio
             this.CB_IQ_CNTS.Name = "CB_IQ_CNTS";
             this.CB_IQ_CNTS.Size = new System.Drawing.Size(386, 23);
             this.CB_IQ_CNTS.TabIndex = 112;
+            this.CB_IQ_CNTS.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cbxDesign_DrawItem);
             this.CB_IQ_CNTS.SelectedIndexChanged += new System.EventHandler(this.CB_IQ_CNTS_SelectedIndexChanged);
             // 
             // PRG_IQ_STREAM

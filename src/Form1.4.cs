@@ -305,7 +305,7 @@ namespace TormeRio {
                 set_str_to_dec_val(NUM_FM1_STEREO_RIGHT, rmt.query_remote_cmd(rmt.CMD_2010M_FM_READ_AUDIO_FREQ_R));
 
                 Thread.Sleep(SHORT_DELAY);
-                set_str_2_cb_idx(CB_FM_CH1_CNTS, rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_WAVE_FILE));
+                CB_FM_CH1_CNTS.SelectedIndex = set_str_2_cb_idx(CB_FM_CH1_CNTS, rmt.query_remote_cmd(rmt.CMD_2010M_FM_CONF_WAVE_FILE));
 
                 re = rmt.query_remote_cmd(rmt.CMD_2010M_FM_READ_RDS_MODE);
                 Thread.Sleep(SHORT_DELAY);
@@ -314,7 +314,7 @@ namespace TormeRio {
                 RB_RDS1_CONFIG.Checked = re.Contains("ON") ? true : false;
                 RB_RDS1_FILE.Checked = re.Contains("FILE") ? true : false;
                 RB_RDS1_NONE.Checked = re.Contains("OFF") ? true : false;
-                set_str_2_cb_idx(CB_TX_RDS1_FNAME, rmt.query_remote_cmd(rmt.CMD_2010M_FM_READ_RDS_FILE));
+                CB_TX_RDS1_FNAME.SelectedIndex = set_str_2_cb_idx(CB_TX_RDS1_FNAME, rmt.query_remote_cmd(rmt.CMD_2010M_FM_READ_RDS_FILE));
 
                 Thread.Sleep(SHORT_DELAY);
                 set_str_to_dec_val(NUM_RDS1_PID, rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_PID));
@@ -332,6 +332,7 @@ namespace TormeRio {
                 Thread.Sleep(SHORT_DELAY);
                 set_selected_cb_index_by_str(CB_RDS1_PRG_TYPE,
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_PROG_TYPE));
+                fm1_rds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;
                 Thread.Sleep(SHORT_DELAY);
                 // The programme type list is rebuilt from the selected mode after the type index
                 // has been set.

@@ -806,8 +806,8 @@ namespace TormeRio
         }
 
         /// <summary>
-        /// Loads the content choices for whichever of ETI or MDI the device reports as its current
-        /// mode; other modes change nothing.
+        /// Loads the content choices for whichever of ETI, MDI or IQ the device reports as its
+        /// current mode; other modes change nothing.
         /// </summary>
         private void set_2010m_eti_or_mdi_contents_name()
         {
@@ -820,6 +820,10 @@ namespace TormeRio
             else if (tester_mod.Contains("MDI"))
             {
                 sync_2010m_mdi_cnts();
+            }
+            else if (tester_mod.Contains("IQ"))
+            {
+                sync_2010m_iq_cnts();
             }
 
         }

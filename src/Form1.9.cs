@@ -491,6 +491,12 @@ namespace TormeRio
             val= ws.IniReadValue("AA_PARAMS", "AA_WEIGT_FILTER", CB_AUDIO_WEIGT_FILTER.SelectedIndex.ToString());
             CB_AUDIO_WEIGT_FILTER.SelectedIndex = set_selected_cb_index_by_idx(CB_AUDIO_WEIGT_FILTER, int.Parse(val));
 
+            val = ws.IniReadValue("AA_PARAMS", "AA_DATA_SIZE_IDX", CB_AA_DATA_SIZE.SelectedIndex.ToString());
+            CB_AA_DATA_SIZE.SelectedIndex = set_selected_cb_index_by_idx(CB_AA_DATA_SIZE, int.Parse(val));
+
+            val = ws.IniReadValue("AA_PARAMS", "AA_WIN_IDX", CB_ADO_WINDOW.SelectedIndex.ToString());
+            CB_ADO_WINDOW.SelectedIndex = set_selected_cb_index_by_idx(CB_ADO_WINDOW, int.Parse(val));
+
             // Defaults to averaging over 1 measurement when the key is absent.
             NUM_AA_MEAS_AVG.Value = ws.IniReadValue("AA_PARAMS", "AA_MEAS_AVG", 1);
 

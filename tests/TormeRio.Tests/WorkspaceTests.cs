@@ -46,10 +46,13 @@ namespace TormeRio.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(ws));
             using (var dev = Dev())
             using (var app = new App()) {
+                File.WriteAllBytes(Path.Combine(dev.Store, "b.wav"), new byte[64]);
                 Assert.True(app.Connect());
                 SetPower(app, -33.5m);
-                // Pre-emphasis 50 and EON on, with its switch on.
+                // Pre-emphasis 50 and EON on, with its switch on; the last wave file; 4096 points.
                 app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex = 1);
+                app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").SelectedIndex = 1);
+                app.Ui(() => app.Get<ComboBox>("CB_AA_DATA_SIZE").SelectedIndex = 3);
                 app.Call("BT_RDS1_EON_ONOFF_Click", null, EventArgs.Empty);
                 app.Call("BT_RDS1_EON_SW_Click", null, EventArgs.Empty);
                 app.Ui(() => app.Get<TextBox>("TB_WS_FNAME").Text = ws);
@@ -65,6 +68,8 @@ namespace TormeRio.Tests
                 Assert.Equal("NO NAME", app.Ui(() => app.Get<TextBox>("TB_WS_TITLE").Text));
                 Assert.Equal(0, app.Ui(() => app.Get<ComboBox>("CB_FM1_PRE_EMP").SelectedIndex));
                 SetPower(app, -10m);
+                app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").SelectedIndex = 0);
+                app.Ui(() => app.Get<ComboBox>("CB_AA_DATA_SIZE").SelectedIndex = 0);
                 app.Call("BT_RDS1_EON_ONOFF_Click", null, EventArgs.Empty);
                 app.Call("BT_RDS1_EON_SW_Click", null, EventArgs.Empty);
 
@@ -80,6 +85,9 @@ namespace TormeRio.Tests
                 Assert.Equal("ON", app.Ui(() => app.Get<Button>("BT_RDS1_EON_SW").Text));
                 Assert.Equal("ON", dev["ANALOG:RDS:EON"]);
                 Assert.Equal("ON", dev["ANALOG:FM:EON_SWITCH"]);
+                Assert.Equal("b.wav", app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").Text));
+                Assert.Equal("b.wav", dev["ANALOG:FM:CONTENTS"]);
+                Assert.Equal(3, app.Ui(() => app.Get<ComboBox>("CB_AA_DATA_SIZE").SelectedIndex));
                 app.Call("openTheLastWSWhenConnectToolStripMenuItem_Click", null, EventArgs.Empty);
             }
             // Started again with "open last" ticked, the program opens the workspace.
@@ -99,13 +107,17 @@ namespace TormeRio.Tests
             using (var dev = Dev())
             using (var app = new App()) {
                 Assert.True(app.Connect());
+                var prg_type = app.Get<ComboBox>("CB_RDS1_PRG_TYPE");
                 SetPower(app, -41m);
+                app.Ui(() => prg_type.SelectedIndex = prg_type.Items.IndexOf("CULTURE"));
                 app.Call("sAVE00ToolStripMenuItem2_Click", Item(app, "sAVE03ToolStripMenuItem"), EventArgs.Empty);
                 SetPower(app, -12m);
+                app.Ui(() => prg_type.SelectedIndex = prg_type.Items.IndexOf("INFORMATION"));
                 Assert.Equal("-12.0", dev["SETUP:POWER:DBM"]);
                 app.Call("resetToolStripMenuItem_Click", Item(app, "sAVE03ToolStripMenuItem1"), EventArgs.Empty);
                 Assert.Equal(-41m, Power(app));
                 Assert.Equal("-41.0", dev["SETUP:POWER:DBM"]);
+                Assert.Equal("CULTURE", app.Ui(() => prg_type.Text));
 
                 app.Call("resetToolStripMenuItem1_Click", Item(app, "sAVE03ToolStripMenuItem2"), EventArgs.Empty);
                 Assert.Equal("SAVE_03", dev["SYSTEM:BOOT_BY"]);
