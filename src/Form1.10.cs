@@ -595,14 +595,7 @@ namespace TormeRio
                         }
                     }
 
-                    if (idx < myCB.Items.Count)
-                    {
-                        return idx;
-                    }
-                    else
-                    {
-                        return 0;
-                    }
+                    return idx;
                 }
             }
             catch { }
