@@ -450,8 +450,8 @@ namespace TormeRio {
                 Thread.Sleep(SHORT_DELAY);
                 set_selected_cb_index_by_str(CB_RDS1_TMC_MSG_U, rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_MSG_U));
                 Thread.Sleep(SHORT_DELAY);
-                CK_RDS1_TMC_MSG_AFI.Checked = rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_MSG_AFI).Contains("") ? true : false;
-                CK_RDS1_TMC_MSG_MODE.Checked = rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_MSG_MODE).Contains("") ? true : false;
+                CK_RDS1_TMC_MSG_AFI.Checked = rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_MSG_AFI).Contains("1") ? true : false;
+                CK_RDS1_TMC_MSG_MODE.Checked = rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_TMC_MSG_MODE).Contains("1") ? true : false;
 
                 //fm mode 
                 if (testerMode.Contains("ETI")) {

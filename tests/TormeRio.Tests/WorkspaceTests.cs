@@ -110,14 +110,19 @@ namespace TormeRio.Tests
                 var prg_type = app.Get<ComboBox>("CB_RDS1_PRG_TYPE");
                 SetPower(app, -41m);
                 app.Ui(() => prg_type.SelectedIndex = prg_type.Items.IndexOf("CULTURE"));
+                var tmc_afi = app.Get<CheckBox>("CK_RDS1_TMC_MSG_AFI");
+                // Ticked and cleared, so that the device holds TMC AFI off ("0") when it saves.
+                app.Ui(() => { tmc_afi.Checked = true; tmc_afi.Checked = false; });
                 app.Call("sAVE00ToolStripMenuItem2_Click", Item(app, "sAVE03ToolStripMenuItem"), EventArgs.Empty);
                 SetPower(app, -12m);
                 app.Ui(() => prg_type.SelectedIndex = prg_type.Items.IndexOf("INFORMATION"));
+                app.Ui(() => tmc_afi.Checked = true);
                 Assert.Equal("-12.0", dev["SETUP:POWER:DBM"]);
                 app.Call("resetToolStripMenuItem_Click", Item(app, "sAVE03ToolStripMenuItem1"), EventArgs.Empty);
                 Assert.Equal(-41m, Power(app));
                 Assert.Equal("-41.0", dev["SETUP:POWER:DBM"]);
                 Assert.Equal("CULTURE", app.Ui(() => prg_type.Text));
+                Assert.False(app.Ui(() => tmc_afi.Checked));
 
                 app.Call("resetToolStripMenuItem1_Click", Item(app, "sAVE03ToolStripMenuItem2"), EventArgs.Empty);
                 Assert.Equal("SAVE_03", dev["SYSTEM:BOOT_BY"]);
