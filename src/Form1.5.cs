@@ -51,7 +51,8 @@ namespace TormeRio
             if (gChaing_Mode_flag == 1)
                 return;
             gChaing_Mode_flag = 1 ;
-
+            try
+            {
             myDebug_msg("select_2010M_mode()");
 
             if (RB_ETI.Checked == true)
@@ -213,9 +214,13 @@ namespace TormeRio
             Thread.Sleep(100);
 
 
-            // Cleared only at the end; an exception earlier in this method would leave the guard
-            // set and block every later mode change.
-            gChaing_Mode_flag = 0;
+            }
+            finally
+            {
+                // Cleared in a finally block, so an exception earlier in this method cannot leave
+                // the guard set and block every later mode change.
+                gChaing_Mode_flag = 0;
+            }
         }
 
         /// <summary>
@@ -516,7 +521,19 @@ namespace TormeRio
                 }
 
                 
-                numFiles = LoadJsonToGrid(jsonBytes);
+                try
+                {
+                    numFiles = LoadJsonToGrid(jsonBytes);
+                }
+                catch (Exception ex)
+                {
+                    myDebug_msg("run_dorribex_flist_fnc() file list parse err " + ex.Message);
+                    rmt.g_bDownThreadAlive = false;
+                    remov_wait_win();
+                    rmt.g_bUpdating_FileList_flag = false;
+                    BT_GET_DORRIBEX_FLIST.Enabled = true;
+                    return;
+                }
 
 
                 rmt.g_bDownThreadAlive = false;
@@ -610,7 +627,7 @@ namespace TormeRio
                             }
                             catch (Exception ex)
                             {
-                                numFiles = 0;
+                                myDebug_msg("flist file size fail RSP=" + strSize);
                             }
 
                             if (BT_CONNECT_1.Text.Equals("CONNECT"))
