@@ -581,11 +581,11 @@ namespace TormeRio
                         // that contains both tags is treated as progress only.
                         if (json_str.Contains("2010m_prog") == true)
                         {
-                            update_progress_bar(json_str);
+                            this.BeginInvoke((MethodInvoker)(() => update_progress_bar(json_str)));
                         }
                         else if (json_str.Contains("2010m_meas") == true)
                         {                         
-                            update_meas_value(json_str);                            
+                            this.BeginInvoke((MethodInvoker)(() => update_meas_value(json_str)));
                         }
                     }
                 }
@@ -827,6 +827,7 @@ namespace TormeRio
                             PN_TCP_UDP.Enabled = true;
                             rmt.g_bGettingStateAlive = false;
                             rmt.g_bUpdating_FileList_flag = false;
+                            myBT.Text = "CONNECT";
                             remov_wait_win();
                             disable_ws_btn();
                             rmt.dorribexCmdSock.Close();
