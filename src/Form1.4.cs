@@ -330,13 +330,14 @@ namespace TormeRio {
                 set_selected_cb_index_by_str(CB_RDS1_PRG_TYPE_MD,
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_PROG_TYPE_MODE));
                 Thread.Sleep(SHORT_DELAY);
+                // The programme type list is rebuilt for the recalled mode before the recalled
+                // type is looked up in it.
+                refresh_rds_prg_list(CB_RDS1_PRG_TYPE, CB_RDS1_PRG_TYPE_MD.Text);
+                Thread.Sleep(SHORT_DELAY);
                 set_selected_cb_index_by_str(CB_RDS1_PRG_TYPE,
                     rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_PROG_TYPE));
-                fm1_rds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;
-                Thread.Sleep(SHORT_DELAY);
-                // The programme type list is rebuilt from the selected mode after the type index
-                // has been set.
-                refresh_rds_prg_list(CB_RDS1_PRG_TYPE, CB_RDS1_PRG_TYPE_MD.Text);
+                if (CB_RDS1_PRG_TYPE_MD.Text.Contains("RBDS")) fm1_rbds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;
+                else fm1_rds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;
                 Thread.Sleep(SHORT_DELAY);
                 TB_RDS1_PRG_TYPE_NAME.Text = rmt.query_remote_cmd(rmt.CMD_2010M_RDS_READ_PROG_TYPE_NAME);
                 Thread.Sleep(SHORT_DELAY);

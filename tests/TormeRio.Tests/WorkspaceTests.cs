@@ -123,6 +123,13 @@ namespace TormeRio.Tests
                 Assert.Equal("-41.0", dev["SETUP:POWER:DBM"]);
                 Assert.Equal("CULTURE", app.Ui(() => prg_type.Text));
                 Assert.False(app.Ui(() => tmc_afi.Checked));
+                // In RBDS mode the recalled type is an RBDS one.
+                app.Ui(() => app.Get<ComboBox>("CB_RDS1_PRG_TYPE_MD").SelectedIndex = 1);
+                app.Ui(() => prg_type.SelectedIndex = prg_type.Items.IndexOf("TOP_40"));
+                app.Call("sAVE00ToolStripMenuItem2_Click", Item(app, "sAVE03ToolStripMenuItem"), EventArgs.Empty);
+                app.Ui(() => prg_type.SelectedIndex = prg_type.Items.IndexOf("JAZZ"));
+                app.Call("resetToolStripMenuItem_Click", Item(app, "sAVE03ToolStripMenuItem1"), EventArgs.Empty);
+                Assert.Equal("TOP_40", app.Ui(() => prg_type.Text));
 
                 app.Call("resetToolStripMenuItem1_Click", Item(app, "sAVE03ToolStripMenuItem2"), EventArgs.Empty);
                 Assert.Equal("SAVE_03", dev["SYSTEM:BOOT_BY"]);
