@@ -146,9 +146,8 @@ namespace TormeRio
                 // A trailing " *" marks the title as unsaved. "NO NAME *" tells the save prompts
                 // that no file exists yet and Save As is needed.
                 TB_WS_TITLE.Text = toolStripStatusLabel2.Text.Length > 0 ? Path.GetFileName(toolStripStatusLabel2.Text) + " *" : "NO NAME *";
+                gModified_flag = 0;
             }
-            // The modified flag is cleared even when the dialog was cancelled.
-            gModified_flag = 0;
         }
 
         /// <summary>

@@ -1013,8 +1013,8 @@ namespace TormeRio
             }
 
             // Loading settings changes controls. The modified flag is cleared afterwards so that
-            // startup does not count as an unsaved edit.
-            gModified_flag = 0;
+            // startup does not count as an unsaved edit; a later call leaves it to its caller.
+            if (gCompInit_done == 0) gModified_flag = 0;
         }
 
         /// <summary>

@@ -381,13 +381,16 @@ namespace TormeRio
         save_ini_ws(TB_WS_FNAME.Text);
         deleteWorkspaceToolStripMenuItem.Enabled = (BT_CONNECT_1.Text.Equals("CONNECT") == false) && (TB_WS_FNAME.Text.Length > 0);
       }
-      // These steps run whether or not the dialog was confirmed, and the modified flag is cleared
-      // either way.
+      // These steps run whether or not the dialog was confirmed. The modified flag is cleared only
+      // when the dialog was confirmed.
       save_ini_util();
       save_ini_util();
       update_last_ws();
       open_ini_util();
-      gModified_flag = 0;
+      if (dialog_res == DialogResult.OK)
+      {
+        gModified_flag = 0;
+      }
     }
     void BT_OPEN_WS_Click(object sender, EventArgs e)
     {
