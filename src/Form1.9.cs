@@ -239,15 +239,16 @@ namespace TormeRio
 
             val = ws.IniReadValue("FM_1_PARAMS", "RDS_RT_TESTED", "OFF");
 
-            if (val.Equals("OFF")) { RB_RDS1_RT_OFF.Checked = true; }
-            else if (val.Equals("RT")) { RB_RDS1_RT.Checked = true; }
-            else if (val.Equals("RT+")) { RB_RDS1_RTP.Checked = true; }
+            // The five buttons lie in three panels, so each is set here, as their Click handlers
+            // do; OFF is checked only when none of the four variants is.
+            RB_RDS1_RT.Checked = val.Equals("RT");
+            RB_RDS1_RTP.Checked = val.Equals("RT+");
 
             val = ws.IniReadValue("FM_1_PARAMS", "RDS_eRT_TESTED", "OFF");
 
-            if (val.Equals("OFF")) { RB_RDS1_RT_OFF.Checked = true; }
-            else if (val.Equals("eRT")) { RB_RDS1_eRT.Checked = true; }
-            else if (val.Equals("eRT+")) { RB_RDS1_eRTP.Checked = true; }
+            RB_RDS1_eRT.Checked = val.Equals("eRT");
+            RB_RDS1_eRTP.Checked = val.Equals("eRT+");
+            RB_RDS1_RT_OFF.Checked = !(RB_RDS1_RT.Checked || RB_RDS1_RTP.Checked || RB_RDS1_eRT.Checked || RB_RDS1_eRTP.Checked);
 
             // Both the RT and the eRT sets are read into the _t fields. Only the set matching
             // gRds1_Rt_eRT_sel is copied into the shared editor controls further down. The other

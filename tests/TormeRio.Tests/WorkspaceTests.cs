@@ -20,6 +20,7 @@ namespace TormeRio.Tests
 
         static void SetPower(App app, decimal dbm) => app.Ui(() => app.Get<NumericUpDown>("NUM_AM1_POW").Value = dbm);
         static decimal Power(App app) => app.Ui(() => app.Get<NumericUpDown>("NUM_AM1_POW").Value);
+        static void RtMode(App app, string button) { app.Ui(() => app.Get<RadioButton>(button).Checked = true); app.Call(button + "_Click", null, EventArgs.Empty); }
         static ToolStripMenuItem Item(App app, string name) => app.Get<ToolStripMenuItem>(name);
         static string[] Recent(App app) => app.Ui(() => app.Get<ToolStripMenuItem>("recentWorkspaceToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray());
 
@@ -55,6 +56,7 @@ namespace TormeRio.Tests
                 app.Ui(() => app.Get<ComboBox>("CB_AA_DATA_SIZE").SelectedIndex = 3);
                 app.Call("BT_RDS1_EON_ONOFF_Click", null, EventArgs.Empty);
                 app.Call("BT_RDS1_EON_SW_Click", null, EventArgs.Empty);
+                RtMode(app, "RB_RDS1_RT");
                 app.Ui(() => app.Get<TextBox>("TB_WS_FNAME").Text = ws);
                 app.Call("BT_SAVE_WS_Click", null, EventArgs.Empty);
                 Assert.Contains("-33.5", File.ReadAllText(ws));
@@ -72,6 +74,7 @@ namespace TormeRio.Tests
                 app.Ui(() => app.Get<ComboBox>("CB_AA_DATA_SIZE").SelectedIndex = 0);
                 app.Call("BT_RDS1_EON_ONOFF_Click", null, EventArgs.Empty);
                 app.Call("BT_RDS1_EON_SW_Click", null, EventArgs.Empty);
+                RtMode(app, "RB_RDS1_RT_OFF");
 
                 // Open it again from the recent list.
                 var item = new ToolStripMenuItem(Recent(app).First(t => t == ws));
@@ -88,6 +91,8 @@ namespace TormeRio.Tests
                 Assert.Equal("b.wav", app.Ui(() => app.Get<ComboBox>("CB_FM_CH1_CNTS").Text));
                 Assert.Equal("b.wav", dev["ANALOG:FM:CONTENTS"]);
                 Assert.Equal(3, app.Ui(() => app.Get<ComboBox>("CB_AA_DATA_SIZE").SelectedIndex));
+                Assert.True(app.Ui(() => app.Get<RadioButton>("RB_RDS1_RT").Checked));
+                Assert.False(app.Ui(() => app.Get<RadioButton>("RB_RDS1_RT_OFF").Checked));
                 app.Call("openTheLastWSWhenConnectToolStripMenuItem_Click", null, EventArgs.Empty);
             }
             // Started again with "open last" ticked, the program opens the workspace.
