@@ -911,8 +911,9 @@ namespace TormeRio
             DGRID_RDS1_AF_A.Invalidate();
             DGRID_RDS1_AF_A.Refresh();
 
-            // The B rows are appended to the same DataTable that grid A is bound to. After this
-            // loop both grids show A's rows followed by B's rows.
+            // The B rows go into an empty copy of the table's columns, so grid A keeps only A's
+            // rows and grid B shows only B's rows.
+            myTable = myTable.Clone();
             for (int i = 0; i < NUM_RDS1_AF_VAR_NUM.Value; i++)
             {
                 myTable.Rows.Add("AF " + (i + 1).ToString("00"), rds1_af_b_freq_back[i].ToString());
