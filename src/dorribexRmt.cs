@@ -1346,7 +1346,7 @@ namespace TormeRio
                 }
                 if (cnt != 0)
                 {
-                    return System.Text.Encoding.UTF8.GetString(scr_rx_buf);
+                    return System.Text.Encoding.UTF8.GetString(scr_rx_buf, 0, cnt);
                 }
                 else
                 {
@@ -1851,7 +1851,7 @@ namespace TormeRio
                 }
                 else if (sock == dorribexDataSock)
                 {
-                    sock.SendTo(Data_tx_buff, Data_tx_buff.Length, SocketFlags.None, RemoteIpEPDat);
+                    sock.SendTo(cmd_tx_buff, cmd_tx_buff.Length, SocketFlags.None, RemoteIpEPDat);
                 }
                 else if (sock == dorribexAaSock)
                 {
@@ -2573,6 +2573,7 @@ namespace TormeRio
                 else
                 {
                     MessageBox.Show("file_extract failed\nincorrect length=" + received);
+                    return null;
                 }
                 i += received - 1;
 
