@@ -939,11 +939,13 @@ namespace TormeRio
                     RT_HEAD_HEX = "";
                 }
 
-                // Encodes one UTF-16 unit at a time. A surrogate half on its own has no UTF-8
-                // form, so Encoding.UTF8 writes its replacement bytes EF BF BD for it.
+                // Encodes one character at a time. A surrogate pair is encoded as one unit,
+                // because a surrogate half on its own has no UTF-8 form.
                 for (i = 0; i < RTB_TEXT.Text.Length; i++)
                 {
-                    byte[] aaa = Encoding.UTF8.GetBytes(RTB_TEXT.Text[i].ToString());
+                    int step = char.IsSurrogatePair(RTB_TEXT.Text, i) ? 2 : 1;
+                    byte[] aaa = Encoding.UTF8.GetBytes(RTB_TEXT.Text.Substring(i, step));
+                    i += step - 1;
 
                     if (type == TEXT_BODY)
                     {
@@ -1044,10 +1046,9 @@ namespace TormeRio
                 }
                 if (type == HEADLINE)
                 {
-                    // The headline hex is built from the UTF-16 bytes as they are, without
-                    // get_uni16_to_ebu. The zero high bytes of characters below U+0100 are then
-                    // dropped.
-                    RT_HEAD_HEX = BitConverter.ToString(ebuBytes);
+                    // The headline hex is built with get_uni16_to_ebu, as for the body. Zero
+                    // bytes of characters it could not map are then dropped.
+                    RT_HEAD_HEX = BitConverter.ToString(Enumerable.Range(0, length).Select(k => get_uni16_to_ebu(ebuBytes, k * 2)).ToArray());
                     RT_HEAD_HEX = RT_HEAD_HEX.Replace("00", "");
                     // In split mode, hyphens left by the removed "00" pairs become spaces, and
                     // double spaces are then collapsed.

@@ -134,6 +134,8 @@ namespace TormeRio.Tests
                 // e-acute and the dollar sign have their own RDS codes; a character without one is left out.
                 Set<RichTextBox>(app, "RTB_RDS1_RT_TEXT", t => t.Text = "A\u00e9$\u4e2d");
                 Assert.Equal("4182AB", dev["ANALOG:RDS:RADIO_TEXT_HEX"]);
+                Set<RichTextBox>(app, "RTB_RDS1_RT_HL", t => t.Text = "A\u00e9$");
+                Assert.Equal("4182AB", dev["ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX"]);
                 // A text longer than the 64 RT characters goes whole; the device keeps what fits.
                 string longText = new string('x', 70);
                 Set<RichTextBox>(app, "RTB_RDS1_RT_TEXT", t => t.Text = longText);
