@@ -12,7 +12,7 @@ using Xunit;
 namespace TormeRio.Tests
 {
     /// <summary>
-    /// Issue 5: from the program's start to a connected device and its generator modes.
+    /// From the program's start to a connected device and its generator modes.
     /// </summary>
     public class ConnectionTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace TormeRio.Tests
 {
     /// <summary>
-    /// File manager jobs 25-31 and the WAV to MP2 job 43, against the device stand-in and the
+    /// The file manager and the WAV to MP2 encoder, against the device stand-in and the
     /// FTP server of stubs/ftp/serve.py (its files under /tmp/tormerio-ftp).
     /// </summary>
     public class FileManagerTests : IDisposable

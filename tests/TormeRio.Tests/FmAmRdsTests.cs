@@ -4,7 +4,7 @@ using Xunit;
 
 namespace TormeRio.Tests
 {
-    /// <summary>FM and AM generator, RDS source, basic data, clock time and AF lists (jobs 9-14).</summary>
+    /// <summary>FM and AM generator, RDS source, basic data, clock time and AF lists.</summary>
     public class FmAmRdsTests
     {
         /// <summary>The window connected to the stand-in with the analog option on, in FM or AM mode.</summary>

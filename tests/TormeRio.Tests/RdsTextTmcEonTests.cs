@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TormeRio.Tests
 {
-    /// <summary>Jobs 15-17: radiotext and tags, TMC messages, EON; through the FM/RDS page.</summary>
+    /// <summary>Radiotext and tags, TMC messages, EON; through the FM/RDS page.</summary>
     public class RdsTextTmcEonTests
     {
         /// <summary>Connects with the analog option on, picks FM and RDS from the configuration.</summary>
