@@ -1167,8 +1167,6 @@ namespace TormeRio
               else if(prog_type.Contains("RBDS"))
                   foreach (string s in RBDS_PRG_TYPE_LIST) myCB.Items.Add(s);
               
-              // "RBDS" contains "RDS", so the first branch always wins for both modes; the RBDS
-              // branches are never reached.
               if (prog_type.Contains("RDS"))
                   myCB.SelectedIndex = fm1_rds_prg_type_t;
               else if (prog_type.Contains("RBDS"))
@@ -1190,7 +1188,6 @@ namespace TormeRio
            private void CB_RDS1_PRG_TYPE_SelectedIndexChanged(object sender, EventArgs e)
            {
                if (gReading_recall_flag == 1) return;
-               // Because "RBDS" contains "RDS", the index is always stored in fm1_rds_prg_type_t.
                if(CB_RDS1_PRG_TYPE_MD.Text.Contains("RDS"))
                     fm1_rds_prg_type_t = CB_RDS1_PRG_TYPE.SelectedIndex;
                else if(CB_RDS1_PRG_TYPE_MD.Text.Contains("RBDS"))
