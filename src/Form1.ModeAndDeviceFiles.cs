@@ -267,9 +267,9 @@ namespace TormeRio
             // twice by 1024 and 2010B once, so 2097152 on a 2010M shows as 2.00 GB; any other
             // title leaves the raw number.
             if (this.Text.Contains("2010C") || this.Text.Contains("2010M"))
-                fdisk_free_gb = fdisk_free_gb / (double)1024.0 / (double)1024.0;
+                fdisk_free_gb = fdisk_free_gb / 1024.0 / 1024.0;
             else if (this.Text.Contains("2010B"))
-                fdisk_free_gb = fdisk_free_gb / (double)1024.0;
+                fdisk_free_gb = fdisk_free_gb / 1024.0;
             // Written with "=" to reset the label; the total below is appended with "+=".
             LB_FDISK_TOT_SIZE.Text = "Free:" + fdisk_free_gb.ToString("F2") + " GB";
 
@@ -288,9 +288,9 @@ namespace TormeRio
 
             fdisk_tot_gb = int.Parse(ret);
             if (this.Text.Contains("2010C") || this.Text.Contains("2010M"))
-                fdisk_tot_gb = fdisk_tot_gb / (double)1024.0 / (double)1024.0;
+                fdisk_tot_gb = fdisk_tot_gb / 1024.0 / 1024.0;
             else if (this.Text.Contains("2010B"))
-                fdisk_tot_gb = fdisk_tot_gb / (double)1024.0;
+                fdisk_tot_gb = fdisk_tot_gb / 1024.0;
             LB_FDISK_TOT_SIZE.Text += " / " + fdisk_tot_gb.ToString("F2") + " GB";
             // Both sizes are stored only after both parses succeed, so the graph is never resized
             // with one new and one old value.
@@ -726,7 +726,7 @@ namespace TormeRio
                                 // The size is shown in MB with three decimals ahead of the name,
                                 // so 1572864 bytes becomes 1.500; get_fname_from_str later splits
                                 // on " MB " to recover the name.
-                                wave_fname = string.Format(flist_size_float + flist_size_fname_disc, ((double)file_size / (double)1024.0 / (double)1024.0).ToString("F3"));
+                                wave_fname = string.Format(flist_size_float + flist_size_fname_disc, ((double)file_size / 1024.0 / 1024.0).ToString("F3"));
                                 
                                 wave_fname = wave_fname + (CHECKED_FLIST[i].ToString()).TrimEnd();
                                 CHECKED_FLIST[i] = wave_fname;
