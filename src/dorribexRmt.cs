@@ -2579,7 +2579,7 @@ namespace TormeRio
 
                 gFileExtractProg = (i * 100.0) / file_size;
 
-                if (cmd_rx_buff[0] == 1) break;
+                if (cmd_rx_buff[0] == RSP_NAK) break;
 
                 if (file_size - i <= 0) break;
             }//while()
@@ -2717,7 +2717,7 @@ namespace TormeRio
                 g_bDownThreadAlive = false;
             }
 
-            if (received == 1 && cmd_rx_buff[0] == 1)
+            if (received == 1 && cmd_rx_buff[0] == RSP_NAK)
             {
                 MessageBox.Show(" invalid resp ");
 
@@ -2915,7 +2915,7 @@ namespace TormeRio
 
                         if (received != 0)
                         {
-                            if (cmd_rx_buff[0] == 0)
+                            if (cmd_rx_buff[0] == RSP_ACK)
                             {
                                 break;
                             }
@@ -2932,7 +2932,7 @@ namespace TormeRio
                         g_bDownThreadAlive = false;
                     }
 
-                    if (received == 1 && cmd_rx_buff[0] == 1)
+                    if (received == 1 && cmd_rx_buff[0] == RSP_NAK)
                     {
                         if (MessageBox.Show("retrying 10 times and fail for ans; g_bDownThreadAlive=false")
                             == System.Windows.Forms.DialogResult.Yes)
