@@ -733,10 +733,11 @@ namespace TormeRio
             myDebug_msg("get_con_stagt() cnt=" + rmt.gKnockDorribexEqupAlive_cnt.ToString());
             // The device is only asked about the link after more than five counted seconds without
             // a download in progress. An empty reply or any reply containing '0' then disconnects.
-            // Firmware older than gc2010m_ver_4_stat is assumed alive.
+            // Firmware older than gc2010m_ver_4_stat, and equipment other than 2010M, which is not
+            // asked, are assumed alive.
             if (rmt.gKnockDorribexEqupAlive_cnt > 5)
             {
-                string rtmsg = "";
+                string rtmsg = "1";
                 if (LB_EQP_1.Text.Contains("2010M"))
                 {
                     if (rmt.g_bDownThreadAlive == true)
@@ -752,8 +753,6 @@ namespace TormeRio
                         rtmsg = "1";
                     }
                 }
-                // rtmsg stays empty for equipment without "2010M", so reaching here with such a
-                // unit always disconnects.
                 if (rtmsg.Length == 0 || rtmsg.Contains("0"))
                 {
                     // The window's controls change on the window's thread.

@@ -297,6 +297,18 @@ namespace TormeRio.Tests
         }
 
         [Fact]
+        public void OtherCompatibleModelStaysConnected()
+        {
+            // A 2010C is not asked for its link status: it stays connected past five counted seconds.
+            using (var c = Fake(cmd => cmd == "*IDN?" ? "DORRIBEX,DORRIBEX2010C,1,1.05" : "1.05"))
+            using (var app = new App()) {
+                Up(app);
+                Thread.Sleep(9000);
+                Assert.Equal("CONNECTED", app.Ui(() => C<Button>(app, "BT_CONNECT_1").Text));
+            }
+        }
+
+        [Fact]
         public void FirmwareBelow103IsRefused()
         {
             using (var dev = new Device())
