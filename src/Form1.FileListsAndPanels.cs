@@ -220,14 +220,10 @@ namespace TormeRio
 					num2 = 0;
 					while (num2 < tarList.Items.Count)
 					{
-						// Spaces are removed only from the target name, and the target is cut to
-						// the source length. So "abc" also matches a target named "abcd".
-						string text2 = get_fname_from_tabed_string(tarList.Items[num2].ToString()).ToLower().Replace(" ", "")
+						// Whole names are compared, spaces included, so "abc" does not match a
+						// target named "abcd".
+						string text2 = get_fname_from_tabed_string(tarList.Items[num2].ToString()).ToLower()
 							.Replace("\n", "");
-						if (text2.Length > text.Length)
-						{
-							text2 = text2.Substring(0, text.Length);
-						}
 						if (text.Equals(text2))
 						{
 							// The array records which source indices matched. A target that

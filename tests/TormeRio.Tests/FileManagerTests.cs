@@ -201,14 +201,18 @@ namespace TormeRio.Tests
             {
                 File.WriteAllBytes(Path.Combine(dev.Store, "Same.eti"), Bytes(300, 1));
                 File.WriteAllBytes(Path.Combine(dev.Store, "Diff.eti"), Bytes(50, 1));
+                File.WriteAllBytes(Path.Combine(dev.Store, "Same One.eti"), Bytes(300, 1));
+                File.WriteAllBytes(Path.Combine(dev.Store, "Same.eti.eti"), Bytes(300, 1));
                 File.WriteAllBytes(Path.Combine(pc, "Same.eti"), Bytes(300, 2));
+                File.WriteAllBytes(Path.Combine(pc, "Same One.eti"), Bytes(300, 2));
                 File.WriteAllBytes(Path.Combine(pc, "Diff.eti"), Bytes(200, 2));
                 using (var app = Start(dev))
                 {
                     Click(app, "BT_GET_FLIST_PC_Click");
-                    Select(app, "LST_PC_FILES", "Same.eti", "Diff.eti");
+                    Select(app, "LST_PC_FILES", "Same.eti", "Diff.eti", "Same One.eti");
                     Click(app, "BT_DOWN_FILE_TO_DORRIBEX_Click");
-                    Assert.Equal("2 same named files", app.Ui(() => app.Get<Label>("LB_FTP_EXIST_FNUMS").Text));
+                    // A name with a space is the same name on both sides; Same.eti.eti is another name.
+                    Assert.Equal("3 same named files", app.Ui(() => app.Get<Label>("LB_FTP_EXIST_FNUMS").Text));
                     // Skipping every same-named file copies nothing; CANCEL ends the choice.
                     app.Ui(() => app.Get<RadioButton>("CK_SKIP_DOWN_DIFF_SIZED_FILE").Checked = true);
                     Click(app, "BT_GO_FTP_FDOWN_Click");
@@ -222,6 +226,7 @@ namespace TormeRio.Tests
                     Click(app, "BT_GO_FTP_FDOWN_Click");
                     Assert.True(app.WaitFor(() => new FileInfo(Path.Combine(dev.Store, "Diff.eti")).Length == 200, 20000));
                     Assert.Equal(Bytes(300, 1), File.ReadAllBytes(Path.Combine(dev.Store, "Same.eti")));
+                    Assert.Equal(Bytes(300, 1), File.ReadAllBytes(Path.Combine(dev.Store, "Same One.eti")));
                 }
             }
         }
