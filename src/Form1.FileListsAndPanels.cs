@@ -345,8 +345,8 @@ namespace TormeRio
 		}
 		/// <summary>
 		/// This overload returns early when the folder is empty or can't be read, so the list keeps
-		/// its old contents. With mode 1, the list is rebound only when an entry differs from the
-		/// current items.
+		/// its old contents. With mode 1, the list is rebound only when the count or an entry differs
+		/// from the current items.
 		/// </summary>
 		private void update_pc_content_list(ListBox myLst, string fullpath, TextBox LbInfo, int mode)
 		{
@@ -401,7 +401,7 @@ namespace TormeRio
 				}
 				for (int j = 0; j < list.Count; j++)
 				{
-					if (myLst.Items[j].ToString() != list[j].ToString())
+					if (list.Count != myLst.Items.Count || myLst.Items[j].ToString() != list[j].ToString())
 					{
 						myLst.DataSource = list;
 						if (list.Count == 0)

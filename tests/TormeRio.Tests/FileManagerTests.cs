@@ -80,6 +80,12 @@ namespace TormeRio.Tests
             {
                 Click(app, "BT_GET_FLIST_PC_Click");
                 Assert.Equal(new[] { "a.eti", "b.wav" }, Items(app, "LST_PC_FILES").Select(s => s.Split('\t').Last()).OrderBy(s => s));
+                // The folder is watched: a file added after the last entry shows, and once deleted
+                // shows no more.
+                File.WriteAllBytes(Path.Combine(pc, "e.iq"), Bytes(10, 1));
+                Assert.True(app.WaitFor(() => Items(app, "LST_PC_FILES").Length == 3));
+                File.Delete(Path.Combine(pc, "e.iq"));
+                Assert.True(app.WaitFor(() => Items(app, "LST_PC_FILES").Length == 2));
                 app.Ui(() => app.Get<CheckBox>("CK_SHOW_ALL_PC_FILE").Checked = true);
                 Assert.Equal(new[] { "a.eti", "b.wav", "c.mp2" }, Items(app, "LST_PC_FILES").Select(s => s.Split('\t').Last()).OrderBy(s => s));
             }
