@@ -991,7 +991,8 @@ namespace TormeRio
                 rmt.g_bUpdating_FileList_flag = false;
 
 
-            flist_thr = new Thread(new ThreadStart(run_dorribex_flist_fnc));
+            // The refresh itself runs on the window's thread, as it changes the window's lists.
+            flist_thr = new Thread(() => this.Invoke((Action)run_dorribex_flist_fnc));
             flist_thr.Start();
         }
 

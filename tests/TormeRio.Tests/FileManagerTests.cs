@@ -104,6 +104,21 @@ namespace TormeRio.Tests
                 Click(app, "BT_GO_FTP_FDOWN_Click");
                 Assert.True(app.WaitFor(() => Items(app, "LST_DORRIBEX_FLIST").Any(s => s.EndsWith("Copy.eti")), 30000));
                 Assert.True(Same(Path.Combine(pc, "Copy.eti"), Path.Combine(dev.Store, "Copy.eti")));
+
+                // STOP during a copy: the device list is read again, on the window's thread (a
+                // control touched from another thread throws while the check is on).
+                File.WriteAllBytes(Path.Combine(pc, "Big.eti"), Bytes(16 << 20, 3));
+                Click(app, "BT_GET_FLIST_PC_Click");
+                Select(app, "LST_PC_FILES", "Big.eti");
+                Click(app, "BT_DOWN_FILE_TO_DORRIBEX_Click");
+                Click(app, "BT_GO_FTP_FDOWN_Click");
+                System.Threading.Thread.Sleep(1000);
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try {
+                    app.Ui(() => app.Get<ListBox>("LST_DORRIBEX_FLIST").DataSource = null);
+                    Click(app, "BT_STOP_FACT_FILE_DN_Click");
+                    Assert.True(app.WaitFor(() => Items(app, "LST_DORRIBEX_FLIST").Any(s => s.EndsWith("Copy.eti")), 20000));
+                } finally { Control.CheckForIllegalCrossThreadCalls = false; }
             }
         }
 
