@@ -945,9 +945,8 @@ namespace TormeRio
 			try
 			{
 				num = screen_stream_get_mem();
-				// Only 0 is treated as failure here. A return of -1 goes on to decode whatever the
-				// buffer holds.
-				if (num == 0)
+				// A failed exchange returns -1, and the buffer's old frame is not shown again.
+				if (num <= 0)
 				{
 					return -1;
 				}
@@ -967,7 +966,7 @@ namespace TormeRio
 				}
 				MemoryStream stream = ((num != 800) ? new MemoryStream(img_data1) : new MemoryStream(img_data2));
 				Image image = Image.FromStream(stream);
-				myPB.Image = image;
+				DisplayPicture(image, myPB);
 				// A capture request is served only after a frame has decoded, and the flag is then
 				// cleared so it runs once.
 				if (gLetScrCapt_flag == 1)

@@ -241,6 +241,14 @@ namespace TormeRio.Tests
                 Assert.True(app.WaitFor(() => C<ListBox>(app, "LST_CAPT_BMP").Items.Cast<object>().Any(i => i.ToString().StartsWith("DORRIBEX2010M_") && !old.Contains(i.ToString()))));
                 app.Ui(() => C<CheckBox>(app, "CK_VIEW_RMT_SCR").Checked = false);
                 Assert.Same(C<System.Drawing.Image>(app, "rmt_scr_image"), app.Ui(() => C<PictureBox>(app, "PB_DORRIBEX2010M_SCR").Image));
+                // Once the device stops sending frames, the last one stays: no old buffer is shown anew.
+                app.Ui(() => C<CheckBox>(app, "CK_VIEW_RMT_SCR").Checked = true);
+                Assert.True(app.WaitFor(() => C<PictureBox>(app, "PB_DORRIBEX2010M_SCR").Image.Width == 256, 15000));
+                dev.Dev.Stop();
+                Thread.Sleep(2500);
+                var last = app.Ui(() => C<PictureBox>(app, "PB_DORRIBEX2010M_SCR").Image);
+                Thread.Sleep(8000);
+                Assert.Same(last, app.Ui(() => C<PictureBox>(app, "PB_DORRIBEX2010M_SCR").Image));
             }
         }
 
