@@ -399,7 +399,7 @@ namespace TormeRio
 				{
 					return;
 				}
-				for (int j = 0; j < list.Count; j++)
+				for (int j = 0; j < Math.Max(list.Count, myLst.Items.Count); j++)
 				{
 					if (list.Count != myLst.Items.Count || myLst.Items[j].ToString() != list[j].ToString())
 					{

@@ -88,6 +88,10 @@ namespace TormeRio.Tests
                 Assert.True(app.WaitFor(() => Items(app, "LST_PC_FILES").Length == 2));
                 app.Ui(() => app.Get<CheckBox>("CK_SHOW_ALL_PC_FILE").Checked = true);
                 Assert.Equal(new[] { "a.eti", "b.wav", "c.mp2" }, Items(app, "LST_PC_FILES").Select(s => s.Split('\t').Last()).OrderBy(s => s));
+                // With no content file left (only d.txt), the list empties.
+                app.Ui(() => app.Get<CheckBox>("CK_SHOW_ALL_PC_FILE").Checked = false);
+                foreach (string f in new[] { "a.eti", "b.wav", "c.mp2" }) File.Delete(Path.Combine(pc, f));
+                Assert.True(app.WaitFor(() => Items(app, "LST_PC_FILES").Length == 0));
             }
         }
 
